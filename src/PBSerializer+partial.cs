@@ -1,14 +1,11 @@
 using System;
-using System.Windows;
 using System.Collections.Generic;
 using System.Security.Cryptography;
-using System.Windows.Resources;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using group_feeds;
 
 public sealed partial class PBSerializer : TypeModel {
-    private static readonly Dictionary<Type, int> knownTypes;
 
     /// <summary>
     /// Writes one GroupFeedsMessage in field-number order 1 to 28, then any unknown fields kept
@@ -240,5 +237,157 @@ public sealed partial class PBSerializer : TypeModel {
         // Must come last so that fields this type does not declare are re-emitted after the known
         // ones.
         ProtoWriter.AppendExtensionData(message, writer);
+    }
+
+    /// <summary>
+    /// Reads one GroupFeedsMessage, the mirror of Write above. Fields may come in any order; an
+    /// embedded vote merges into the one already held, repeated fields append, and a field number
+    /// this type does not declare is kept as extension data for the next write.
+    /// </summary>
+    private static GroupFeedsMessage Read(GroupFeedsMessage message, ProtoReader reader) {
+        int fieldNumber;
+        SubItemToken token;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+            // Created on the first field, whatever its number, and noted with the reader before
+            // any child is read.
+            if (message == null) {
+                message = new GroupFeedsMessage();
+                ProtoReader.NoteObject(message, reader);
+            }
+            switch (fieldNumber) {
+                case 1:
+                    message.type = Read(message.type, reader);
+                    break;
+                case 2:
+                    token = ProtoReader.StartSubItem(reader);
+                    (message.content ?? (message.content = new List<GroupFeedsMessage.MessageContent>())).Add(Read((GroupFeedsMessage.MessageContent)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                case 3:
+                    List<uint> atuins = message.atuin ?? (message.atuin = new List<uint>());
+                    // Repeated scalars may also arrive packed, as one length-delimited block.
+                    if (reader.WireType == WireType.String) {
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, reader)) atuins.Add(reader.ReadUInt32());
+                        ProtoReader.EndSubItem(token, reader);
+                    } else {
+                        atuins.Add(reader.ReadUInt32());
+                    }
+                    break;
+                case 4:
+                    message.seccmtid = reader.ReadInt32();
+                    break;
+                case 5:
+                    message.win_width = reader.ReadUInt32();
+                    break;
+                case 6:
+                    message.win_height = reader.ReadUInt32();
+                    break;
+                case 7:
+                    message.feeds_uinnick = ProtoReader.AppendBytes(message.feeds_uinnick, reader);
+                    break;
+                case 8:
+                    message.comment_uinnick = ProtoReader.AppendBytes(message.comment_uinnick, reader);
+                    break;
+                case 9:
+                    message.seccomment_uinnick = ProtoReader.AppendBytes(message.seccomment_uinnick, reader);
+                    break;
+                case 10:
+                    message.group_nick = ProtoReader.AppendBytes(message.group_nick, reader);
+                    break;
+                case 11:
+                    token = ProtoReader.StartSubItem(reader);
+                    (message.second_comments ?? (message.second_comments = new List<GroupFeedsMessage>())).Add(Read((GroupFeedsMessage)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                case 12:
+                    token = ProtoReader.StartSubItem(reader);
+                    message.vote = Read(message.vote, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                case 13:
+                    List<int> ownVotes = message.ownVot ?? (message.ownVot = new List<int>());
+                    if (reader.WireType == WireType.String) {
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) ownVotes.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
+                    } else {
+                        ownVotes.Add(reader.ReadInt32());
+                    }
+                    break;
+                case 14:
+                    token = ProtoReader.StartSubItem(reader);
+                    (message.v_statistic ?? (message.v_statistic = new List<GroupFeedsMessage.VoteStatistic>())).Add(Read((GroupFeedsMessage.VoteStatistic)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                case 15:
+                    token = ProtoReader.StartSubItem(reader);
+                    (message.v_record ?? (message.v_record = new List<GroupFeedsMessage.VoteRecord>())).Add(Read((GroupFeedsMessage.VoteRecord)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                case 16:
+                    message.vote_state = reader.ReadInt32();
+                    break;
+                case 17:
+                    message.bytes_gAlliance_Name = ProtoReader.AppendBytes(message.bytes_gAlliance_Name, reader);
+                    break;
+                case 18:
+                    message.int32_identify_flag = reader.ReadInt32();
+                    break;
+                case 19:
+                    message.bytes_group_name = ProtoReader.AppendBytes(message.bytes_group_name, reader);
+                    break;
+                case 20:
+                    message.bytes_app_name = ProtoReader.AppendBytes(message.bytes_app_name, reader);
+                    break;
+                case 21:
+                    List<ulong> notifyUins = message.notify_uin ?? (message.notify_uin = new List<ulong>());
+                    if (reader.WireType == WireType.String) {
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) notifyUins.Add(reader.ReadUInt64());
+                        ProtoReader.EndSubItem(token, reader);
+                    } else {
+                        notifyUins.Add(reader.ReadUInt64());
+                    }
+                    break;
+                case 22:
+                    message.app_open_param = ProtoReader.AppendBytes(message.app_open_param, reader);
+                    break;
+                case 23:
+                    message.app_id = reader.ReadInt32();
+                    break;
+                case 24:
+                    List<uint> reportedIds = message.reported_id ?? (message.reported_id = new List<uint>());
+                    if (reader.WireType == WireType.String) {
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) reportedIds.Add(reader.ReadUInt32());
+                        ProtoReader.EndSubItem(token, reader);
+                    } else {
+                        reportedIds.Add(reader.ReadUInt32());
+                    }
+                    break;
+                case 25:
+                    message.bytes_album_name = ProtoReader.AppendBytes(message.bytes_album_name, reader);
+                    break;
+                case 26:
+                    message.bytes_batch_id = ProtoReader.AppendBytes(message.bytes_batch_id, reader);
+                    break;
+                case 27:
+                    message.photo_num = reader.ReadInt32();
+                    break;
+                case 28:
+                    message.bytes_msg_resid = ProtoReader.AppendBytes(message.bytes_msg_resid, reader);
+                    break;
+                default:
+                    reader.AppendExtensionData(message);
+                    break;
+            }
+        }
+        // An empty message still yields a new instance rather than null.
+        if (message == null) {
+            message = new GroupFeedsMessage();
+            ProtoReader.NoteObject(message, reader);
+        }
+        return message;
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using QQ.Engine.Base;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

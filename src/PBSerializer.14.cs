@@ -171,19 +171,19 @@ public sealed partial class PBSerializer : TypeModel{
       ulong tmpuint64_file_id = instance.uint64_file_id;
       if(tmpuint64_file_id != default(ulong))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(tmpuint64_file_id, writer);
       }
       uint tmpuint32_client_ip = instance.uint32_client_ip;
       if(tmpuint32_client_ip != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmpuint32_client_ip, writer);
       }
       uint tmpuint32_result = instance.uint32_result;
       if(tmpuint32_result != default(uint))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(tmpuint32_result, writer);
       }
       // Only a null array is skipped. An empty array is still written as a length-prefixed field
@@ -198,7 +198,7 @@ public sealed partial class PBSerializer : TypeModel{
       bool tmpbool_file_exit = instance.bool_file_exit;
       if(tmpbool_file_exit)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(tmpbool_file_exit, writer);
       }
       tencent.im.cs.cmd0x352.ImgInfo tmpmsg_img_info = instance.msg_img_info;
@@ -219,7 +219,7 @@ public sealed partial class PBSerializer : TypeModel{
         List<uint> list = instance.rpt_uint32_up_ip;
         foreach (uint item in list)
         {
-          ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(item, writer);
         }
       }
@@ -229,7 +229,7 @@ public sealed partial class PBSerializer : TypeModel{
         List<uint> list = instance.rpt_uint32_up_port;
         foreach (uint item in list)
         {
-          ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(item, writer);
         }
       }
@@ -254,13 +254,13 @@ public sealed partial class PBSerializer : TypeModel{
       ulong tmpuint64_up_offset = instance.uint64_up_offset;
       if(tmpuint64_up_offset != default(ulong))
       {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(tmpuint64_up_offset, writer);
       }
       ulong tmpuint64_block_size = instance.uint64_block_size;
       if(tmpuint64_block_size != default(ulong))
       {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(tmpuint64_block_size, writer);
       }
       // This must come last so that unknown fields read earlier follow the known ones.
@@ -335,7 +335,7 @@ public sealed partial class PBSerializer : TypeModel{
             if (reader.WireType == WireType.String)
             {
                 SubItemToken token_tmp7 = ProtoReader.StartSubItem(reader);
-                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     list.Add(reader.ReadUInt32());
                 ProtoReader.EndSubItem(token_tmp7, reader);
             }
@@ -361,7 +361,7 @@ public sealed partial class PBSerializer : TypeModel{
             if (reader.WireType == WireType.String)
             {
                 SubItemToken token_tmp7 = ProtoReader.StartSubItem(reader);
-                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     list.Add(reader.ReadUInt32());
                 ProtoReader.EndSubItem(token_tmp7, reader);
             }
@@ -430,7 +430,7 @@ public sealed partial class PBSerializer : TypeModel{
     private static void Write(tencent.im.cs.cmd0x388.APP_PIC_TYPE instance, ProtoWriter writer)
     {
       
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           if(instance == tencent.im.cs.cmd0x388.APP_PIC_TYPE.APP_PIC_TYPE_1) ProtoWriter.WriteInt32((int)1, writer);
             else if(instance == tencent.im.cs.cmd0x388.APP_PIC_TYPE.APP_PIC_TYPE_2) ProtoWriter.WriteInt32((int)2, writer);
             else if(instance == tencent.im.cs.cmd0x388.APP_PIC_TYPE.APP_PIC_TYPE_3) ProtoWriter.WriteInt32((int)3, writer);
@@ -472,7 +472,7 @@ public sealed partial class PBSerializer : TypeModel{
     private static void Write(tencent.im.cs.cmd0x388.BU_TYPE instance, ProtoWriter writer)
     {
       
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           if(instance == tencent.im.cs.cmd0x388.BU_TYPE.BU_TYPE_1) ProtoWriter.WriteInt32((int)1, writer);
             else if(instance == tencent.im.cs.cmd0x388.BU_TYPE.BU_TYPE_2) ProtoWriter.WriteInt32((int)2, writer);
             else if(instance == tencent.im.cs.cmd0x388.BU_TYPE.BU_TYPE_3) ProtoWriter.WriteInt32((int)3, writer);
@@ -506,7 +506,7 @@ public sealed partial class PBSerializer : TypeModel{
     private static void Write(tencent.im.cs.cmd0x388.CMD_0x388_SUBCMD instance, ProtoWriter writer)
     {
       
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           if(instance == tencent.im.cs.cmd0x388.CMD_0x388_SUBCMD.SUBCMD_APPLY_UP) ProtoWriter.WriteInt32((int)1, writer);
             else if(instance == tencent.im.cs.cmd0x388.CMD_0x388_SUBCMD.SUBCMD_APPLY_DOWN) ProtoWriter.WriteInt32((int)2, writer);
             else if(instance == tencent.im.cs.cmd0x388.CMD_0x388_SUBCMD.SUBCMD_QUERY_FILE_UPLOADED) ProtoWriter.WriteInt32((int)3, writer);
@@ -540,7 +540,7 @@ public sealed partial class PBSerializer : TypeModel{
     private static void Write(tencent.im.cs.cmd0x388.FILE_URL_FLAG instance, ProtoWriter writer)
     {
       
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           if(instance == tencent.im.cs.cmd0x388.FILE_URL_FLAG.FILE_URL_FLAG_1) ProtoWriter.WriteInt32((int)1, writer);
             else if(instance == tencent.im.cs.cmd0x388.FILE_URL_FLAG.FILE_URL_FLAG_2) ProtoWriter.WriteInt32((int)2, writer);
             else if(instance == tencent.im.cs.cmd0x388.FILE_URL_FLAG.FILE_URL_FLAG_4) ProtoWriter.WriteInt32((int)4, writer);
@@ -572,7 +572,7 @@ public sealed partial class PBSerializer : TypeModel{
     private static void Write(tencent.im.cs.cmd0x388.FILE_URL_TYPE instance, ProtoWriter writer)
     {
       
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           if(instance == tencent.im.cs.cmd0x388.FILE_URL_TYPE.FILE_URL_TYPE_1) ProtoWriter.WriteInt32((int)1, writer);
             else if(instance == tencent.im.cs.cmd0x388.FILE_URL_TYPE.FILE_URL_TYPE_2) ProtoWriter.WriteInt32((int)2, writer);
             else if(instance == tencent.im.cs.cmd0x388.FILE_URL_TYPE.FILE_URL_TYPE_3) ProtoWriter.WriteInt32((int)3, writer);

@@ -122,12 +122,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 		// uint32_subcmd = 0 writes nothing.
 		if ((num = instance.uint32_net_type) != default(System.UInt32))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
 		if ((num = instance.uint32_subcmd) != default(System.UInt32))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
 		List<tencent.im.cs.cmd0x388.TryUpImgReq> rpt_msg_tryup_img_req;
@@ -349,7 +349,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(tencent.im.cs.cmd0x388.RET_CODE value, ProtoBuf.ProtoWriter dest)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 			case tencent.im.cs.cmd0x388.RET_CODE.RET_SUCC:
@@ -593,12 +593,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 		// A client IP of 0 is omitted like any other zero scalar and reads back as 0.
 		if ((num = instance.uint32_client_ip) != default(System.UInt32))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
 		if ((num = instance.uint32_subcmd) != default(System.UInt32))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
 		List<tencent.im.cs.cmd0x388.TryUpImgRsp> rpt_msg_tryup_img_rsp;
@@ -800,7 +800,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(tencent.im.cs.cmd0x388.TERM_TYPE value, ProtoBuf.ProtoWriter dest)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 			case tencent.im.cs.cmd0x388.TERM_TYPE.TERM_WEB:

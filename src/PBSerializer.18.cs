@@ -204,7 +204,7 @@ public sealed partial class PBSerializer : TypeModel
         ulong num = item.uint64_file_id;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64((ulong) num, dest);
         }
         // num is a ulong here, so the 32-bit result is widened for the zero test and cast back to
@@ -212,7 +212,7 @@ public sealed partial class PBSerializer : TypeModel
         num = item.uint32_result;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32((uint) num, dest);
         }
         byte[] bytes = item.bytes_fail_msg;
@@ -224,7 +224,7 @@ public sealed partial class PBSerializer : TypeModel
         // The flag is written only when true, which is why the literal true is passed.
         if (item.bool_file_exit)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(true, dest);
         }
         List<uint> list = item.rpt_uint32_up_ip;
@@ -234,7 +234,7 @@ public sealed partial class PBSerializer : TypeModel
             // accepts both this form and the packed form.
             foreach (uint num2 in list)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(num2, dest);
             }
         }
@@ -243,7 +243,7 @@ public sealed partial class PBSerializer : TypeModel
         {
             foreach (uint num3 in list)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(num3, dest);
             }
         }
@@ -256,19 +256,19 @@ public sealed partial class PBSerializer : TypeModel
         num = item.uint64_fileid;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteUInt64((ulong) num, dest);
         }
         num = item.uint64_up_offset;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteUInt64((ulong) num, dest);
         }
         num = item.uint64_block_size;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteUInt64((ulong) num, dest);
         }
         // Unknown fields kept on read are written last, after all known fields.
@@ -370,7 +370,7 @@ public sealed partial class PBSerializer : TypeModel
                         // The length-delimited form is packed: a single header followed by a run
                         // of varints that lasts until the sub-item ends.
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             num2 = source.ReadUInt32();
                             list6.Add(num2);
@@ -404,7 +404,7 @@ public sealed partial class PBSerializer : TypeModel
                     else
                     {
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             num2 = source.ReadUInt32();
                             list7.Add(num2);
@@ -489,37 +489,37 @@ public sealed partial class PBSerializer : TypeModel
         uint num = item.uint32_type;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
         num = item.uint32_subtype;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
         num = item.uint32_seq;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
         num = item.uint32_rand;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
         num = item.uint32_server_time;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
         num = item.uint32_client_time;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(item, dest);
@@ -636,55 +636,55 @@ public sealed partial class PBSerializer : TypeModel
         ulong num = item.uint64_uin;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(num, dest);
         }
         uint num2 = item.uint32_command;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_seq;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_version;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_retry_times;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_client_type;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_pubno;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_localid;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_timezone;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_client_ip;
@@ -699,7 +699,7 @@ public sealed partial class PBSerializer : TypeModel
         num2 = item.uint32_client_port;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_conn_ip;
@@ -711,7 +711,7 @@ public sealed partial class PBSerializer : TypeModel
         num2 = item.uint32_conn_port;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_interface_ip;
@@ -723,7 +723,7 @@ public sealed partial class PBSerializer : TypeModel
         num2 = item.uint32_interface_port;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_actual_ip;
@@ -735,7 +735,7 @@ public sealed partial class PBSerializer : TypeModel
         num2 = item.uint32_flag;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(0x11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(0x11, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_timestamp;
@@ -747,37 +747,37 @@ public sealed partial class PBSerializer : TypeModel
         num2 = item.uint32_subcmd;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(0x13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(0x13, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_result;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_app_id;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(0x15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(0x15, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num2 = item.uint32_instance_id;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(0x16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(0x16, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         num = item.uint64_session_id;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(0x17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(0x17, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(num, dest);
         }
         num2 = item.uint32_idc_id;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(0x18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(0x18, WireType.Variant, dest);
             ProtoWriter.WriteUInt32(num2, dest);
         }
         // The extension data is written after field 24, the last known field.

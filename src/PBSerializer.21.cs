@@ -52,22 +52,22 @@ public sealed partial class PBSerializer : TypeModel
         // uint32 member. A reader cannot tell an explicit zero from a missing field.
         if(obj.uint32_file_id != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_file_id, writer);
         };
         if(obj.uint32_server_ip != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_server_ip, writer);
         };
         if(obj.uint32_server_port != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_server_port, writer);
         };
         if(obj.uint32_file_type != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_file_type, writer);
         };
         if(obj.bytes_signature != null)
@@ -77,7 +77,7 @@ public sealed partial class PBSerializer : TypeModel
         };
         if(obj.uint32_useful != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_useful, writer);
         };
         if(obj.bytes_md5 != null)
@@ -102,52 +102,52 @@ public sealed partial class PBSerializer : TypeModel
         };
         if(obj.biz_type != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.biz_type, writer);
         };
         if(obj.repeat_index != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.repeat_index, writer);
         };
         if(obj.repeat_image != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.repeat_image, writer);
         };
         if(obj.image_type != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.image_type, writer);
         };
         if(obj.index != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.index, writer);
         };
         if(obj.uint32_width != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_width, writer);
         };
         if(obj.uint32_height != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_height, writer);
         };
         if(obj.uint32_source != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_source, writer);
         };
         if(obj.uint32_size != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_size, writer);
         };
         if(obj.uint32_origin != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(obj.uint32_origin, writer);
         };
         // Fields this class does not model, captured by the default branch of Read, are written

@@ -380,7 +380,7 @@ private static tencent.im.msg.ElemFlags2 Read(tencent.im.msg.ElemFlags2 obj, glo
 		global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 		// Each entry is read into a fresh Inst, because null is passed. Entries are appended,
 		// never merged, so duplicates stay as separate list items.
-		tencent.im.msg.ElemFlags2.Inst value = Read(null, reader);
+		tencent.im.msg.ElemFlags2.Inst value = Read((tencent.im.msg.ElemFlags2.Inst)null, reader);
 		global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 		// TryReadFieldHeader consumes the next header only when it matches field 7. Any other
 		// header is left in place for the outer loop.

@@ -101,7 +101,7 @@ public sealed partial class PBSerializer : TypeModel
 		// way.
 		if (num != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
 		List<tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo> list = instance.rpt_msg_info;
@@ -125,7 +125,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num2 = instance.uint32_default_id;
 		if (num2 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 		}
 		// Unknown fields captured during Read are written back last, so data from newer senders
@@ -168,7 +168,7 @@ public sealed partial class PBSerializer : TypeModel
 					// nested read so it stops at the entry's end, and each entry is read into a
 					// new object (null instance).
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo decoded = PBSerializer.Read(null, source);
+					tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo decoded = PBSerializer.Read((tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					infos.Add(decoded);
 				}
@@ -210,7 +210,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num = instance.rpt_uint32_pic_id;
 		if (num != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -263,85 +263,85 @@ public sealed partial class PBSerializer : TypeModel
 		ulong num = instance.uint64_group_owner;
 		if (num != 0uL)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 		}
 		uint num2 = instance.uint32_group_create_time;
 		if (num2 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 		}
 		uint num3 = instance.uint32_group_flag;
 		if (num3 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
 		}
 		uint num4 = instance.uint32_group_flag_ext;
 		if (num4 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
 		}
 		uint num5 = instance.uint32_group_member_max_num;
 		if (num5 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
 		}
 		uint num6 = instance.uint32_group_member_num;
 		if (num6 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num6, dest);
 		}
 		uint num7 = instance.uint32_group_option;
 		if (num7 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num7, dest);
 		}
 		uint num8 = instance.uint32_group_class_ext;
 		if (num8 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num8, dest);
 		}
 		uint num9 = instance.uint32_group_special_class;
 		if (num9 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num9, dest);
 		}
 		uint num10 = instance.uint32_group_level;
 		if (num10 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num10, dest);
 		}
 		uint num11 = instance.uint32_group_face;
 		if (num11 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num11, dest);
 		}
 		uint num12 = instance.uint32_group_default_page;
 		if (num12 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num12, dest);
 		}
 		uint num13 = instance.uint32_group_info_seq;
 		if (num13 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num13, dest);
 		}
 		uint num14 = instance.uint32_group_roaming_time;
 		if (num14 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num14, dest);
 		}
 		// The text fields are held as raw byte arrays and written unchanged, with no encoding
@@ -380,32 +380,32 @@ public sealed partial class PBSerializer : TypeModel
 			// per code. For example, [7, 9] becomes two tag/value pairs.
 			foreach (uint current in codes)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(current, dest);
 			}
 		}
 		uint num15 = instance.uint32_group_extra_adm_num;
 		if (num15 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num15, dest);
 		}
 		ulong num16 = instance.uint64_group_uin;
 		if (num16 != 0uL)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt64(num16, dest);
 		}
 		uint num17 = instance.uint32_group_cur_msg_seq;
 		if (num17 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num17, dest);
 		}
 		uint num18 = instance.uint32_group_last_msg_time;
 		if (num18 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num18, dest);
 		}
 		byte[] question = instance.string_group_question;
@@ -423,37 +423,37 @@ public sealed partial class PBSerializer : TypeModel
 		uint num19 = instance.uint32_group_visitor_max_num;
 		if (num19 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num19, dest);
 		}
 		uint num20 = instance.uint32_group_visitor_cur_num;
 		if (num20 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num20, dest);
 		}
 		uint num21 = instance.uint32_level_name_seq;
 		if (num21 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num21, dest);
 		}
 		uint num22 = instance.uint32_group_admin_max_num;
 		if (num22 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num22, dest);
 		}
 		uint num23 = instance.uint32_group_aio_skin_timestamp;
 		if (num23 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num23, dest);
 		}
 		uint num24 = instance.uint32_group_board_skin_timestamp;
 		if (num24 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num24, dest);
 		}
 		byte[] aioSkinUrl = instance.string_group_aio_skin_url;
@@ -471,7 +471,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num25 = instance.uint32_group_cover_skin_timestamp;
 		if (num25 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num25, dest);
 		}
 		byte[] coverSkinUrl = instance.string_group_cover_skin_url;
@@ -483,19 +483,19 @@ public sealed partial class PBSerializer : TypeModel
 		uint num26 = instance.uint32_group_grade;
 		if (num26 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num26, dest);
 		}
 		uint num27 = instance.uint32_active_member_num;
 		if (num27 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num27, dest);
 		}
 		uint num28 = instance.uint32_certification_type;
 		if (num28 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num28, dest);
 		}
 		byte[] certificationText = instance.string_certification_text;
@@ -540,7 +540,7 @@ public sealed partial class PBSerializer : TypeModel
 		uint num29 = instance.uint32_head_portrait_seq;
 		if (num29 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num29, dest);
 		}
 		tencent.im.oidb.cmd0x88d.GroupHeadPortrait msg_head_portrait = instance.msg_head_portrait;
@@ -554,61 +554,61 @@ public sealed partial class PBSerializer : TypeModel
 		uint num30 = instance.uint32_shutup_timestamp;
 		if (num30 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num30, dest);
 		}
 		uint num31 = instance.uint32_shutup_timestamp_me;
 		if (num31 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num31, dest);
 		}
 		uint num32 = instance.uint32_create_source_flag;
 		if (num32 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num32, dest);
 		}
 		uint num33 = instance.uint32_cmduin_msg_seq;
 		if (num33 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num33, dest);
 		}
 		uint num34 = instance.uint32_cmduin_join_time;
 		if (num34 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num34, dest);
 		}
 		uint num35 = instance.uint32_cmduin_uin_flag;
 		if (num35 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num35, dest);
 		}
 		uint num36 = instance.uint32_cmduin_flag_ex;
 		if (num36 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num36, dest);
 		}
 		uint num37 = instance.uint32_cmduin_new_mobile_flag;
 		if (num37 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num37, dest);
 		}
 		uint num38 = instance.uint32_cmduin_read_msg_seq;
 		if (num38 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num38, dest);
 		}
 		uint num39 = instance.uint32_cmduin_last_msg_time;
 		if (num39 != 0u)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(num39, dest);
 		}
 		// Extension data always goes after field 54, whatever its original position was.

@@ -168,10 +168,10 @@ public sealed partial class PBSerializer : TypeModel {
         if (obj.GetType() != typeof(tencent.im.oidb.cmd0x88d.RspGroupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.oidb.cmd0x88d.RspGroupInfo), obj.GetType());
         ulong uint64_group_code = obj.uint64_group_code;
         // Field 1 as a varint has tag byte 0x08; a group code of 300 encodes as 0xAC 0x02.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_group_code, protoWriter);
         uint uint32_result = obj.uint32_result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_result, protoWriter);
         tencent.im.oidb.cmd0x88d.GroupInfo stgroupinfo = obj.stgroupinfo;
         // The nested GroupInfo is written only when present; its length prefix is filled in by
@@ -244,12 +244,12 @@ public sealed partial class PBSerializer : TypeModel {
         // bits of large values.
         ulong uint64_from_uin = obj.uint64_from_uin;
         if (uint64_from_uin != 0ul) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_from_uin, protoWriter);
         }
         ulong uint64_group_code = obj.uint64_group_code;
         if (uint64_group_code != 0ul) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_group_code, protoWriter);
         }
         byte[] bytes_tag_id = obj.bytes_tag_id;
@@ -260,22 +260,22 @@ public sealed partial class PBSerializer : TypeModel {
         }
         ulong uint64_set_time = obj.uint64_set_time;
         if (uint64_set_time != 0ul) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_set_time, protoWriter);
         }
         uint uint32_good_num = obj.uint32_good_num;
         if (uint32_good_num != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_good_num, protoWriter);
         }
         uint uint32_bad_num = obj.uint32_bad_num;
         if (uint32_bad_num != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_bad_num, protoWriter);
         }
         uint uint32_tag_len = obj.uint32_tag_len;
         if (uint32_tag_len != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_tag_len, protoWriter);
         }
         byte[] bytes_tag_value = obj.bytes_tag_value;
@@ -380,62 +380,62 @@ public sealed partial class PBSerializer : TypeModel {
         if (obj.GetType() != typeof(tencent.im.oidb.cmd0x899.memberlist)) TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.oidb.cmd0x899.memberlist), obj.GetType());
         ulong uint64_member_uin = obj.uint64_member_uin;
         if (uint64_member_uin != 0ul) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_member_uin, protoWriter);
         }
         uint uint32_uin_flag = obj.uint32_uin_flag;
         if (uint32_uin_flag != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_uin_flag, protoWriter);
         }
         uint uint32_uin_flagex = obj.uint32_uin_flagex;
         if (uint32_uin_flagex != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_uin_flagex, protoWriter);
         }
         uint uint32_uin_mobile_flag = obj.uint32_uin_mobile_flag;
         if (uint32_uin_mobile_flag != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_uin_mobile_flag, protoWriter);
         }
         uint uint32_uin_arch_flag = obj.uint32_uin_arch_flag;
         if (uint32_uin_arch_flag != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_uin_arch_flag, protoWriter);
         }
         uint uint32_join_time = obj.uint32_join_time;
         if (uint32_join_time != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_join_time, protoWriter);
         }
         uint uint32_old_msg_seq = obj.uint32_old_msg_seq;
         if (uint32_old_msg_seq != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_old_msg_seq, protoWriter);
         }
         uint uint32_new_msg_seq = obj.uint32_new_msg_seq;
         if (uint32_new_msg_seq != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_new_msg_seq, protoWriter);
         }
         uint uint32_last_speak_time = obj.uint32_last_speak_time;
         if (uint32_last_speak_time != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_last_speak_time, protoWriter);
         }
         uint uint32_level = obj.uint32_level;
         if (uint32_level != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_level, protoWriter);
         }
         uint uint32_point = obj.uint32_point;
         if (uint32_point != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_point, protoWriter);
         }
         uint uint32_shutup_timestap = obj.uint32_shutup_timestap;
         if (uint32_shutup_timestap != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_shutup_timestap, protoWriter);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, protoWriter);
@@ -567,16 +567,16 @@ public sealed partial class PBSerializer : TypeModel {
     static void Write(tencent.im.oidb.cmd0x899.ReqBody obj, global::ProtoBuf.ProtoWriter protoWriter) {
         if (obj.GetType() != typeof(tencent.im.oidb.cmd0x899.ReqBody)) TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.oidb.cmd0x899.ReqBody), obj.GetType());
         ulong uint64_group_code = obj.uint64_group_code;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_group_code, protoWriter);
         ulong uint64_start_uin = obj.uint64_start_uin;
         if (uint64_start_uin != 0ul) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_start_uin, protoWriter);
         }
         uint uint32_identify_flag = obj.uint32_identify_flag;
         if (uint32_identify_flag != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_identify_flag, protoWriter);
         }
         // The uin list is written unpacked, one field-4 header per element, so n uins cost n
@@ -588,7 +588,7 @@ public sealed partial class PBSerializer : TypeModel {
                 while (enumerator.MoveNext()) {
                     ulong elem = enumerator.Current;
                     // Field 4 with wire type Varint has tag byte 0x20.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(elem, protoWriter);
                 }
             } finally {
@@ -606,17 +606,17 @@ public sealed partial class PBSerializer : TypeModel {
         }
         uint uint32_member_num = obj.uint32_member_num;
         if (uint32_member_num != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_member_num, protoWriter);
         }
         uint uint32_filter_method = obj.uint32_filter_method;
         if (uint32_filter_method != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_filter_method, protoWriter);
         }
         uint uint32_online_flag = obj.uint32_online_flag;
         if (uint32_online_flag != 0u) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
             global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_online_flag, protoWriter);
         }
         // Extension data comes last, as in every other Write here.

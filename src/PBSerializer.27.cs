@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using QQ.Engine.Base;
 
 #pragma warning disable 1591
 
@@ -32,7 +31,7 @@ public sealed partial class PBSerializer : TypeModel
     /// no case write nothing and raise no error, so the caller cannot tell a skipped message from a
     /// written one.
     /// </summary>
-    protected internal void Serialize(int field_tag, object message, ProtoWriter writer)
+    protected override void Serialize(int field_tag, object message, ProtoWriter writer)
     {
         // The key is copied once, and both switch levels test this copy.
         int __field_inc__ = field_tag;

@@ -9,7 +9,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// in which the model registered its types. Renumbering a case without renumbering the
 	/// registration sends payloads to the wrong reader.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source) {
+	protected override object Deserialize(int key, object value, ProtoReader source) {
 		// Each case casts value to the type the key stands for. If a caller passes an object of
 		// another type for that key, the cast throws InvalidCastException before any bytes are
 		// read.

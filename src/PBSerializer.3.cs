@@ -86,6 +86,59 @@ public sealed partial class PBSerializer : TypeModel
     return messageType;
   }
 
+  /// <summary>
+  /// Writes a ContentList: each MessageContent as its own length-delimited field 1, in list order,
+  /// then any unknown fields kept from an earlier read.
+  /// </summary>
+  private static void Write(GroupFeedsMessage.ContentList obj, ProtoWriter dest)
+  {
+    if (((object) obj).GetType() != typeof (GroupFeedsMessage.ContentList))
+      TypeModel.ThrowUnexpectedSubtype(typeof (GroupFeedsMessage.ContentList), ((object) obj).GetType());
+    List<GroupFeedsMessage.MessageContent> content = obj.content;
+    if (content != null)
+    {
+      foreach (GroupFeedsMessage.MessageContent current in content)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+        PBSerializer.Write(current, dest);
+        ProtoWriter.EndSubItem(token, dest);
+      }
+    }
+    ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+  }
+
+  /// <summary>
+  /// Reads a ContentList. Each field 1 is read into a fresh MessageContent and appended; any other
+  /// field is kept as extension data.
+  /// </summary>
+  private static GroupFeedsMessage.ContentList Read(GroupFeedsMessage.ContentList obj, ProtoReader source)
+  {
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
+    {
+      if (obj == null)
+      {
+        obj = new GroupFeedsMessage.ContentList();
+        ProtoReader.NoteObject((object) obj, source);
+      }
+      if (fieldNumber == 1)
+      {
+        SubItemToken token = ProtoReader.StartSubItem(source);
+        obj.content.Add(PBSerializer.Read((GroupFeedsMessage.MessageContent) null, source));
+        ProtoReader.EndSubItem(token, source);
+      }
+      else
+        source.AppendExtensionData((IExtensible) obj);
+    }
+    if (obj == null)
+    {
+      obj = new GroupFeedsMessage.ContentList();
+      ProtoReader.NoteObject((object) obj, source);
+    }
+    return obj;
+  }
+
   private static void Write(GroupFeedsMessage.Vote obj, ProtoWriter dest)
   {
     if (((object) obj).GetType() != typeof (GroupFeedsMessage.Vote))

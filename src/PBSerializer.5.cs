@@ -544,7 +544,7 @@ public sealed partial class PBSerializer : TypeModel {
                                 ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Passing null makes the nested Read build a fresh Msg for every
                                 // element. Without it, elements would merge into a shared object.
-                                global::msf.msgcomm.Msg msg = Read(null, source);
+                                global::msf.msgcomm.Msg msg = Read((global::msf.msgcomm.Msg)null, source);
                                 ProtoBuf.ProtoReader.EndSubItem(token3, source);
                                 list2.Add(msg);
                             }

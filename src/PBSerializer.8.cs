@@ -567,7 +567,7 @@ public sealed partial class PBSerializer : TypeModel
 			// its default of 0.
 			if (to_uin != default)
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ____target);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ____target);
 				ProtoWriter.WriteUInt64(to_uin, ____target);
 			}
 		}
@@ -575,7 +575,7 @@ public sealed partial class PBSerializer : TypeModel
 			var cc_cmd = ____obj.cc_cmd;
 			if (cc_cmd != default)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ____target);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ____target);
 				ProtoWriter.WriteUInt32(cc_cmd, ____target);
 			}
 		}
@@ -603,7 +603,7 @@ public sealed partial class PBSerializer : TypeModel
 			var c2c_type = ____obj.c2c_type;
 			if (c2c_type != default)
 			{
-				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, ____target);
+				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, ____target);
 				ProtoWriter.WriteUInt32(c2c_type, ____target);
 			}
 		}
@@ -611,7 +611,7 @@ public sealed partial class PBSerializer : TypeModel
 			var service_type = ____obj.service_type;
 			if (service_type != default)
 			{
-				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, ____target);
+				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, ____target);
 				ProtoWriter.WriteUInt32(service_type, ____target);
 			}
 		}
@@ -705,7 +705,7 @@ public sealed partial class PBSerializer : TypeModel
 			var to_uin = ____obj.to_uin;
 			if (to_uin != default)
 			{
-				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, ____target);
+				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, ____target);
 				ProtoWriter.WriteUInt64(to_uin, ____target);
 			}
 		}
@@ -713,7 +713,7 @@ public sealed partial class PBSerializer : TypeModel
 			var msg_type = ____obj.msg_type;
 			if (msg_type != default)
 			{
-				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, ____target);
+				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, ____target);
 				ProtoWriter.WriteUInt32(msg_type, ____target);
 			}
 		}

@@ -95,7 +95,7 @@ public sealed partial class PBSerializer : TypeModel {
         // back identically.
         if(bool_burst)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(bool_burst, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -141,7 +141,7 @@ public sealed partial class PBSerializer : TypeModel {
             {
                 if(i < list.Count)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteUInt64(list[i], writer);
                     i = i + 1;
                     continue;
@@ -154,7 +154,7 @@ public sealed partial class PBSerializer : TypeModel {
         // in these writers, so a real value of 0 cannot be told apart from absent.
         if(num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(num, writer);
         }
         string str = obj.str_hit_uin_nick;
@@ -204,7 +204,7 @@ public sealed partial class PBSerializer : TypeModel {
                         // per-element headers, and HasSubValue stops at the end of the block's
                         // length.
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while(ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while(ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             temp.Add(reader.ReadUInt64());
                         }
@@ -252,7 +252,7 @@ public sealed partial class PBSerializer : TypeModel {
         ulong num = obj.uint64_file_size;
         if(num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(num, writer);
         }
         byte[] bytes_file_id = obj.bytes_file_id;
@@ -282,7 +282,7 @@ public sealed partial class PBSerializer : TypeModel {
         ulong num2 = obj.uint64_sequence;
         if(num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -387,13 +387,13 @@ public sealed partial class PBSerializer : TypeModel {
         uint num = obj.uint32_item_type;
         if(num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num, writer);
         }
         uint num2 = obj.uint32_face_info;
         if(num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num2, writer);
         }
         byte[] bytes_face_id = obj.bytes_face_id;
@@ -405,13 +405,13 @@ public sealed partial class PBSerializer : TypeModel {
         uint num3 = obj.uint32_tab_id;
         if(num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num3, writer);
         }
         uint num4 = obj.uint32_sub_type;
         if(num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num4, writer);
         }
         byte[] bytes_key = obj.bytes_key;
@@ -429,19 +429,19 @@ public sealed partial class PBSerializer : TypeModel {
         uint num5 = obj.uint32_media_type;
         if(num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num5, writer);
         }
         uint num6 = obj.uint32_image_width;
         if(num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num6, writer);
         }
         uint num7 = obj.uint32_image_height;
         if(num7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num7, writer);
         }
         byte[] bytes_mobileparam = obj.bytes_mobileparam;
@@ -565,7 +565,7 @@ public sealed partial class PBSerializer : TypeModel {
         int num = obj.int32_flag;
         if(num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         byte[] bytes_xml = obj.bytes_xml;
@@ -698,7 +698,7 @@ public sealed partial class PBSerializer : TypeModel {
         uint num = obj.uint32_msg_time;
         if(num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

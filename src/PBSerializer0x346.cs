@@ -8,29 +8,29 @@ public sealed partial class PBSerializer {
 		// that member at whatever the constructor gives it. A return code of 0 and an absent
 		// return code are indistinguishable on the wire.
 		if(obj.int32_ret_code != default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteInt32(value: obj.int32_ret_code, writer: writer);
 		}
 		// An empty message is skipped just like null, so an empty string never round-trips as a
 		// present field.
 		if((obj.str_ret_msg != null) && (obj.str_ret_msg != "")) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 2, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.ProtoWriter.WriteString(value: obj.str_ret_msg, writer: writer);
 		}
 		if(obj.uint32_file_tot_count != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 3, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_file_tot_count, writer: writer);
 		}
 		if(obj.uint32_begin_index != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 4, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 4, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_begin_index, writer: writer);
 		}
 		if(obj.uint32_rsp_file_count != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 5, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 5, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_rsp_file_count, writer: writer);
 		}
 		if(obj.uint32_is_end != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 6, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 6, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_is_end, writer: writer);
 		}
 		// Each file is written as its own field-7 entry, not as a packed block; a null list writes
@@ -38,11 +38,11 @@ public sealed partial class PBSerializer {
 		// filtered here.
 		if(obj.rpt_msg_file_list != null)
 			foreach(tencent.im.cs.cmd0x346.FileInfo item in obj.rpt_msg_file_list) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(field: 7, type: ProtoBuf.WireType.String, writer: writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 7, wireType: ProtoBuf.WireType.String, writer: writer);
 				// StartSubItem reserves a length prefix that EndSubItem fills in once the nested
 				// message size is known; the two calls must stay paired around the nested Write.
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: item, writer: writer);
-				Write(item, writer: writer);
+				Write(item, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 			}
 		// Unknown fields captured during an earlier read are written back after the known ones, so
@@ -112,10 +112,10 @@ public sealed partial class PBSerializer {
 						// Each FileInfo is read as a fresh object inside its own length-delimited
 						// sub-item; EndSubItem then checks that exactly the declared length was
 						// consumed.
-						tencent.im.cs.cmd0x346.FileInfo fileInfo = Read(obj: (tencent.im.cs.cmd0x346.FileInfo)null, reader: reader);
+						tencent.im.cs.cmd0x346.FileInfo fileInfo = Read((tencent.im.cs.cmd0x346.FileInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token: token, reader: reader);
 						target.Add(fileInfo);
-					} while (reader.TryReadFieldHeader(fieldNumber: fieldNumber));
+					} while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 				// Any unrecognised field number is kept as extension data instead of being
 				// dropped, which lets AppendExtensionData in Write reproduce it.
@@ -137,19 +137,19 @@ public sealed partial class PBSerializer {
 		if((object)obj.GetType() != (object)typeof(tencent.im.cs.cmd0x346.RenewFileReq))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.cs.cmd0x346.RenewFileReq), obj.GetType());
 		if(obj.uint64_uin != default(ulong)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt64(value: obj.uint64_uin, writer: writer);
 		}
 		// Only null is skipped for bytes, so a zero-length array is still written as an empty
 		// field 2, unlike the string fields.
 		if(obj.bytes_uuid != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, type: ProtoBuf.WireType.String, writer: writer);
-			ProtoBuf.ProtoWriter.WriteBytes(value: obj.bytes_uuid, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 2, wireType: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteBytes(obj.bytes_uuid, writer: writer);
 		}
 		// An increment of 0 is not sent at all, so the peer sees the field as absent rather than
 		// as an explicit zero.
 		if(obj.uint32_add_ttl != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 3, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_add_ttl, writer: writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance: obj, writer: writer);
@@ -196,11 +196,11 @@ public sealed partial class PBSerializer {
 		if((object)obj.GetType() != (object)typeof(tencent.im.cs.cmd0x346.RenewFileRsp))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.cs.cmd0x346.RenewFileRsp), obj.GetType());
 		if(obj.int32_ret_code != default(int)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteInt32(value: obj.int32_ret_code, writer: writer);
 		}
 		if((obj.str_ret_msg != null) && (obj.str_ret_msg != "")) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 2, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.ProtoWriter.WriteString(value: obj.str_ret_msg, writer: writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance: obj, writer: writer);
@@ -239,129 +239,129 @@ public sealed partial class PBSerializer {
 		if((object)obj.GetType() != (object)typeof(tencent.im.cs.cmd0x346.ReqBody))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.cs.cmd0x346.ReqBody), obj.GetType());
 		if(obj.uint32_cmd != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 1, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 1, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_cmd, writer: writer);
 		}
 		if(obj.uint32_seq != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 2, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 2, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_seq, writer: writer);
 		}
 		// Nested requests use the length-delimited wire type; the overloaded Write chosen by the
 		// member's static type encodes the body.
 		if(obj.msg_recv_list_query_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 3, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 3, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_recv_list_query_req, writer: writer);
-			Write(obj: obj.msg_recv_list_query_req, writer: writer);
+			Write(obj.msg_recv_list_query_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_send_list_query_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 4, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 4, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_send_list_query_req, writer: writer);
-			Write(obj: obj.msg_send_list_query_req, writer: writer);
+			Write(obj.msg_send_list_query_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_renew_file_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 5, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 5, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_renew_file_req, writer: writer);
-			Write(obj: obj.msg_renew_file_req, writer: writer);
+			Write(obj.msg_renew_file_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_recall_file_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 6, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 6, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_recall_file_req, writer: writer);
-			Write(obj: obj.msg_recall_file_req, writer: writer);
+			Write(obj.msg_recall_file_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_upload_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 7, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 7, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_upload_req, writer: writer);
-			Write(obj: obj.msg_apply_upload_req, writer: writer);
+			Write(obj.msg_apply_upload_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_upload_hit_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 8, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 8, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_upload_hit_req, writer: writer);
-			Write(obj: obj.msg_apply_upload_hit_req, writer: writer);
+			Write(obj.msg_apply_upload_hit_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_forward_file_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 9, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 9, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_forward_file_req, writer: writer);
-			Write(obj: obj.msg_apply_forward_file_req, writer: writer);
+			Write(obj.msg_apply_forward_file_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_upload_succ_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 10, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 10, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_upload_succ_req, writer: writer);
-			Write(obj: obj.msg_upload_succ_req, writer: writer);
+			Write(obj.msg_upload_succ_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_delete_file_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 11, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 11, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_delete_file_req, writer: writer);
-			Write(obj: obj.msg_delete_file_req, writer: writer);
+			Write(obj.msg_delete_file_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_download_succ_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 12, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 12, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_download_succ_req, writer: writer);
-			Write(obj: obj.msg_download_succ_req, writer: writer);
+			Write(obj.msg_download_succ_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_download_abs_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 13, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 13, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_download_abs_req, writer: writer);
-			Write(obj: obj.msg_apply_download_abs_req, writer: writer);
+			Write(obj.msg_apply_download_abs_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_download_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 14, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 14, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_download_req, writer: writer);
-			Write(obj: obj.msg_apply_download_req, writer: writer);
+			Write(obj.msg_apply_download_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_list_download_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 15, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 15, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_list_download_req, writer: writer);
-			Write(obj: obj.msg_apply_list_download_req, writer: writer);
+			Write(obj.msg_apply_list_download_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_file_query_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 16, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 16, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_file_query_req, writer: writer);
-			Write(obj: obj.msg_file_query_req, writer: writer);
+			Write(obj.msg_file_query_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_apply_copy_from_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 17, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 17, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_copy_from_req, writer: writer);
-			Write(obj: obj.msg_apply_copy_from_req, writer: writer);
+			Write(obj.msg_apply_copy_from_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		// The numbering jumps after 17 and stays ascending as written (101, 102, 90000, 99999);
 		// keep any new field consistent with the peer's numbers, since the reader matches purely
 		// by field number.
 		if(obj.uint32_business_id != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 101, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 101, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_business_id, writer: writer);
 		}
 		if(obj.uint32_client_type != default(uint)) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 102, type: ProtoBuf.WireType.Variant, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 102, wireType: ProtoBuf.WireType.Variant, writer: writer);
 			ProtoBuf.ProtoWriter.WriteUInt32(value: obj.uint32_client_type, writer: writer);
 		}
 		if(obj.msg_apply_copy_to_req != null) {
 			// 90000 and 99999 take more header bytes than the low numbers: a field number of 90000
 			// shifted left by three exceeds what fits in two varint bytes, so this header alone is
 			// three bytes.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 90000, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 90000, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_apply_copy_to_req, writer: writer);
-			Write(obj: obj.msg_apply_copy_to_req, writer: writer);
+			Write(obj.msg_apply_copy_to_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		if(obj.msg_extension_req != null) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(field: 99999, type: ProtoBuf.WireType.String, writer: writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber: 99999, wireType: ProtoBuf.WireType.String, writer: writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance: obj.msg_extension_req, writer: writer);
-			Write(obj: obj.msg_extension_req, writer: writer);
+			Write(obj.msg_extension_req, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token: token, writer: writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance: obj, writer: writer);

@@ -107,7 +107,7 @@ public sealed partial class PBSerializer : TypeModel
         // The field header goes into the writer before the switch picks a value. So a value with
         // no case below reaches ThrowEnumException after the header is already written. The key
         // byte is (1<<3)|0 = 8.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each member goes out as a fixed number that does not follow declaration order.
         // kGroupDownloadRsp becomes 90100, kC2CDelFile becomes 90110 and kGroupUploadSuccReq
         // becomes 110. Read matches incoming numbers against the enum's own member values, so a
@@ -340,19 +340,19 @@ public sealed partial class PBSerializer : TypeModel
         // comes back as absent. The field 10 varint key is (10<<3)|0 = 80, one byte.
         if (num0 != (ulong)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(num0, writer);
         }
         var num1 = obj.uint64_peer_uin;
         if (num1 != (ulong)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(num1, writer);
         }
         var num2 = obj.uint32_delete_type;
         if (num2 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
         }
         var bytes0 = obj.bytes_uuid;
@@ -424,7 +424,7 @@ public sealed partial class PBSerializer : TypeModel
         // varint form sign-extends it to 64 bits.
         if (num0 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         }
         var str0 = obj.str_ret_msg;
@@ -503,7 +503,7 @@ public sealed partial class PBSerializer : TypeModel
         var num0 = obj.uint32_port;
         if (num0 != (uint)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(num0, writer);
         }
         var str2 = obj.str_download_url;
@@ -573,7 +573,7 @@ public sealed partial class PBSerializer : TypeModel
         var num0 = obj.uint64_uin;
         if (num0 != (ulong)0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(num0, writer);
         }
         var bytes0 = obj.bytes_uuid;
@@ -627,7 +627,7 @@ public sealed partial class PBSerializer : TypeModel
         var num0 = obj.int32_ret_code;
         if (num0 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num0, writer);
         }
         var str0 = obj.str_ret_msg;
@@ -641,7 +641,7 @@ public sealed partial class PBSerializer : TypeModel
         var num1 = obj.int32_down_stat;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

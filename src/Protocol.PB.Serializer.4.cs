@@ -454,13 +454,13 @@ public sealed partial class PBSerializer : TypeModel {
 		// field 1, while a cmd of 5 writes 08 05.
 		if ((uint32_cmd == default(uint))) {
 		} else {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(uint32_cmd, dest);
 		}
 		uint uint32_seq = instance.uint32_seq;
 		if ((uint32_seq == default(uint))) {
 		} else {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteUInt32(uint32_seq, dest);
 		}
 		tencent.im.cs.cmd0x346.RecvListQueryRsp msg_recv_list_query_rsp = instance.msg_recv_list_query_rsp;

@@ -207,52 +207,52 @@ public sealed partial class PBSerializer : TypeModel {
             // wire.
             if(oSuint64_uin != default(ulong)) {
                 // The field 1 header is a single byte: (1 << 3) | 0 = 8.
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(oSuint64_uin, dest);
             }
             uint oSuint32_command;oSuint32_command = instance.uint32_command;
             if(oSuint32_command != default(uint)) {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_command, dest);
             }
             uint oSuint32_sub_command;oSuint32_sub_command = instance.uint32_sub_command;
             if(oSuint32_sub_command != default(uint)) {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_sub_command, dest);
             }
             uint oSuint32_seq;oSuint32_seq = instance.uint32_seq;
             if(oSuint32_seq != default(uint)) {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_seq, dest);
             }
             uint oSuint32_version;oSuint32_version = instance.uint32_version;
             if(oSuint32_version != default(uint)) {
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_version, dest);
             }
             uint oSuint32_retry_times;oSuint32_retry_times = instance.uint32_retry_times;
             if(oSuint32_retry_times != default(uint)) {
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_retry_times, dest);
             }
             uint oSuint32_client_type;oSuint32_client_type = instance.uint32_client_type;
             if(oSuint32_client_type != default(uint)) {
-                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_client_type, dest);
             }
             uint oSuint32_pub_no;oSuint32_pub_no = instance.uint32_pub_no;
             if(oSuint32_pub_no != default(uint)) {
-                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_pub_no, dest);
             }
             uint oSuint32_local_id;oSuint32_local_id = instance.uint32_local_id;
             if(oSuint32_local_id != default(uint)) {
-                ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_local_id, dest);
             }
             uint oSuint32_time_zone;oSuint32_time_zone = instance.uint32_time_zone;
             if(oSuint32_time_zone != default(uint)) {
-                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_time_zone, dest);
             }
             uint oSuint32_client_ip;oSuint32_client_ip = instance.uint32_client_ip;
@@ -265,7 +265,7 @@ public sealed partial class PBSerializer : TypeModel {
             }
             uint oSuint32_client_port;oSuint32_client_port = instance.uint32_client_port;
             if(oSuint32_client_port != default(uint)) {
-                ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_client_port, dest);
             }
             uint oSuint32_qzhttp_ip;oSuint32_qzhttp_ip = instance.uint32_qzhttp_ip;
@@ -275,7 +275,7 @@ public sealed partial class PBSerializer : TypeModel {
             }
             uint oSuint32_qzhttp_port;oSuint32_qzhttp_port = instance.uint32_qzhttp_port;
             if(oSuint32_qzhttp_port != default(uint)) {
-                ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_qzhttp_port, dest);
             }
             uint oSuint32_spp_ip;oSuint32_spp_ip = instance.uint32_spp_ip;
@@ -288,12 +288,12 @@ public sealed partial class PBSerializer : TypeModel {
                 // From field 16 on, the tag takes two bytes: (16 << 3) | 0 = 128, which is above
                 // the one-byte varint limit of 127. Field 22 uses (22 << 3) | 2 = 178, which also
                 // takes two bytes.
-                ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_spp_port, dest);
             }
             uint oSuint32_flag;oSuint32_flag = instance.uint32_flag;
             if(oSuint32_flag != default(uint)) {
-                ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_flag, dest);
             }
             byte[] oSbytes_key;oSbytes_key = instance.bytes_key;
@@ -305,17 +305,17 @@ public sealed partial class PBSerializer : TypeModel {
             }
             uint oSuint32_compress_type;oSuint32_compress_type = instance.uint32_compress_type;
             if(oSuint32_compress_type != default(uint)) {
-                ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_compress_type, dest);
             }
             uint oSuint32_origin_size;oSuint32_origin_size = instance.uint32_origin_size;
             if(oSuint32_origin_size != default(uint)) {
-                ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_origin_size, dest);
             }
             uint oSuint32_error_code;oSuint32_error_code = instance.uint32_error_code;
             if(oSuint32_error_code != default(uint)) {
-                ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(oSuint32_error_code, dest);
             }
             global::tencent.im.cs.RedirectMsg oSRedirectMsg;oSRedirectMsg = instance.msg_redirect;

@@ -16,12 +16,12 @@ public sealed partial class PBSerializer : TypeModel
       // an absent field at its default, so a value of 0 still comes back as 0 after a round trip.
       if(obj.uint32_file_type != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_file_type, writer);
       }
       if(obj.uint64_src_uin != default(ulong))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt64(obj.uint64_src_uin, writer);
       }
       // Only null is skipped for byte arrays. A non-null empty array is still written, as a header
@@ -43,7 +43,7 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_file_size != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_file_size, writer);
       }
       if(obj.bytes_reserve != null)
@@ -53,23 +53,23 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_file_id != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_file_id, writer);
       }
       if(obj.uint32_server_ip != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_server_ip, writer);
       }
       if(obj.uint32_server_port != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_server_port, writer);
       }
       // A false bool is skipped in the same way as a zero number. Only true reaches the wire.
       if(obj.bool_valid != default(bool))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteBoolean(obj.bool_valid, writer);
       }
       if(obj.bytes_signature != null)
@@ -89,7 +89,7 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_magic_ptt_index != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_magic_ptt_index, writer);
       }
       // Unknown fields kept from an earlier Read are written after the known ones. They are never
@@ -125,17 +125,17 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_gender != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_gender, writer);
       }
       if(obj.uint32_age != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_age, writer);
       }
       if(obj.uint32_distance != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_distance, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -154,7 +154,7 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_service_id != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_service_id, writer);
       }
       if(obj.bytes_msg_resid != null)
@@ -235,37 +235,37 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint64_from_uin != default(ulong))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt64(obj.uint64_from_uin, writer);
       }
       if(obj.uint64_to_uin != default(ulong))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt64(obj.uint64_to_uin, writer);
       }
       if(obj.uint32_status != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_status, writer);
       }
       if(obj.uint32_ttl != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_ttl, writer);
       }
       if(obj.uint32_type != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_type, writer);
       }
       if(obj.uint32_encrypt_prehead_length != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_encrypt_prehead_length, writer);
       }
       if(obj.uint32_encrypt_type != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_encrypt_type, writer);
       }
       if(obj.bytes_encrypt_key != null)
@@ -275,12 +275,12 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_read_times != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_read_times, writer);
       }
       if(obj.uint32_left_time != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_left_time, writer);
       }
       // Nested messages are skipped only when they are null. A non-null instance with every field
@@ -301,7 +301,7 @@ public sealed partial class PBSerializer : TypeModel
       }
       if(obj.uint32_opertype != default(uint))
       {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
           ProtoBuf.ProtoWriter.WriteUInt32(obj.uint32_opertype, writer);
       }
       // Unlike the byte-array fields, an empty string is skipped as well as null. An empty

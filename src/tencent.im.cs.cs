@@ -311,15 +311,15 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 			// Zero values are left out of the output. The reader then keeps the field's existing
 			// value, which is 0 on a new object, so 0 round-trips as absent.
 			if(value.uint64_total_len != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_total_len, writer);
 			}
 			if(value.uint64_offset != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_offset, writer);
 			}
 			if(value.uint64_ack_offset != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_ack_offset, writer);
 			}
 			// Null is skipped, but an empty array is still written as a zero-length field. A
@@ -334,11 +334,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoWriter.WriteBytes(value.bytes_ack_cookie, writer);
 			}
 			if(value.uint32_result != (uint)0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value.uint32_result, writer);
 			}
 			if(value.uint32_flags != (uint)0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value.uint32_flags, writer);
 			}
 			// Extension data goes after all known fields, so unknown fields from an earlier read
@@ -458,17 +458,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 		// writer.
 		if (((object)value).GetType() != typeof(tencent.im.cs.DiscussInfo)) ThrowUnexpectedSubtype(typeof(tencent.im.cs.DiscussInfo), ((object)value).GetType());
 			if(value.uint64_from_uin != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_from_uin, writer);
 			}
 			if(value.uint64_to_uin != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_to_uin, writer);
 			}
 			// UIN_UIN is never written, so the reader leaves enum_from_uin_type as it was. A
 			// UIN_UIN sender and a message with no field 3 cannot be told apart.
 			if(value.enum_from_uin_type != tencent.im.cs.UinType.UIN_UIN) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				// The inner UIN_UIN case cannot be reached behind the guard above. It still keeps
 				// the enum-to-number table complete and identical to the one in Read.
 				switch (value.enum_from_uin_type)
@@ -492,7 +492,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			// Same rule as field 3: the UIN_UIN recipient type is left out of the output.
 			if(value.enum_to_uin_type != tencent.im.cs.UinType.UIN_UIN) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				switch (value.enum_to_uin_type)
 				{
 					case tencent.im.cs.UinType.UIN_UIN:
@@ -639,11 +639,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 		// 0.
 		if (((object)value).GetType() != typeof(tencent.im.cs.GroupInfo)) ThrowUnexpectedSubtype(typeof(tencent.im.cs.GroupInfo), ((object)value).GetType());
 			if(value.uint64_from_uin != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_from_uin, writer);
 			}
 			if(value.uint64_to_uin != (ulong)0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value.uint64_to_uin, writer);
 			}
 			ProtoWriter.AppendExtensionData(value, writer);
@@ -697,7 +697,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 		{
 		if (((object)value).GetType() != typeof(tencent.im.cs.Head)) ThrowUnexpectedSubtype(typeof(tencent.im.cs.Head), ((object)value).GetType());
 			if(value.uint32_head_type != (uint)0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value.uint32_head_type, writer);
 			}
 			// Each nested header is written as a length-prefixed sub-message. StartSubItem and
@@ -729,7 +729,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
 			// The paint flag sits between the nested headers and keeps field number 5, so field
 			// numbers here are not ordered by kind. Renumbering any of them breaks older readers.
 			if(value.uint32_paint_flag != (uint)0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value.uint32_paint_flag, writer);
 			}
 			if (value.msg_login_sig != null)

@@ -337,6 +337,182 @@ namespace group_feeds
         {
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
+
+        public class ContentList : IExtensible
+        {
+            public List<GroupFeedsMessage.MessageContent> content = new List<GroupFeedsMessage.MessageContent>();
+            IExtension extensionObject;
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            {
+                return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+            }
+        }
+
+        public class MessageContent : IExtensible
+        {
+            public GroupFeedsMessage.MessageContent.ContentType type;
+            public byte[] value;
+            public byte[] pic_size;
+            public byte[] pic_path;
+            public byte[] pic_id;
+            public byte[] pic_url;
+            public byte[] userid;
+            public uint musicid;
+            public byte[] musicname;
+            public byte[] accepturl;
+            public byte[] refuseurl;
+            public byte[] sharefile;
+            public byte[] shareurl;
+            public byte[] shareori;
+            public byte[] pic_md5;
+            public byte[] videofile;
+            public byte[] videourl;
+            public byte[] videoid;
+            public byte[] videointro;
+            public uint clip_fromuin;
+            public uint clip_groupuin;
+            public uint clip_fileid;
+            public byte[] clip_md5;
+            public byte[] clip_url;
+            public int face_idx;
+            public byte[] videosource;
+            public ulong sharesize;
+            public byte[] sharesha;
+            public byte[] sharetrisha;
+            public byte[] sharemd5;
+            public uint shareattr;
+            public uint qt_live_start_time;
+            public uint qt_live_end_time;
+            public byte[] qt_room;
+            public byte[] ref_qt_event_feed_id;
+            public byte[] bytes_url_for_picviewer;
+            public uint uint32_picviewer_width;
+            public uint uint32_picviewer_height;
+            public byte[] bytes_brief;
+            IExtension extensionObject;
+
+            public enum ContentType
+            {
+                CONTY_TEXT = 0,
+                CONTY_PIC = 1,
+                CONTY_AT = 2,
+                CONTY_EMOTION = 3,
+                CONTY_MUSIC = 4,
+                CONTY_MUSIC_SHARE = 5,
+                CONTY_WIESHI_MUSIC_SHARE = 6,
+                CONTY_QQ_AVRECORD_SHARE = 7,
+                CONTY_FILE_SHARE = 8,
+                CONTY_LINK_SHARE = 9,
+                CONTY_VIDEO_SHARE = 10,
+                CONTY_QT_EVENT_FEEDS = 11,
+                CONTY_PICVIEWER = 12,
+                CONTY_PICVIEWERXML = 13,
+                CONTENT_TYPE_TEXT = 0,
+                CONTENT_TYPE_FACE = 1,
+                CONTENT_TYPE_TEXT_WITH_FACE = 2,
+                CONTENT_TYPE_PIC = 3,
+                CONTENT_TYPE_GROUP_PIC_MUSIC = 4,
+                CONTENT_TYPE_GROUP_PIC_SHARE = 5,
+                CONTENT_TYPE_GROUP_VIDEO = 6,
+                CONTENT_TYPE_GROUP_VIDEO_SHARE = 7,
+                CONTENT_TYPE_GROUP_CALENDAR = 8,
+                CONTENT_TYPE_FILE = 9,
+                CONTENT_TYPE_GROUP_FILE_NOTIFY = 10,
+                CONTENT_TYPE_WEATHER = 11,
+                CONTENT_TYPE_GROUP_PHOTO = 12,
+                CONTENT_TYPE_GROUP_QT_EVENT_NOTIFY = 13
+            }
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            {
+                return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+            }
+        }
+
+        public enum MessageType
+        {
+            CMD_PUB_PIC_VIEW = 0,
+            CMD_SIGN_IN = 1,
+            CMD_PUB_MSG = 2,
+            CMD_SIGN_OUT = 3,
+            CMD_DEL_MSG = 4,
+            CMD_REFRESH_MSG = 5,
+            CMD_MORE_HISTORY = 6,
+            CMD_SET_FONT_STYLE = 7,
+            CMD_UPDATE_FONT_STYLE = 8,
+            CMD_GET_FONT_STYLE = 9,
+            CMD_DEL_FONT_STYLE = 10,
+            CMD_BULLETIN_MSG = 11,
+            CMD_FEEDS_SETTING = 12,
+            CMD_SYSTEM_MSG = 13,
+            CMD_SUBJECT_MSG = 14,
+            CMD_REPORT_MSG = 15,
+            CMD_PRAISE = 16,
+            CMD_DEL_MEMORY = 17,
+            CMD_QT_EVENT_FEED_MSG_REQ = 18,
+            MSG_PUBLISH_FEEDS = 0,
+            MSG_SEARCH_FEEDS_LIST = 1,
+            MSG_SEARCH_FEEDS_DETAIL = 2,
+            MSG_GET_ROOT_FEEDS = 3,
+            MSG_GET_ROOT_FEEDS_RESOURCES = 4,
+            MSG_UPDATATE_FEEDS_STATUS = 5,
+            MSG_PRAISE_TO_FEEDS = 6,
+            MSG_TOGGLE_STICK = 7,
+            MSG_UPLOAD_FEEDS_RESOURCES = 8,
+            MSG_UPDATE_FEEDS_MEDAL_COUNT = 9,
+            MSG_MODIFY_FEEDS = 10,
+            MSG_BATCH_GET_MEDAL = 11,
+            MSG_GET_HOT_TOP_LIST = 12,
+            MSG_PRAISE_FEEDS_LIST = 13,
+            MSG_GET_PRAISE_FEEDS_STATUS = 14,
+            MSG_PRAISE_FEEDS_COMMENT = 15,
+            MSG_PUBLISH_FEEDS_COMMENT = 16,
+            MSG_SERARCH_FEEDS_COMMENT = 17,
+            MSG_DELETE_FEEDS = 18,
+            MSG_DELETE_FEEDS_COMMENT = 19
+        }
+
+        public class Vote : IExtensible
+        {
+            public GroupFeedsMessage.ContentList title;
+            public int max_vot;
+            public List<GroupFeedsMessage.ContentList> opts = new List<GroupFeedsMessage.ContentList>();
+            public GroupFeedsMessage.ContentList vot_des;
+            public GroupFeedsMessage.ContentList vot_res;
+            public uint vot_deadline;
+            IExtension extensionObject;
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            {
+                return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+            }
+        }
+
+        public class VoteRecord : IExtensible
+        {
+            public List<int> vote_id = new List<int>();
+            public uint vote_uin;
+            public uint vote_time;
+            IExtension extensionObject;
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            {
+                return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+            }
+        }
+
+        public class VoteStatistic : IExtensible
+        {
+            public int vote_id;
+            public int vote_id_num;
+            IExtension extensionObject;
+
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            {
+                return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+            }
+        }
     }
 
 }

@@ -1,6 +1,4 @@
 using System;
-namespace ProtoBuf.Serializers
-{
     public sealed partial class PBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -18,14 +16,14 @@ namespace ProtoBuf.Serializers
             // << 3) | 0 = 8) plus 1 to 10 bytes of value.
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
             field = instance.uint64_to_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -82,7 +80,7 @@ namespace ProtoBuf.Serializers
             ulong field = instance.uint64_from_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -91,7 +89,7 @@ namespace ProtoBuf.Serializers
             // field 2 absent has to supply 1 itself to round-trip the value.
             if(enu != (global::tencent.im.cs.ServerType)1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // Only the values 1 to 5 can be written. The field header is already in the output
                 // at this point, so a throw here leaves the writer's output with a dangling
                 // header.
@@ -187,14 +185,14 @@ namespace ProtoBuf.Serializers
             ulong field = instance.uint64_src_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
             field = instance.uint64_src_group;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -202,7 +200,7 @@ namespace ProtoBuf.Serializers
             // The uint32 is written as a varint of 1 to 5 bytes. Zero is omitted.
             if(uint3 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(uint3, dest);
                 
             }
@@ -232,14 +230,14 @@ namespace ProtoBuf.Serializers
             field = instance.uint64_dst_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
             field = instance.uint64_file_size;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -255,14 +253,14 @@ namespace ProtoBuf.Serializers
             uint uint9 = instance.uint32_danger_level;
             if(uint9 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(uint9, dest);
                 
             }
             field = instance.uint64_total_space;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(110, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -355,7 +353,7 @@ namespace ProtoBuf.Serializers
             // varint of 10 bytes.
             if(field != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
                 
             }
@@ -377,7 +375,7 @@ namespace ProtoBuf.Serializers
             ulong field4 = instance.uint64_total_space;
             if(field4 != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field4, dest);
                 
             }
@@ -435,35 +433,35 @@ namespace ProtoBuf.Serializers
             ulong field = instance.uint64_dst_id;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
             field = instance.uint64_dst_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
             uint uint3 = instance.uint32_dst_svcid;
             if(uint3 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(uint3, dest);
                 
             }
             field = instance.uint64_src_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
             field = instance.uint64_file_size;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -563,7 +561,7 @@ namespace ProtoBuf.Serializers
             int field = instance.int32_ret_code;
             if(field != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
                 
             }
@@ -628,7 +626,7 @@ namespace ProtoBuf.Serializers
             ulong field = instance.uint64_uin;
             if(field != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
@@ -644,4 +642,3 @@ namespace ProtoBuf.Serializers
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace Protocol.PB
-{
   public sealed partial class PBSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static void Write(msf.msgsvc.PbGetGroupMsgResp obj, global::ProtoBuf.ProtoWriter writer)
@@ -15,7 +13,7 @@ namespace Protocol.PB
       // keeps its own default of 0, so the round trip still gives the same value.
       if(tmp != default(uint))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
       }
 
@@ -31,21 +29,21 @@ namespace Protocol.PB
       var tmp3 = typedObj.group_code;
       if(tmp3 != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp3, writer);
       }
 
       var tmp4 = typedObj.return_begin_seq;
       if(tmp4 != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp4, writer);
       }
 
       var tmp5 = typedObj.return_end_seq;
       if(tmp5 != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp5, writer);
       }
 
@@ -85,43 +83,43 @@ namespace Protocol.PB
           {
             // NoteObject registers the new instance with the reader before any of its fields are
             // filled in.
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.result = (__value);
             break;
           }
         case 2:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
-            string __value = global::ProtoBuf.ProtoReader.ReadString(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            string __value = source.ReadString();
             // The existing errmsg is replaced only when a string was actually read.
             if(__value != null) typedObj.errmsg = (__value);
             break;
           }
         case 3:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.group_code = (__value);
             break;
           }
         case 4:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.return_begin_seq = (__value);
             break;
           }
         case 5:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.return_end_seq = (__value);
             break;
           }
         case 6:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = typedObj.msg;
             if(__value == null) __value = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
             // The field number of the first entry is remembered so that the loop below can take
@@ -134,7 +132,7 @@ namespace Protocol.PB
 
               // Each entry is read into a fresh Msg, because null is passed in, and is then
               // appended. Entries keep their order on the wire.
-              var __value1 = global::Protocol.PB.PBSerializer.Read((global::msf.msgcomm.Msg)null, source);
+              var __value1 = global::PBSerializer.Read((global::msf.msgcomm.Msg)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__itemKey, source);
               __value.Add(__value1);
             }
@@ -144,13 +142,13 @@ namespace Protocol.PB
         // Unknown field numbers are not skipped and dropped. They are stored as extension data, so
         // that Write can emit them again.
         default:
-          if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
+          if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
           source.AppendExtensionData(typedObj);
           break;
       }
       // An input with no fields at all still yields a non-null object with every member at its
       // default.
-      if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetGroupMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetGroupMsgResp(), source);
+      if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
       return typedObj;
     }
 
@@ -163,7 +161,7 @@ namespace Protocol.PB
       // reached from this branch.
       if(tmp != default(msf.msgcomm.MsgSyncFlag))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Only the values 0, 1 and 2 can be encoded. Any other value cast into the enum makes
         // ThrowEnumException stop the write, rather than sending a number the peer cannot map.
         switch(tmp)
@@ -198,7 +196,7 @@ namespace Protocol.PB
       // varint.
       if(tmp3 != 1)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp3, writer);
       }
 
@@ -207,7 +205,7 @@ namespace Protocol.PB
       // Example: 25 is written as the header byte for field 4 and then the single byte 25.
       if(tmp4 != 20)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp4, writer);
       }
 
@@ -216,7 +214,7 @@ namespace Protocol.PB
       // absent would read it as 0.
       if(tmp5 != 3)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp5, writer);
       }
 
@@ -224,21 +222,21 @@ namespace Protocol.PB
       // online_sync_flag also has a default of 1 and is omitted when it equals 1.
       if(tmp6 != 1)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp6, writer);
       }
 
       var tmp7 = typedObj.context_flag;
       if(tmp7 != default(uint))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp7, writer);
       }
 
       var tmp8 = typedObj.whisper_session_id;
       if(tmp8 != default(uint))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp8, writer);
       }
 
@@ -252,7 +250,7 @@ namespace Protocol.PB
       {
         case 1:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = default(global::msf.msgcomm.MsgSyncFlag);
             // The value is read as a signed 32-bit varint and checked against the three known enum
             // values before it is assigned.
@@ -279,7 +277,7 @@ namespace Protocol.PB
           }
         case 2:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             // AppendBytes concatenates onto any bytes already in sync_cookie. If field 2 appears
             // more than once, or the caller passes in an object that already has a cookie, the
             // result is the joined bytes and not the last value.
@@ -289,52 +287,52 @@ namespace Protocol.PB
           }
         case 3:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.ramble_flag = (__value);
             break;
           }
         case 4:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.latest_ramble_number = (__value);
             break;
           }
         case 5:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.other_ramble_number = (__value);
             break;
           }
         case 6:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.online_sync_flag = (__value);
             break;
           }
         case 7:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.context_flag = (__value);
             break;
           }
         case 8:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.whisper_session_id = (__value);
             break;
           }
         default:
-          if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
+          if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
           source.AppendExtensionData(typedObj);
           break;
       }
-      if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgReq(), source);
+      if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
       return typedObj;
     }
 
@@ -345,7 +343,7 @@ namespace Protocol.PB
       var tmp = typedObj.result;
       if(tmp != default(uint))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
       }
 
@@ -367,7 +365,7 @@ namespace Protocol.PB
       var tmp4 = typedObj.sync_flag;
       if(tmp4 != default(msf.msgcomm.MsgSyncFlag))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         // This is the same three-value mapping as in PbGetMsgReq. Any value outside 0 to 2 stops
         // the write.
         switch(tmp4)
@@ -404,7 +402,7 @@ namespace Protocol.PB
       var tmp6 = typedObj.bind_uin;
       if(tmp6 != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp6, writer);
       }
 
@@ -418,21 +416,21 @@ namespace Protocol.PB
       {
         case 1:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.result = (__value);
             break;
           }
         case 2:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
-            string __value = global::ProtoBuf.ProtoReader.ReadString(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            string __value = source.ReadString();
             if(__value != null) typedObj.errmsg = (__value);
             break;
           }
         case 3:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             // The returned cookie is appended to any existing bytes rather than replacing them. A
             // caller that reuses a response object must clear sync_cookie first.
             var __value = global::ProtoBuf.ProtoReader.AppendBytes(typedObj.sync_cookie, source);
@@ -441,7 +439,7 @@ namespace Protocol.PB
           }
         case 4:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = default(global::msf.msgcomm.MsgSyncFlag);
             var __wireValue = source.ReadInt32();
             switch(__wireValue)
@@ -464,7 +462,7 @@ namespace Protocol.PB
           }
         case 5:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = typedObj.uin_pair_msgs;
             if(__value == null) __value = new global::System.Collections.Generic.List<global::msf.msgcomm.UinPairMsg>();
             // Consecutive field 5 entries are read in this inner loop. Entries that are separated
@@ -474,7 +472,7 @@ namespace Protocol.PB
             {
               var __itemKey = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-              var __value1 = global::Protocol.PB.PBSerializer.Read((global::msf.msgcomm.UinPairMsg)null, source);
+              var __value1 = global::PBSerializer.Read((global::msf.msgcomm.UinPairMsg)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__itemKey, source);
               __value.Add(__value1);
             }
@@ -483,17 +481,17 @@ namespace Protocol.PB
           }
         case 6:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.bind_uin = (__value);
             break;
           }
         default:
-          if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
+          if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
           source.AppendExtensionData(typedObj);
           break;
       }
-      if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetMsgResp(), source);
+      if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
       return typedObj;
     }
 
@@ -504,28 +502,28 @@ namespace Protocol.PB
       var tmp = typedObj.peer_uin;
       if(tmp != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
       }
 
       var tmp2 = typedObj.last_msgtime;
       if(tmp2 != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp2, writer);
       }
 
       var tmp3 = typedObj.random;
       if(tmp3 != default(ulong))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp3, writer);
       }
 
       var tmp4 = typedObj.read_cnt;
       if(tmp4 != default(uint))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp4, writer);
       }
 
@@ -539,38 +537,38 @@ namespace Protocol.PB
       {
         case 1:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.peer_uin = (__value);
             break;
           }
         case 2:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.last_msgtime = (__value);
             break;
           }
         case 3:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.random = (__value);
             break;
           }
         case 4:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgReq(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.read_cnt = (__value);
             break;
           }
         default:
-          if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgReq(), source);
+          if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
           source.AppendExtensionData(typedObj);
           break;
       }
-      if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgReq) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgReq(), source);
+      if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgReq(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
       return typedObj;
     }
 
@@ -583,7 +581,7 @@ namespace Protocol.PB
       // 0 costs two bytes, the header and a zero varint.
       var tmp = typedObj.result;
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
       }
 
@@ -598,19 +596,19 @@ namespace Protocol.PB
 
       var tmp3 = typedObj.peer_uin;
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp3, writer);
       }
 
       var tmp4 = typedObj.last_msgtime;
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp4, writer);
       }
 
       var tmp5 = typedObj.random;
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(tmp5, writer);
       }
 
@@ -630,7 +628,7 @@ namespace Protocol.PB
       // iscomplete follows the usual rule: 0 is left out, and any other value is sent.
       if(tmp7 != default(uint))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(tmp7, writer);
       }
 
@@ -646,42 +644,42 @@ namespace Protocol.PB
       {
         case 1:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.result = (__value);
             break;
           }
         case 2:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
-            string __value = global::ProtoBuf.ProtoReader.ReadString(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            string __value = source.ReadString();
             if(__value != null) typedObj.errmsg = (__value);
             break;
           }
         case 3:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.peer_uin = (__value);
             break;
           }
         case 4:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.last_msgtime = (__value);
             break;
           }
         case 5:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt64(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt64();
             typedObj.random = (__value);
             break;
           }
         case 6:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = typedObj.msg;
             if(__value == null) __value = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
             var __nextFieldNumber = source.FieldNumber;
@@ -689,7 +687,7 @@ namespace Protocol.PB
             {
               var __itemKey = global::ProtoBuf.ProtoReader.StartSubItem(source);
 
-              var __value1 = global::Protocol.PB.PBSerializer.Read((global::msf.msgcomm.Msg)null, source);
+              var __value1 = global::PBSerializer.Read((global::msf.msgcomm.Msg)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(__itemKey, source);
               __value.Add(__value1);
             }
@@ -698,19 +696,18 @@ namespace Protocol.PB
           }
         case 7:
           {
-            if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
-            var __value = global::ProtoBuf.ProtoReader.ReadUInt32(source);
+            if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
+            var __value = source.ReadUInt32();
             typedObj.iscomplete = (__value);
             break;
           }
         default:
-          if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
+          if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
           source.AppendExtensionData(typedObj);
           break;
       }
-      if(typedObj == null) typedObj = (global::msf.msgsvc.PbGetOneDayRoamMsgResp) global::ProtoBuf.ProtoReader.NoteObject(new global::msf.msgsvc.PbGetOneDayRoamMsgResp(), source);
+      if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
       return typedObj;
     }
   }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,5 +1,3 @@
-namespace ProtoBuf.Serializers.PBSerializer
-{
     public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     {
         private static tencent.im.msg.SecretFileMsg Read(tencent.im.msg.SecretFileMsg value, ProtoBuf.ProtoReader reader)
@@ -744,4 +742,3 @@ namespace ProtoBuf.Serializers.PBSerializer
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}

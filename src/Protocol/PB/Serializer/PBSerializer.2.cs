@@ -1,5 +1,3 @@
-namespace Protocol.PB.Serializer
-{
 	public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -98,7 +96,7 @@ namespace Protocol.PB.Serializer
 			{
 				// A field header is (field number << 3) | wire type. Field 1 as Varint is the byte
 				// 0x08. Field 4 as String (length-prefixed) is 32 | 2 = 34 = 0x22.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// Varints carry 7 bits per byte, so a uint64 takes 1 to 10 bytes. For example, 300
 				// encodes as 0xAC 0x02.
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
@@ -106,13 +104,13 @@ namespace Protocol.PB.Serializer
 			num = instance.uint64_src_uin;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			num = instance.uint64_file_id;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			byte[] propertyValue = instance.bytes_file_md5;
@@ -124,7 +122,7 @@ namespace Protocol.PB.Serializer
 			num = instance.uint64_file_size;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			propertyValue = instance.bytes_file_name;
@@ -136,37 +134,37 @@ namespace Protocol.PB.Serializer
 			uint num2 = instance.uint32_src_term;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_platform_type;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_bu_type;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_pic_width;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_pic_height;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_pic_type;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			propertyValue = instance.bytes_build_ver;
@@ -178,19 +176,19 @@ namespace Protocol.PB.Serializer
 			num2 = instance.uint32_inner_ip;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_app_pic_type;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_original_pic;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			// Re-emits the unknown fields the reader kept. A message that is read and written
@@ -478,13 +476,13 @@ namespace Protocol.PB.Serializer
 			ulong num = instance.uint64_file_id;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			uint num2 = instance.uint32_result;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			byte[] propertyValue = instance.bytes_fail_msg;
@@ -496,7 +494,7 @@ namespace Protocol.PB.Serializer
 			bool flag = instance.bool_file_exit;
 			if (flag)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 			// ImgInfo is nested as a length-prefixed sub-message. StartSubItem and EndSubItem must
@@ -516,7 +514,7 @@ namespace Protocol.PB.Serializer
 			{
 				foreach (uint current in list)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteUInt32(current, dest);
 				}
 			}
@@ -525,7 +523,7 @@ namespace Protocol.PB.Serializer
 			{
 				foreach (uint current in list2)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteUInt32(current, dest);
 				}
 			}
@@ -540,19 +538,19 @@ namespace Protocol.PB.Serializer
 			ulong num3 = instance.uint64_fileid;
 			if (num3 != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
 			}
 			num3 = instance.uint64_up_offset;
 			if (num3 != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
 			}
 			num3 = instance.uint64_block_size;
 			if (num3 != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -681,7 +679,7 @@ namespace Protocol.PB.Serializer
 												// Varints are read until the packed block's length
 												// is used up. EndSubItem then checks that the block
 												// was consumed exactly.
-												while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+												while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 												{
 													list.Add(source.ReadUInt32());
 												}
@@ -715,7 +713,7 @@ namespace Protocol.PB.Serializer
 										else
 										{
 											ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-											while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+											while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 											{
 												list2.Add(source.ReadUInt32());
 											}
@@ -819,19 +817,19 @@ namespace Protocol.PB.Serializer
 			ulong num = instance.uint64_group_code;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			num = instance.uint64_src_uin;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			num = instance.uint64_file_id;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			byte[] propertyValue = instance.bytes_file_md5;
@@ -843,7 +841,7 @@ namespace Protocol.PB.Serializer
 			num = instance.uint64_file_size;
 			if (num != 0UL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
 			}
 			propertyValue = instance.bytes_file_name;
@@ -855,19 +853,19 @@ namespace Protocol.PB.Serializer
 			uint num2 = instance.uint32_src_term;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_platform_type;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_bu_type;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			propertyValue = instance.bytes_build_ver;
@@ -879,17 +877,16 @@ namespace Protocol.PB.Serializer
 			num2 = instance.uint32_inner_ip;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			num2 = instance.uint32_voice_length;
 			if (num2 != 0U)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
 			}
 			// Unknown fields kept by a previous read are written back here, after the known ones.
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
-}

@@ -1,8 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace Protocol.PB.Serializer
-{
 public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 {
  /// <summary>
@@ -892,5 +890,4 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
  }
  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
  }
-}
 }

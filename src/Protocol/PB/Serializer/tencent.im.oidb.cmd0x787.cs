@@ -1,4 +1,3 @@
-namespace Protocol.PB.Serializer {
     /// <summary>
     /// Has methods to serialize and deserialize types
     /// </summary>
@@ -106,7 +105,7 @@ namespace Protocol.PB.Serializer {
             // round-trips as absent and the two cannot be told apart.
             if(level != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)level, dest);
             }
             byte[] data = instance.str_name;
@@ -171,25 +170,25 @@ namespace Protocol.PB.Serializer {
             ulong uin = instance.uint64_uin;
             if(uin != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)uin, dest);
             }
             uint point = instance.uint32_point;
             if(point != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)point, dest);
             }
             uint activeDay = instance.uint32_active_day;
             if(activeDay != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)activeDay, dest);
             }
             uint level = instance.uint32_level;
             if(level != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)level, dest);
             }
             byte[] data = instance.str_name;
@@ -268,19 +267,19 @@ namespace Protocol.PB.Serializer {
             ulong groupCode = instance.uint64_group_code;
             if(groupCode != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)groupCode, dest);
             }
             ulong beginUin = instance.uint64_begin_uin;
             if(beginUin != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)beginUin, dest);
             }
             ulong dataTime = instance.uint64_data_time;
             if(dataTime != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)dataTime, dest);
             }
             // Each uin is written unpacked with its own header. For example, three uins produce
@@ -291,7 +290,7 @@ namespace Protocol.PB.Serializer {
                 global::System.Collections.Generic.List<ulong> checkTypeVar = uinList;
                 foreach (ulong item in checkTypeVar)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
                 }
             }
@@ -372,7 +371,7 @@ namespace Protocol.PB.Serializer {
                             // HasSubValue stops at that boundary. EndSubItem must run afterwards
                             // to restore the outer limit, or later fields would be read as part of
                             // the block.
-                            var packedToken = ProtoBuf.ProtoReader.StartSubItem(source); while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            var packedToken = ProtoBuf.ProtoReader.StartSubItem(source); while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 {uinList.Add(source.ReadUInt64());}ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
                         }
                         continue;
@@ -412,7 +411,7 @@ namespace Protocol.PB.Serializer {
             ulong groupCode = instance.uint64_group_code;
             if(groupCode != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)groupCode, dest);
             }
             global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.MemberLevelInfo> memberLevelInfos = instance.rpt_msg_member_level_info;
@@ -445,31 +444,31 @@ namespace Protocol.PB.Serializer {
             ulong endUin = instance.uint64_end_uin;
             if(endUin != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)endUin, dest);
             }
             ulong dataTime = instance.uint64_data_time;
             if(dataTime != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)dataTime, dest);
             }
             uint userShowFlag = instance.uint32_user_show_flag;
             if(userShowFlag != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)userShowFlag, dest);
             }
             uint sysShowFlag = instance.uint32_sys_show_flag;
             if(sysShowFlag != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)sysShowFlag, dest);
             }
             uint timeToUpdate = instance.uint32_time_to_update;
             if(timeToUpdate != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)timeToUpdate, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -599,19 +598,19 @@ namespace Protocol.PB.Serializer {
             ulong ownerUin = instance.uint64_owneruin;
             if(ownerUin != default(ulong))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64((ulong)ownerUin, dest);
             }
             uint setTime = instance.uint32_settime;
             if(setTime != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)setTime, dest);
             }
             uint cityId = instance.uint32_cityid;
             if(cityId != default(uint))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)cityId, dest);
             }
             // A coordinate of exactly zero is omitted, so a point on the equator or prime meridian
@@ -619,13 +618,13 @@ namespace Protocol.PB.Serializer {
             long longitude = instance.int64_longitude;
             if(longitude != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)longitude, dest);
             }
             long latitude = instance.int64_latitude;
             if(latitude != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)latitude, dest);
             }
             // A null byte array omits field 6, while an empty one is still written with a zero
@@ -640,4 +639,3 @@ namespace Protocol.PB.Serializer {
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 
 
-namespace QQChat.Protocol.SocketBuffer
-{
     public sealed partial class PBSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Decodes a GetImgUrlRsp message field by field. If the caller passes an existing
@@ -723,4 +721,3 @@ namespace QQChat.Protocol.SocketBuffer
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -1,0 +1,16 @@
+namespace msf.msgsvc
+{
+    using ProtoBuf;
+
+    public class AuthTmp : IExtensible
+    {
+        public ulong to_uin;
+        public byte[] sig;
+        IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

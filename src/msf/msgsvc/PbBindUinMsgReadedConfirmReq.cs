@@ -1,0 +1,16 @@
+namespace msf.msgsvc
+{
+    using ProtoBuf;
+
+    public class PbBindUinMsgReadedConfirmReq : IExtensible
+    {
+        public byte[] sync_cookie;
+        public ulong bind_uin;
+        IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace tencent.im.cs
+{
+    public enum AnyConnNodeType
+    {
+        Normal = 1,
+        AnyStation = 2,
+        HotelStation = 3
+    }
+}

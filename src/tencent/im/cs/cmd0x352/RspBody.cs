@@ -1,0 +1,19 @@
+namespace tencent.im.cs.cmd0x352
+{
+    using System.Collections.Generic;
+    using ProtoBuf;
+
+    public class RspBody : IExtensible
+    {
+        public uint uint32_subcmd;
+        public List<TryUpImgRsp> rpt_msg_tryup_img_rsp = new List<TryUpImgRsp>();
+        public List<GetImgUrlRsp> rpt_msg_getimg_url_rsp = new List<GetImgUrlRsp>();
+        public byte[] bytes_fail_msg;
+        IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}
