@@ -36,7 +36,7 @@
 						{
 							if (num == 5)
 							{
-								eumValue = tencent.im.cs.cmd0x388.TERM_TYPE.TERM_WEB;
+								eumValue = tencent.im.cs.cmd0x388.TERM_TYPE.TERM_IPAD;
 							}
 							else
 							{
