@@ -105,7 +105,7 @@ public sealed partial class PBSerializer : TypeModel
           // instance extends its file list instead of replacing it.
           List<tencent.im.cs.cmd0x346.FileInfo> value7 = instance.rpt_msg_file_list;
           if (value7 == null)
-            value7 = new List<tencent.im.cs.cmd0x346.FileInfo>();
+            instance.rpt_msg_file_list = value7 = new List<tencent.im.cs.cmd0x346.FileInfo>();
           int num1 = source.FieldNumber;
           do
           {
