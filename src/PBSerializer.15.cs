@@ -535,6 +535,7 @@ public sealed partial class PBSerializer : TypeModel
                 if (rpt_bytes_thumb_down_url == null)
                 {
                     rpt_bytes_thumb_down_url = new List<byte[]>();
+                    obj.rpt_bytes_thumb_down_url = rpt_bytes_thumb_down_url;
                 }
                 // The outer loop has already consumed the first value's header, so the do body
                 // runs at least once. TryReadFieldHeader consumes the next header only when it has
