@@ -607,6 +607,7 @@ public sealed partial class PBSerializer : TypeModel {
 					System.Collections.Generic.List<global::tencent.im.kqq.searchgroup.GroupInfo> list = ((global::tencent.im.kqq.searchgroup.GroupClusterInfo)instance).vGroupInfo;
 					if (list == null) {
 						list = new System.Collections.Generic.List<global::tencent.im.kqq.searchgroup.GroupInfo>();
+						((global::tencent.im.kqq.searchgroup.GroupClusterInfo)instance).vGroupInfo = list;
 					}
 					// The field number is kept so that TryReadFieldHeader consumes the next header
 					// only when it is field 3 again. Consecutive entries are read in one pass, and
