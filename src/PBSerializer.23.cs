@@ -155,10 +155,10 @@ public sealed partial class PBSerializer : TypeModel
 				{
 					ProtoBuf.ProtoReader.NoteObject(instance = new tencent.im.oidb.cmd0x88d.GroupHeadPortrait(), source);
 				}
-				// When rpt_msg_info is null, the new list built here is filled but is not assigned
-				// back to the instance in this method, so the decoded entries are not reachable
-				// through rpt_msg_info afterwards.
-				List<tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo> infos = instance.rpt_msg_info ?? new List<tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo>();
+				// When rpt_msg_info is null, the new list built here is assigned back to the
+				// instance before it is filled, so the decoded entries are reachable through
+				// rpt_msg_info afterwards.
+				List<tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo> infos = instance.rpt_msg_info ?? (instance.rpt_msg_info = new List<tencent.im.oidb.cmd0x88d.GroupHeadPortraitInfo>());
 				// The field number is captured so the loop below keeps consuming consecutive
 				// field-2 entries without returning to the outer switch.
 				int num2 = source.FieldNumber;
