@@ -522,9 +522,9 @@ public sealed partial class PBSerializer : TypeModel
                 case 6:
                     if ((object)obj == null) { msf.msgsvc.PbGetDiscussMsgResp created = new msf.msgsvc.PbGetDiscussMsgResp(); ProtoReader.NoteObject(created, reader); obj = created; }
                     List<msf.msgcomm.Msg> msgs = obj.msg;
-                    // When the object has no list yet, a new local list is created to collect the
-                    // decoded elements.
-                    if ((object)msgs == null) msgs = new List<msf.msgcomm.Msg>();
+                    // When the object has no list yet, a new list is created, assigned to the
+                    // object and used to collect the decoded elements.
+                    if ((object)msgs == null) obj.msg = msgs = new List<msf.msgcomm.Msg>();
                     // Remembered so the loop below keeps reading while the next header carries the
                     // same field number.
                     int fieldNumber = reader.FieldNumber;
