@@ -308,7 +308,7 @@ public sealed partial class PBSerializer : global::ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<msf.msgcomm.Msg> msg;
                     if ((msg = obj.msg) == null)
                     {
-                        msg = new System.Collections.Generic.List<msf.msgcomm.Msg>();
+                        obj.msg = msg = new System.Collections.Generic.List<msf.msgcomm.Msg>();
                     }
                     // Repeated entries usually arrive back to back with the same field number.
                     // TryReadFieldHeader consumes the next header only when it matches, so the
@@ -631,7 +631,7 @@ public sealed partial class PBSerializer : global::ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<msf.msgsvc.PbGroupReadedReportReq> grp_read_report;
                     if ((grp_read_report = obj.grp_read_report) == null)
                     {
-                        grp_read_report = new System.Collections.Generic.List<msf.msgsvc.PbGroupReadedReportReq>();
+                        obj.grp_read_report = grp_read_report = new System.Collections.Generic.List<msf.msgsvc.PbGroupReadedReportReq>();
                     }
                     int fieldNumber = source.FieldNumber;
                     do
@@ -653,7 +653,7 @@ public sealed partial class PBSerializer : global::ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<msf.msgsvc.PbDiscussReadedReportReq> dis_read_report;
                     if ((dis_read_report = obj.dis_read_report) == null)
                     {
-                        dis_read_report = new System.Collections.Generic.List<msf.msgsvc.PbDiscussReadedReportReq>();
+                        obj.dis_read_report = dis_read_report = new System.Collections.Generic.List<msf.msgsvc.PbDiscussReadedReportReq>();
                     }
                     int num2 = source.FieldNumber;
                     do

@@ -429,7 +429,7 @@ public sealed partial class PBSerializer : TypeModel {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.SendListQueryRsp(), source);
 					{	var __key = instance.rpt_msg_file_list;
 						if (__key==null) {
-							__key = new global::System.Collections.Generic.List<global::tencent.im.cs.cmd0x346.FileInfo>();
+							instance.rpt_msg_file_list = __key = new global::System.Collections.Generic.List<global::tencent.im.cs.cmd0x346.FileInfo>();
 						}
 						// The do/while loop consumes a run of consecutive field 9 entries in one
 						// pass. TryReadFieldHeader advances only when the next header has the same

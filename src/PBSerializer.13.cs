@@ -40,7 +40,7 @@ public sealed partial class PBSerializer : TypeModel
 				List<tencent.im.cs.cmd0x352.TryUpImgReq> list = instance.rpt_msg_tryup_img_req;
 				if (list == null)
 				{
-					list = new List<tencent.im.cs.cmd0x352.TryUpImgReq>();
+					instance.rpt_msg_tryup_img_req = list = new List<tencent.im.cs.cmd0x352.TryUpImgReq>();
 				}
 				int fieldNumber = source.FieldNumber;
 				// Consecutive entries with the same field number are taken in one pass. An entry
@@ -69,7 +69,7 @@ public sealed partial class PBSerializer : TypeModel
 				List<tencent.im.cs.cmd0x352.GetImgUrlReq> list = instance.rpt_msg_getimg_url_req;
 				if (list == null)
 				{
-					list = new List<tencent.im.cs.cmd0x352.GetImgUrlReq>();
+					instance.rpt_msg_getimg_url_req = list = new List<tencent.im.cs.cmd0x352.GetImgUrlReq>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -415,7 +415,7 @@ public sealed partial class PBSerializer : TypeModel
 				List<tencent.im.cs.cmd0x352.TryUpImgRsp> list = instance.rpt_msg_tryup_img_rsp;
 				if (list == null)
 				{
-					list = new List<tencent.im.cs.cmd0x352.TryUpImgRsp>();
+					instance.rpt_msg_tryup_img_rsp = list = new List<tencent.im.cs.cmd0x352.TryUpImgRsp>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -439,7 +439,7 @@ public sealed partial class PBSerializer : TypeModel
 				List<tencent.im.cs.cmd0x352.GetImgUrlRsp> list = instance.rpt_msg_getimg_url_rsp;
 				if (list == null)
 				{
-					list = new List<tencent.im.cs.cmd0x352.GetImgUrlRsp>();
+					instance.rpt_msg_getimg_url_rsp = list = new List<tencent.im.cs.cmd0x352.GetImgUrlRsp>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do

@@ -327,7 +327,7 @@ public sealed partial class PBSerializer : TypeModel{
           {
             if(instance == null) { instance = new tencent.im.cs.cmd0x352.TryUpImgRsp(); ProtoReader.NoteObject(instance, reader); }
             List<uint> list = instance.rpt_uint32_up_ip;
-            if(list == null)list = new List<uint>();
+            if(list == null)instance.rpt_uint32_up_ip = list = new List<uint>();
 
             // A repeated varint may arrive packed, as one length-delimited block, or unpacked,
             // with one header per item. Both forms must be accepted, since the writer above emits
@@ -356,7 +356,7 @@ public sealed partial class PBSerializer : TypeModel{
           {
             if(instance == null) { instance = new tencent.im.cs.cmd0x352.TryUpImgRsp(); ProtoReader.NoteObject(instance, reader); }
             List<uint> list = instance.rpt_uint32_up_port;
-            if(list == null)list = new List<uint>();
+            if(list == null)instance.rpt_uint32_up_port = list = new List<uint>();
 
             if (reader.WireType == WireType.String)
             {

@@ -561,7 +561,7 @@ public sealed partial class PBSerializer : TypeModel
                 List<byte[]> rpt_bytes_original_down_url = obj.rpt_bytes_original_down_url;
                 if (rpt_bytes_original_down_url == null)
                 {
-                    rpt_bytes_original_down_url = new List<byte[]>();
+                    obj.rpt_bytes_original_down_url = rpt_bytes_original_down_url = new List<byte[]>();
                 }
                 int originalFieldNumber = source.FieldNumber;
                 do
@@ -581,7 +581,7 @@ public sealed partial class PBSerializer : TypeModel
                 List<byte[]> rpt_bytes_big_down_url = obj.rpt_bytes_big_down_url;
                 if (rpt_bytes_big_down_url == null)
                 {
-                    rpt_bytes_big_down_url = new List<byte[]>();
+                    obj.rpt_bytes_big_down_url = rpt_bytes_big_down_url = new List<byte[]>();
                 }
                 int bigFieldNumber = source.FieldNumber;
                 do
@@ -601,7 +601,7 @@ public sealed partial class PBSerializer : TypeModel
                 List<uint> rpt_uint32_down_ip = obj.rpt_uint32_down_ip;
                 if (rpt_uint32_down_ip == null)
                 {
-                    rpt_uint32_down_ip = new List<uint>();
+                    obj.rpt_uint32_down_ip = rpt_uint32_down_ip = new List<uint>();
                 }
                 // Field 9 is accepted in both encodings. With wire type String, the values are
                 // packed into one length-delimited block, with tag byte (9 << 3) | 2 = 0x4A.
@@ -640,7 +640,7 @@ public sealed partial class PBSerializer : TypeModel
                 List<uint> rpt_uint32_down_port = obj.rpt_uint32_down_port;
                 if (rpt_uint32_down_port == null)
                 {
-                    rpt_uint32_down_port = new List<uint>();
+                    obj.rpt_uint32_down_port = rpt_uint32_down_port = new List<uint>();
                 }
                 // Same dual handling as field 9. The packed form arrives with tag (10 << 3) | 2 =
                 // 0x52, and one value per tag arrives as (10 << 3) | 0 = 0x50.

@@ -192,7 +192,7 @@ public sealed partial class PBSerializer : TypeModel {
 				case 5:
 					if (instance == null) { instance = new tencent.im.cs.cmd0x388.GetPttUrlRsp(); ProtoReader.NoteObject(instance, reader); }
 					List<byte[]> rpt_bytes_down_url;
-					rpt_bytes_down_url = instance.rpt_bytes_down_url ?? new List<byte[]>();
+					rpt_bytes_down_url = instance.rpt_bytes_down_url ?? (instance.rpt_bytes_down_url = new List<byte[]>());
 					// The field number is remembered so that TryReadFieldHeader consumes only
 					// immediately following entries with the same number.
 					var num = reader.FieldNumber;
@@ -205,7 +205,7 @@ public sealed partial class PBSerializer : TypeModel {
 				case 6:
 					if (instance == null) { instance = new tencent.im.cs.cmd0x388.GetPttUrlRsp(); ProtoReader.NoteObject(instance, reader); }
 					List<UInt32> rpt_uint32_down_ip;
-					rpt_uint32_down_ip = instance.rpt_uint32_down_ip ?? new List<UInt32>();
+					rpt_uint32_down_ip = instance.rpt_uint32_down_ip ?? (instance.rpt_uint32_down_ip = new List<UInt32>());
 					// A packed run (wire type String) holds several varints under one header and
 					// is read to its end. Otherwise each value carries its own header, and
 					// consecutive field 6 entries are gathered in one pass. Both forms are
@@ -228,7 +228,7 @@ public sealed partial class PBSerializer : TypeModel {
 				case 7:
 					if (instance == null) { instance = new tencent.im.cs.cmd0x388.GetPttUrlRsp(); ProtoReader.NoteObject(instance, reader); }
 					List<UInt32> rpt_uint32_down_port;
-					rpt_uint32_down_port = instance.rpt_uint32_down_port ?? new List<UInt32>();
+					rpt_uint32_down_port = instance.rpt_uint32_down_port ?? (instance.rpt_uint32_down_port = new List<UInt32>());
 					// Ports accept the same two encodings as addresses. For example, port 8080
 					// takes two varint bytes in either form.
 					if (reader.WireType != WireType.String) {

@@ -248,7 +248,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.TryUpImgReq> rpt_msg_tryup_img_req;
 					{
 						rpt_msg_tryup_img_req = instance.rpt_msg_tryup_img_req;
-						if (rpt_msg_tryup_img_req == null) rpt_msg_tryup_img_req = new List<tencent.im.cs.cmd0x388.TryUpImgReq>();
+						if (rpt_msg_tryup_img_req == null) instance.rpt_msg_tryup_img_req = rpt_msg_tryup_img_req = new List<tencent.im.cs.cmd0x388.TryUpImgReq>();
 						int fn = source.FieldNumber;
 						// Reads one element per header. TryReadFieldHeader consumes the next
 						// header only when it repeats field fn, and otherwise leaves it for the
@@ -274,7 +274,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.GetImgUrlReq> rpt_msg_getimg_url_req;
 					{
 						rpt_msg_getimg_url_req = instance.rpt_msg_getimg_url_req;
-						if (rpt_msg_getimg_url_req == null) rpt_msg_getimg_url_req = new List<tencent.im.cs.cmd0x388.GetImgUrlReq>();
+						if (rpt_msg_getimg_url_req == null) instance.rpt_msg_getimg_url_req = rpt_msg_getimg_url_req = new List<tencent.im.cs.cmd0x388.GetImgUrlReq>();
 						int fn = source.FieldNumber;
 						do
 						{
@@ -293,7 +293,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.TryUpPttReq> rpt_msg_tryup_ptt_req;
 					{
 						rpt_msg_tryup_ptt_req = instance.rpt_msg_tryup_ptt_req;
-						if (rpt_msg_tryup_ptt_req == null) rpt_msg_tryup_ptt_req = new List<tencent.im.cs.cmd0x388.TryUpPttReq>();
+						if (rpt_msg_tryup_ptt_req == null) instance.rpt_msg_tryup_ptt_req = rpt_msg_tryup_ptt_req = new List<tencent.im.cs.cmd0x388.TryUpPttReq>();
 						int fn = source.FieldNumber;
 						do
 						{
@@ -312,7 +312,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.GetPttUrlReq> rpt_msg_getptt_url_req;
 					{
 						rpt_msg_getptt_url_req = instance.rpt_msg_getptt_url_req;
-						if (rpt_msg_getptt_url_req == null) rpt_msg_getptt_url_req = new List<tencent.im.cs.cmd0x388.GetPttUrlReq>();
+						if (rpt_msg_getptt_url_req == null) instance.rpt_msg_getptt_url_req = rpt_msg_getptt_url_req = new List<tencent.im.cs.cmd0x388.GetPttUrlReq>();
 						int fn = source.FieldNumber;
 						do
 						{
@@ -708,7 +708,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.TryUpImgRsp> rpt_msg_tryup_img_rsp;
 					{
 						rpt_msg_tryup_img_rsp = instance.rpt_msg_tryup_img_rsp;
-						if (rpt_msg_tryup_img_rsp == null) rpt_msg_tryup_img_rsp = new List<tencent.im.cs.cmd0x388.TryUpImgRsp>();
+						if (rpt_msg_tryup_img_rsp == null) instance.rpt_msg_tryup_img_rsp = rpt_msg_tryup_img_rsp = new List<tencent.im.cs.cmd0x388.TryUpImgRsp>();
 						// Consecutive entries with this field number are read in one pass. A
 						// different header is left for the outer loop.
 						int fn = source.FieldNumber;
@@ -729,7 +729,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.GetImgUrlRsp> rpt_msg_getimg_url_rsp;
 					{
 						rpt_msg_getimg_url_rsp = instance.rpt_msg_getimg_url_rsp;
-						if (rpt_msg_getimg_url_rsp == null) rpt_msg_getimg_url_rsp = new List<tencent.im.cs.cmd0x388.GetImgUrlRsp>();
+						if (rpt_msg_getimg_url_rsp == null) instance.rpt_msg_getimg_url_rsp = rpt_msg_getimg_url_rsp = new List<tencent.im.cs.cmd0x388.GetImgUrlRsp>();
 						int fn = source.FieldNumber;
 						do
 						{
@@ -748,7 +748,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.TryUpPttRsp> rpt_msg_tryup_ptt_rsp;
 					{
 						rpt_msg_tryup_ptt_rsp = instance.rpt_msg_tryup_ptt_rsp;
-						if (rpt_msg_tryup_ptt_rsp == null) rpt_msg_tryup_ptt_rsp = new List<tencent.im.cs.cmd0x388.TryUpPttRsp>();
+						if (rpt_msg_tryup_ptt_rsp == null) instance.rpt_msg_tryup_ptt_rsp = rpt_msg_tryup_ptt_rsp = new List<tencent.im.cs.cmd0x388.TryUpPttRsp>();
 						int fn = source.FieldNumber;
 						do
 						{
@@ -767,7 +767,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 					List<tencent.im.cs.cmd0x388.GetPttUrlRsp> rpt_msg_getptt_url_rsp;
 					{
 						rpt_msg_getptt_url_rsp = instance.rpt_msg_getptt_url_rsp;
-						if (rpt_msg_getptt_url_rsp == null) rpt_msg_getptt_url_rsp = new List<tencent.im.cs.cmd0x388.GetPttUrlRsp>();
+						if (rpt_msg_getptt_url_rsp == null) instance.rpt_msg_getptt_url_rsp = rpt_msg_getptt_url_rsp = new List<tencent.im.cs.cmd0x388.GetPttUrlRsp>();
 						int fn = source.FieldNumber;
 						do
 						{

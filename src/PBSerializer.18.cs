@@ -345,13 +345,13 @@ public sealed partial class PBSerializer : TypeModel
                         item = new TryUpPttRsp();
                         ProtoReader.NoteObject((object) item, source);
                     }
-                    // Items are appended to the existing list, and a list created here is never
+                    // Items are appended to the existing list, and a list created here is
                     // assigned back to the item; the constructor always supplies a non-null list,
                     // so that case only arises after the list is set to null.
                     List<uint> list6 = item.rpt_uint32_up_ip;
                     if (list6 == null)
                     {
-                        list6 = new List<uint>();
+                        item.rpt_uint32_up_ip = list6 = new List<uint>();
                     }
                     // A non-length-delimited wire type means unpacked values, so the loop keeps
                     // reading while the next header has the same field number.
@@ -389,7 +389,7 @@ public sealed partial class PBSerializer : TypeModel
                     List<uint> list7 = item.rpt_uint32_up_port;
                     if (list7 == null)
                     {
-                        list7 = new List<uint>();
+                        item.rpt_uint32_up_port = list7 = new List<uint>();
                     }
                     if (source.WireType != WireType.String)
                     {

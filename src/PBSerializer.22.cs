@@ -372,7 +372,7 @@ private static tencent.im.msg.ElemFlags2 Read(tencent.im.msg.ElemFlags2 obj, glo
 			case 7: {
 		if(obj==null) global::ProtoBuf.ProtoReader.NoteObject(obj = new tencent.im.msg.ElemFlags2(), reader);
 		List<tencent.im.msg.ElemFlags2.Inst> dst = obj.rpt_insts;
-		if(dst==null) { dst = new List<tencent.im.msg.ElemFlags2.Inst>(); }
+		if(dst==null) { obj.rpt_insts = dst = new List<tencent.im.msg.ElemFlags2.Inst>(); }
 		// The field number is captured so that the loop below can take all consecutive field-7
 		// entries in one pass.
 		int num = reader.FieldNumber;

@@ -169,12 +169,10 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					// The list is created locally when absent, but nothing shown assigns it back
-					// to obj, so values added to a fresh list are reachable only if the field was
-					// already non-null.
+					// The list is created when absent and assigned to obj.
 					list2 = obj.uint32_group_alliance_code;
 					if (list2 == null) {
-						list2 = new List<uint>();
+						obj.uint32_group_alliance_code = list2 = new List<uint>();
 					}
 					// Repeated uint32 values may arrive packed, as one length-delimited block of
 					// varints, or unpacked, as one header per value. Both encodings must be
@@ -372,11 +370,10 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					// As with field 0x13, a newly created list is filled but not stored back on
-					// obj.
+					// As with field 0x13, a newly created list is stored on obj.
 					list3 = obj.rpt_tag_record;
 					if (list3 == null) {
-						list3 = new List<tencent.im.oidb.cmd0x88d.TagRecord>();
+						obj.rpt_tag_record = list3 = new List<tencent.im.oidb.cmd0x88d.TagRecord>();
 					}
 					// Each tag record is its own length-delimited sub-message. StartSubItem and
 					// EndSubItem must bracket every element, or the reader would run past the
@@ -567,11 +564,11 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.ReqBody(), reader);
 					}
-					// The local list is not stored back on obj when it starts out null, the same
-					// shape as the GroupInfo lists.
+					// A list created when it starts out null is stored on obj, the same shape as
+					// the GroupInfo lists.
 					list = obj.stzreqgroupinfo;
 					if (list == null) {
-						list = new List<tencent.im.oidb.cmd0x88d.ReqGroupInfo>();
+						obj.stzreqgroupinfo = list = new List<tencent.im.oidb.cmd0x88d.ReqGroupInfo>();
 					}
 					did = reader.FieldNumber;
 					do

@@ -121,7 +121,7 @@ public sealed partial class PBSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
                     List<tencent.im.oidb.cmd0x88d.RspGroupInfo> list = obj.stzrspgroupinfo;
-                    if (list == null) list = new List<tencent.im.oidb.cmd0x88d.RspGroupInfo>();
+                    if (list == null) obj.stzrspgroupinfo = list = new List<tencent.im.oidb.cmd0x88d.RspGroupInfo>();
                     // The field number is kept so the loop below can consume consecutive entries
                     // of the same repeated field without going back through the switch.
                     int fieldNum = protoReader.FieldNumber;

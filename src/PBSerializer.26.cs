@@ -60,7 +60,7 @@ sealed public partial class PBSerializer : ProtoBuf.Meta.TypeModel
 			        var tmp16 = value.rpt_uint64_uin_list;
 			        if(((object) tmp16) == null)
 			        {
-			            tmp16 =  new System.Collections.Generic.List<System.UInt64>();
+			            value.rpt_uint64_uin_list = tmp16 =  new System.Collections.Generic.List<System.UInt64>();
 			        }
 			        // Repeated field 4 may arrive unpacked, as one varint per field header, or
 			        // packed, as a single length-prefixed block of varints. Both encodings are
@@ -279,7 +279,7 @@ sealed public partial class PBSerializer : ProtoBuf.Meta.TypeModel
 			        var tmp16 = value.rpt_memberlist;
 			        if(((object) tmp16) == null)
 			        {
-			            tmp16 =  new System.Collections.Generic.List<tencent.im.oidb.cmd0x899.memberlist>();
+			            value.rpt_memberlist = tmp16 =  new System.Collections.Generic.List<tencent.im.oidb.cmd0x899.memberlist>();
 			        }
 			        // Adjacent field-4 entries are read together here. Each one is a separate
 			        // length-prefixed memberlist, and entries split by other fields are picked up

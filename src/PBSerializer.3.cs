@@ -125,7 +125,7 @@ public sealed partial class PBSerializer : TypeModel
       if (fieldNumber == 1)
       {
         SubItemToken token = ProtoReader.StartSubItem(source);
-        obj.content.Add(PBSerializer.Read((GroupFeedsMessage.MessageContent) null, source));
+        (obj.content ?? (obj.content = new List<GroupFeedsMessage.MessageContent>())).Add(PBSerializer.Read((GroupFeedsMessage.MessageContent) null, source));
         ProtoReader.EndSubItem(token, source);
       }
       else
@@ -256,7 +256,7 @@ public sealed partial class PBSerializer : TypeModel
           }
           List<GroupFeedsMessage.ContentList> contentListList = obj.opts;
           if (contentListList == null)
-            contentListList = new List<GroupFeedsMessage.ContentList>();
+            obj.opts = contentListList = new List<GroupFeedsMessage.ContentList>();
           // The do/while loop keeps reading while the next header carries the same field number. A
           // run of consecutive option entries is taken in one pass. Entries split by other fields
           // come back here through the outer switch.
@@ -383,7 +383,7 @@ public sealed partial class PBSerializer : TypeModel
           }
           List<int> intList = obj.vote_id;
           if (intList == null)
-            intList = new List<int>();
+            obj.vote_id = intList = new List<int>();
           // Field 1 may arrive packed, as one length-delimited block of varints, or unpacked, as
           // one header per value. Both forms are accepted because protobuf readers must take
           // either. The writer always emits the unpacked form.

@@ -530,7 +530,7 @@ public sealed partial class PBSerializer : TypeModel {
                             // into an existing object extends its batch rather than replacing it.
                             global::System.Collections.Generic.List<global::msf.msgcomm.Msg> lsttempVar1 = instance.msg;
                             if ((lsttempVar1 == null)) {
-                                lsttempVar1 = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
+                                instance.msg = lsttempVar1 = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
                             }
                             // The current field number is remembered so the loop below can keep
                             // consuming adjacent field-4 entries without going back through the

@@ -860,7 +860,7 @@ using ProtoBuf.Meta;
 							List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pair_info = instance.pair_info;
 							if (__pair_info == null)
 							{
-								__pair_info = new List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>();
+								instance.pair_info = __pair_info = new List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>();
 							}
 							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo __pairInfoItem;
 							// Remembers field 2, so the loop below only keeps going while the very

@@ -185,7 +185,7 @@ public sealed partial class PBSerializer : TypeModel {
                     // Elements are added to any list the object already holds, so reading into an
                     // existing instance appends to it rather than replacing it. That matches how
                     // repeated fields merge.
-                    if (temp == null) temp = new List<ulong>();
+                    if (temp == null) obj.rpt_uint64_uin_list = temp = new List<ulong>();
                     // Field 1 is a repeated ulong that a sender may encode either way: as separate
                     // varints, each with its own header, or packed into one length-delimited
                     // block. Both forms must be read, because Write emits the unpacked form while

@@ -99,9 +99,8 @@ public sealed partial class PBSerializer {
 						ProtoBuf.ProtoReader.NoteObject(value: (obj = new tencent.im.cs.cmd0x346.RecvListQueryRsp()), reader: reader);
 					// Entries are appended to any list already on the object, so reading into an
 					// existing instance merges file lists rather than replacing them; the new list
-					// is only created when none exists, and it is added to below but not assigned
-					// to obj.rpt_msg_file_list.
-					global::System.Collections.Generic.List<tencent.im.cs.cmd0x346.FileInfo> list = obj.rpt_msg_file_list ?? new global::System.Collections.Generic.List<tencent.im.cs.cmd0x346.FileInfo>();
+					// is only created when none exists, and it is assigned to obj.rpt_msg_file_list.
+					global::System.Collections.Generic.List<tencent.im.cs.cmd0x346.FileInfo> list = obj.rpt_msg_file_list ?? (obj.rpt_msg_file_list = new global::System.Collections.Generic.List<tencent.im.cs.cmd0x346.FileInfo>());
 					// Consecutive field-7 entries are consumed in one pass: TryReadFieldHeader
 					// only advances when the next header is also field 7, so a run of file entries
 					// lands in the same list and any other field falls back to the outer switch.

@@ -83,7 +83,7 @@ public sealed partial class PBSerializer : TypeModel
 					global::System.Collections.Generic.List<msf.msgsvc.PbDiscussReadedReportResp> list = obj.dis_read_report;
 					if(list == null)
 					{
-						list = new global::System.Collections.Generic.List<msf.msgsvc.PbDiscussReadedReportResp>();
+						obj.dis_read_report = list = new global::System.Collections.Generic.List<msf.msgsvc.PbDiscussReadedReportResp>();
 					}
 					// The field number is captured so the do/while keeps reading only while the
 					// very next header has the same number. Consecutive entries go into one list
@@ -116,7 +116,7 @@ public sealed partial class PBSerializer : TypeModel
                 global::System.Collections.Generic.List<msf.msgsvc.PbGroupReadedReportResp> list = obj.grp_read_report;
                 if (list == null)
                 {
-                    list = new global::System.Collections.Generic.List<msf.msgsvc.PbGroupReadedReportResp>();
+                    obj.grp_read_report = list = new global::System.Collections.Generic.List<msf.msgsvc.PbGroupReadedReportResp>();
                 }
                 int field = reader.FieldNumber;
                 do

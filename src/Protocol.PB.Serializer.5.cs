@@ -637,7 +637,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // holds 2 elements and then reads 3 ends with 5. An occurrence of field 1 that is
                 // not consecutive comes back through this case and appends again.
                 List<global::tencent.im.cs.InstInfo> oSrpt_msg_send_to_inst;oSrpt_msg_send_to_inst = instance.rpt_msg_send_to_inst;
-                if(oSrpt_msg_send_to_inst == null) {oSrpt_msg_send_to_inst = new List<global::tencent.im.cs.InstInfo>();}
+                if(oSrpt_msg_send_to_inst == null) {instance.rpt_msg_send_to_inst = oSrpt_msg_send_to_inst = new List<global::tencent.im.cs.InstInfo>();}
                 // The field number is kept so the do/while can take consecutive elements of this
                 // field without going back through the switch. TryReadFieldHeader consumes the
                 // next header only when it carries this same number.
@@ -658,7 +658,7 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoReader.NoteObject(instance, source);
                 }
                 List<global::tencent.im.cs.InstInfo> oSrpt_msg_exclude_inst;oSrpt_msg_exclude_inst = instance.rpt_msg_exclude_inst;
-                if(oSrpt_msg_exclude_inst == null) {oSrpt_msg_exclude_inst = new List<global::tencent.im.cs.InstInfo>();}
+                if(oSrpt_msg_exclude_inst == null) {instance.rpt_msg_exclude_inst = oSrpt_msg_exclude_inst = new List<global::tencent.im.cs.InstInfo>();}
                 int tagRArpt_msg_exclude_inst = source.FieldNumber;
                 do { 
                     List<global::tencent.im.cs.InstInfo> oSrpt_msg_exclude_instAdd = oSrpt_msg_exclude_inst;

@@ -206,7 +206,7 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem> list1 = value.msgItems;
                 if (list1 == null) {
-                    list1 = new System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem>();
+                    value.msgItems = list1 = new System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem>();
                 }
                 // Remember the field number so the do/while below takes every consecutive field-1
                 // entry in one pass. TryReadFieldHeader moves forward only when the next header

@@ -882,7 +882,7 @@ public sealed partial class PBSerializer : TypeModel
                   // An existing elems list is reused, so elements from repeated occurrences of
                   // field 2 accumulate in arrival order.
                   System.Collections.Generic.List<tencent.im.msg.Elem> val = obj.elems;
-                  if (val == null) val = new System.Collections.Generic.List<tencent.im.msg.Elem>();
+                  if (val == null) obj.elems = val = new System.Collections.Generic.List<tencent.im.msg.Elem>();
                   // The field number is saved so that TryReadFieldHeader only consumes a following
                   // header with the same number. Any other header is left for the outer loop.
                   int fieldNumber = reader.FieldNumber;

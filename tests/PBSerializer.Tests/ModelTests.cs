@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -75,6 +76,31 @@ public class ModelTests
         Assert.Equal(2UL, merged.peer_uin);
         Assert.Equal(7U, merged.last_read_time);
         Assert.Equal(new uint[] { 1, 2 }, merged.msg.Select(m => m.msg_head.msg_seq));
+    }
+
+    [Fact]
+    public void ReadingIntoAnInstanceWithoutListsStoresTheNewLists()
+    {
+        var knownTypes = (Dictionary<Type, int>)typeof(PBSerializer)
+            .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        foreach (Type type in knownTypes.Keys.Where(type => !type.IsEnum))
+        {
+            object value = Activator.CreateInstance(type), into = Activator.CreateInstance(type);
+            foreach (FieldInfo field in type.GetFields().Where(field => field.FieldType.IsGenericType))
+            {
+                var list = (IList)field.GetValue(value);
+                Type item = field.FieldType.GetGenericArguments()[0];
+                list.Add(item.IsEnum ? AcceptedValue(item) : item == typeof(byte[]) ? new byte[] { 1 } : item.IsPrimitive ? Convert.ChangeType(1, item) : Activator.CreateInstance(item));
+                field.SetValue(into, null);
+            }
+            foreach (PropertyInfo property in type.GetProperties().Where(property => property.PropertyType.IsGenericType))
+            {
+                var list = (IList)property.GetValue(value);
+                list.Add(Activator.CreateInstance(property.PropertyType.GetGenericArguments()[0]));
+                property.SetValue(into, null);
+            }
+            Wire.AssertSame(value, new PBSerializer().Deserialize(new MemoryStream(Wire.Bytes(value)), into, type), type.FullName);
+        }
     }
 
     [Fact]

@@ -121,7 +121,7 @@
           {
             if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetGroupMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = typedObj.msg;
-            if(__value == null) __value = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
+            if(__value == null) typedObj.msg = __value = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
             // The field number of the first entry is remembered so that the loop below can take
             // every directly following entry with the same number without going back through the
             // outer switch.
@@ -464,7 +464,7 @@
           {
             if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = typedObj.uin_pair_msgs;
-            if(__value == null) __value = new global::System.Collections.Generic.List<global::msf.msgcomm.UinPairMsg>();
+            if(__value == null) typedObj.uin_pair_msgs = __value = new global::System.Collections.Generic.List<global::msf.msgcomm.UinPairMsg>();
             // Consecutive field 5 entries are read in this inner loop. Entries that are separated
             // by other fields come back through the outer switch and are added to the same list.
             var __nextFieldNumber = source.FieldNumber;
@@ -681,7 +681,7 @@
           {
             if(typedObj == null) { typedObj = new global::msf.msgsvc.PbGetOneDayRoamMsgResp(); global::ProtoBuf.ProtoReader.NoteObject(typedObj, source); }
             var __value = typedObj.msg;
-            if(__value == null) __value = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
+            if(__value == null) typedObj.msg = __value = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
             var __nextFieldNumber = source.FieldNumber;
             do
             {

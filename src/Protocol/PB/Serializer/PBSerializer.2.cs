@@ -655,7 +655,7 @@
 											System.Collections.Generic.List<uint> list = instance.rpt_uint32_up_port;
 											if (list == null)
 											{
-												list = new System.Collections.Generic.List<uint>();
+												instance.rpt_uint32_up_port = list = new System.Collections.Generic.List<uint>();
 											}
 											// A repeated field may arrive unpacked, with one
 											// header per value, or packed under the String wire
@@ -698,7 +698,7 @@
 										System.Collections.Generic.List<uint> list2 = instance.rpt_uint32_up_ip;
 										if (list2 == null)
 										{
-											list2 = new System.Collections.Generic.List<uint>();
+											instance.rpt_uint32_up_ip = list2 = new System.Collections.Generic.List<uint>();
 										}
 										// Field 6 accepts the same two encodings as field 7 above.
 										if (source.WireType != ProtoBuf.WireType.String)

@@ -341,12 +341,11 @@
                         }
                         // Items are appended to the existing list, so repeated or split field 5
                         // entries accumulate rather than replace. A new list that is created here
-                        // is never assigned back to instance.rpt_uin_list, so values read into it
-                        // are kept only when the list already existed.
+                        // is assigned to instance.rpt_uin_list.
                         global::System.Collections.Generic.List<ulong> uinList = instance.rpt_uin_list;
                         if(uinList == null)
                         {
-                            uinList = new global::System.Collections.Generic.List<ulong>();
+                            instance.rpt_uin_list = uinList = new global::System.Collections.Generic.List<ulong>();
                         }
                         // Field 5 may arrive unpacked, as one varint per header, or packed, as a
                         // single length-delimited block of varints. Both encodings must be
@@ -493,17 +492,16 @@
                         if(instance == null) {
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.oidb.cmd0x787.RspBody(), source);
                         }
-                        // A fresh list created here when the property is null is not stored on the
-                        // instance, so decoded members reach the caller only if
-                        // rpt_msg_member_level_info was already non-null. Items are appended, so a
-                        // second occurrence of field 2 extends the list.
+                        // A fresh list created here when the property is null is stored on the
+                        // instance. Items are appended, so a second occurrence of field 2 extends
+                        // the list.
                         global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.MemberLevelInfo> memberLevelInfos = instance.rpt_msg_member_level_info;
                         // Unlike ReqBody field 5, this branch never creates the instance. A
                         // message whose first field is 2 reaches
                         // instance.rpt_msg_member_level_info with instance still null.
                         if(memberLevelInfos == null)
                         {
-                            memberLevelInfos = new global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.MemberLevelInfo>();
+                            instance.rpt_msg_member_level_info = memberLevelInfos = new global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.MemberLevelInfo>();
                         }
                         int memberFieldNumber = source.FieldNumber;
                         do
@@ -524,11 +522,11 @@
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.oidb.cmd0x787.RspBody(), source);
                         }
                         // Same shape as field 2: appended entries, a null instance is created
-                        // first, and a newly created list is not written back to the property.
+                        // first, and a newly created list is written back to the property.
                         global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.LevelName> levelNames = instance.rpt_msg_level_name;
                         if(levelNames == null)
                         {
-                            levelNames = new global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.LevelName>();
+                            instance.rpt_msg_level_name = levelNames = new global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.LevelName>();
                         }
                         // Consecutive field 3 headers are consumed in this inner loop, so a long
                         // run of level names costs one trip through the outer switch.

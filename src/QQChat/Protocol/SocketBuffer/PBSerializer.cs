@@ -71,7 +71,7 @@ using System.Collections.Generic;
                             global::ProtoBuf.ProtoReader.NoteObject(newRsp5, source);
                             instance=newRsp5;
                         }
-                        var thumbDownUrls = instance.rpt_bytes_thumb_down_url?? new List<byte[]>();
+                        var thumbDownUrls = instance.rpt_bytes_thumb_down_url?? (instance.rpt_bytes_thumb_down_url = new List<byte[]>());
                         var thumbFieldNumber = source.FieldNumber;
                         do {
                             // Null is passed here, unlike for the single bytes fields. Each
@@ -87,7 +87,7 @@ using System.Collections.Generic;
                             global::ProtoBuf.ProtoReader.NoteObject(newRsp6, source);
                             instance=newRsp6;
                         }
-                        var originalDownUrls = instance.rpt_bytes_original_down_url?? new List<byte[]>();
+                        var originalDownUrls = instance.rpt_bytes_original_down_url?? (instance.rpt_bytes_original_down_url = new List<byte[]>());
                         var originalFieldNumber = source.FieldNumber;
                         do {
                             bytes = global::ProtoBuf.ProtoReader.AppendBytes(null, source);
@@ -118,7 +118,7 @@ using System.Collections.Generic;
                             global::ProtoBuf.ProtoReader.NoteObject(newRsp8, source);
                             instance=newRsp8;
                         }
-                        var downIps = instance.rpt_uint32_down_ip?? new List<uint>();
+                        var downIps = instance.rpt_uint32_down_ip?? (instance.rpt_uint32_down_ip = new List<uint>());
                         // Both encodings of a repeated uint32 are accepted. WireType.String means
                         // a packed block: one length prefix followed by back-to-back varints. Any
                         // other wire type means one varint per field header. For example, a packed
@@ -149,7 +149,7 @@ using System.Collections.Generic;
                             global::ProtoBuf.ProtoReader.NoteObject(newRsp9, source);
                             instance=newRsp9;
                         }
-                        var downPorts = instance.rpt_uint32_down_port?? new List<uint>();
+                        var downPorts = instance.rpt_uint32_down_port?? (instance.rpt_uint32_down_port = new List<uint>());
                         if(source.WireType==global::ProtoBuf.WireType.String) {
                             var downPortToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
@@ -204,7 +204,7 @@ using System.Collections.Generic;
                             global::ProtoBuf.ProtoReader.NoteObject(newRsp13, source);
                             instance=newRsp13;
                         }
-                        var bigDownUrls = instance.rpt_bytes_big_down_url?? new List<byte[]>();
+                        var bigDownUrls = instance.rpt_bytes_big_down_url?? (instance.rpt_bytes_big_down_url = new List<byte[]>());
                         var bigFieldNumber = source.FieldNumber;
                         do {
                             bytes = global::ProtoBuf.ProtoReader.AppendBytes(null, source);
