@@ -195,8 +195,6 @@ public sealed partial class PBSerializer : TypeModel
 		PBSerializer.knownTypes.Add(typeof(tencent.im.cs.cmd0x388.TryUpImgRsp), 158);
 		PBSerializer.knownTypes.Add(typeof(tencent.im.cs.cmd0x388.TryUpPttReq), 159);
 		PBSerializer.knownTypes.Add(typeof(tencent.im.cs.cmd0x388.TryUpPttRsp), 160);
-		// The last enumeration in this namespace. The helper _180 below reads it, so moving this
-		// entry to another index would leave that helper named after the wrong slot.
 		PBSerializer.knownTypes.Add(typeof(tencent.im.cs.ContentHead), 161);
 		PBSerializer.knownTypes.Add(typeof(tencent.im.cs.CSHead), 162);
 		PBSerializer.knownTypes.Add(typeof(tencent.im.cs.DeltaHead), 163);
@@ -278,14 +276,14 @@ public sealed partial class PBSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Reads a TERM_TYPE value from the wire for index 137. The number in the method name is the
-	/// index registered for that enumeration in the static constructor. When no value is present
+	/// Reads a TERM_TYPE value from the wire for index 137, the index registered for that
+	/// enumeration in the static constructor. When no value is present
 	/// yet (null), the enumeration's default is passed instead, which is the member whose numeric
 	/// value is 0. Otherwise the boxed value is unboxed back to the enumeration type. That unboxing
 	/// only succeeds for a boxed TERM_TYPE or its exact underlying integral type, and throws
 	/// InvalidCastException for anything else. The result is returned boxed as object.
 	/// </summary>
-	internal static object _137(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x352TermType(object value, ProtoBuf.ProtoReader reader)
 	{
 		// The null check must come before the cast, because unboxing null to a value type throws
 		// NullReferenceException.
@@ -294,9 +292,9 @@ public sealed partial class PBSerializer : TypeModel
 
 	/// <summary>
 	/// Reads the APP_PIC_TYPE enumeration registered at index 140. It handles null and non-null
-	/// input the same way as _137.
+	/// input the same way as ReadCmd0x352TermType.
 	/// </summary>
-	internal static object _140(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388AppPicType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.APP_PIC_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.APP_PIC_TYPE)value, reader);
 	}
@@ -306,7 +304,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// group's BU_TYPE, at index 123, has no helper here. Casting a boxed value of the other
 	/// BU_TYPE fails, because unboxing checks the exact type.
 	/// </summary>
-	internal static object _141(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388BuType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.BU_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.BU_TYPE)value, reader);
 	}
@@ -315,7 +313,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// Reads the CMD_0x388_SUBCMD enumeration registered at index 142. Null becomes the zero-valued
 	/// default before the read.
 	/// </summary>
-	internal static object _142(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388Subcmd(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.CMD_0x388_SUBCMD), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.CMD_0x388_SUBCMD)value, reader);
 	}
@@ -323,7 +321,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the FILE_URL_FLAG registered at 143, not the one at 126.
 	/// </summary>
-	internal static object _143(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388FileUrlFlag(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.FILE_URL_FLAG), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.FILE_URL_FLAG)value, reader);
 	}
@@ -331,7 +329,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the FILE_URL_TYPE registered at 144, not the one at 127.
 	/// </summary>
-	internal static object _144(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388FileUrlType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.FILE_URL_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.FILE_URL_TYPE)value, reader);
 	}
@@ -339,7 +337,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the IMG_TYPE registered at 149, not the one at 130.
 	/// </summary>
-	internal static object _149(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388ImgType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.IMG_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.IMG_TYPE)value, reader);
 	}
@@ -347,7 +345,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the NET_TYPE registered at 151, not the one at 132.
 	/// </summary>
-	internal static object _151(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388NetType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.NET_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.NET_TYPE)value, reader);
 	}
@@ -355,7 +353,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the PLATFORM_TYPE registered at 152, not the one at 133.
 	/// </summary>
-	internal static object _152(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388PlatformType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.PLATFORM_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.PLATFORM_TYPE)value, reader);
 	}
@@ -363,16 +361,16 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the RET_CODE registered at 154, not the one at 135.
 	/// </summary>
-	internal static object _154(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388RetCode(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.RET_CODE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.RET_CODE)value, reader);
 	}
 
 	/// <summary>
 	/// Reads the TERM_TYPE registered at 156. Index 137 holds the other command group's TERM_TYPE,
-	/// which is read by _137.
+	/// which is read by ReadCmd0x352TermType.
 	/// </summary>
-	internal static object _156(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadCmd0x388TermType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.cmd0x388.TERM_TYPE), reader) : PBSerializer.Read((tencent.im.cs.cmd0x388.TERM_TYPE)value, reader);
 	}
@@ -381,7 +379,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// Reads the ServerType enumeration registered at index 177. Null becomes the zero-valued
 	/// default before the read.
 	/// </summary>
-	internal static object _177(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadServerType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.ServerType), reader) : PBSerializer.Read((tencent.im.cs.ServerType)value, reader);
 	}
@@ -390,7 +388,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// Reads the UinType enumeration registered at index 180. It follows the same null-to-default
 	/// rule as the other helpers.
 	/// </summary>
-	internal static object _180(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadUinType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.cs.UinType), reader) : PBSerializer.Read((tencent.im.cs.UinType)value, reader);
 	}
@@ -398,7 +396,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the GROUP_SEARCH_TYPE registered at 181 for group search requests.
 	/// </summary>
-	internal static object _181(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadGroupSearchType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.kqq.searchgroup.GROUP_SEARCH_TYPE), reader) : PBSerializer.Read((tencent.im.kqq.searchgroup.GROUP_SEARCH_TYPE)value, reader);
 	}
@@ -406,7 +404,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// <summary>
 	/// Reads the GROUP_SORT_TYPE registered at 182, which comes directly after the search type.
 	/// </summary>
-	internal static object _182(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadGroupSortType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.kqq.searchgroup.GROUP_SORT_TYPE), reader) : PBSerializer.Read((tencent.im.kqq.searchgroup.GROUP_SORT_TYPE)value, reader);
 	}
@@ -416,7 +414,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// names the nested type in full, because a boxed value of any other enumeration would fail to
 	/// unbox.
 	/// </summary>
-	internal static object _212(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadOperType(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.msg.SecretFileMsg.OperType), reader) : PBSerializer.Read((tencent.im.msg.SecretFileMsg.OperType)value, reader);
 	}
@@ -426,7 +424,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// enumeration is added after it, that enumeration needs its own helper, named after its new
 	/// index in the same way.
 	/// </summary>
-	internal static object _236(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadSecretFileStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		return (value == null) ? PBSerializer.Read(default(tencent.im.s2c.msgtype0x210.submsgtype0x1a.SecretFileStatus), reader) : PBSerializer.Read((tencent.im.s2c.msgtype0x210.submsgtype0x1a.SecretFileStatus)value, reader);
 	}
