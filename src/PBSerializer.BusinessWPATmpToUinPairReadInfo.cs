@@ -23,45 +23,41 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
+								instance = new global::msf.msgsvc.BusinessWPATmp();
 								// Registers the new object with the reader before any field is
 								// stored in it, so reference tracking inside the reader can
 								// resolve to this object.
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								ProtoReader.NoteObject(instance, source);
 							}
 							// Field 1 is a varint. If it repeats, the last value read wins.
-							ulong __nums = source.ReadUInt64();
-							instance.to_uin = __nums;
+							instance.to_uin = source.ReadUInt64();
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.BusinessWPATmp();
+								ProtoReader.NoteObject(instance, source);
 							}
 							// AppendBytes joins the incoming bytes onto the existing array. A
 							// repeated field 2, or reading into an instance that already holds
 							// sig, therefore extends it rather than replacing it. A null result
 							// leaves the old value.
-							byte[] __array = ProtoReader.AppendBytes(instance.sig, source);
-							if (__array != null)
+							byte[] sig = ProtoReader.AppendBytes(instance.sig, source);
+							if (sig != null)
 							{
-								instance.sig = __array;
+								instance.sig = sig;
 							}
 							break;
 						case 3:
 							if (instance == null)
 							{
-								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.BusinessWPATmp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							byte[] __array1 = ProtoReader.AppendBytes(instance.sigt, source);
-							if (__array1 != null)
+							byte[] sigt = ProtoReader.AppendBytes(instance.sigt, source);
+							if (sigt != null)
 							{
-								instance.sigt = __array1;
+								instance.sigt = sigt;
 							}
 							break;
 						// Unknown field numbers are kept as extension data, not dropped. The
@@ -70,9 +66,8 @@ using ProtoBuf.Meta;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.BusinessWPATmp();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -82,9 +77,8 @@ using ProtoBuf.Meta;
 					// method never returns null.
 					if (instance == null)
 					{
-						global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.BusinessWPATmp();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -95,22 +89,22 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.C2C instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.C2C))
+					if (instance.GetType() != typeof(global::msf.msgsvc.C2C))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.C2C), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.C2C), instance.GetType()); ;
 					}
-					ulong __to_uin = instance.to_uin;
+					ulong to_uin = instance.to_uin;
 					// Zero is never written. A reader that sees no field 1 leaves to_uin at
 					// whatever the instance already held, so zero round-trips only when that
 					// starting value is zero.
-					if (__to_uin != 0UL)
+					if (to_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__to_uin, dest);
+						ProtoWriter.WriteUInt64(to_uin, dest);
 					}
 					// Extension data goes after the known fields, so unknown fields keep their
 					// relative order but always follow fields 1..n.
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.C2C Read(global::msf.msgsvc.C2C instance, ProtoBuf.ProtoReader source)
@@ -123,19 +117,16 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.C2C __newInst = new global::msf.msgsvc.C2C();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.C2C();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __to_uin = source.ReadUInt64();
-							instance.to_uin = __to_uin;
+							instance.to_uin = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.C2C __newInst = new global::msf.msgsvc.C2C();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.C2C();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -143,9 +134,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.C2C __newInst = new global::msf.msgsvc.C2C();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.C2C();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -156,17 +146,17 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.Dis instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.Dis))
+					if (instance.GetType() != typeof(global::msf.msgsvc.Dis))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Dis), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Dis), instance.GetType()); ;
 					}
-					ulong __dis_uin = instance.dis_uin;
-					if (__dis_uin != 0UL)
+					ulong dis_uin = instance.dis_uin;
+					if (dis_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__dis_uin, dest);
+						ProtoWriter.WriteUInt64(dis_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.Dis Read(global::msf.msgsvc.Dis instance, ProtoBuf.ProtoReader source)
@@ -179,19 +169,16 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.Dis __newInst = new global::msf.msgsvc.Dis();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.Dis();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __dis_uin = source.ReadUInt64();
-							instance.dis_uin = __dis_uin;
+							instance.dis_uin = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.Dis __newInst = new global::msf.msgsvc.Dis();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.Dis();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -199,9 +186,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.Dis __newInst = new global::msf.msgsvc.Dis();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.Dis();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -212,23 +198,23 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.DisTmp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.DisTmp))
+					if (instance.GetType() != typeof(global::msf.msgsvc.DisTmp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.DisTmp), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.DisTmp), instance.GetType()); ;
 					}
-					ulong __dis_uin = instance.dis_uin;
-					if (__dis_uin != 0UL)
+					ulong dis_uin = instance.dis_uin;
+					if (dis_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__dis_uin, dest);
+						ProtoWriter.WriteUInt64(dis_uin, dest);
 					}
-					ulong __to_uin = instance.to_uin;
-					if (__to_uin != 0UL)
+					ulong to_uin = instance.to_uin;
+					if (to_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__to_uin, dest);
+						ProtoWriter.WriteUInt64(to_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.DisTmp Read(global::msf.msgsvc.DisTmp instance, ProtoBuf.ProtoReader source)
@@ -241,29 +227,24 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.DisTmp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __dis_uin = source.ReadUInt64();
-							instance.dis_uin = __dis_uin;
+							instance.dis_uin = source.ReadUInt64();
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.DisTmp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __to_uin = source.ReadUInt64();
-							instance.to_uin = __to_uin;
+							instance.to_uin = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.DisTmp();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -271,26 +252,25 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.DisTmp();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
 
 				private static void Write(global::msf.msgsvc.Grp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.Grp))
+					if (instance.GetType() != typeof(global::msf.msgsvc.Grp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Grp), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Grp), instance.GetType()); ;
 					}
-					ulong __group_code = instance.group_code;
-					if (__group_code != 0UL)
+					ulong group_code = instance.group_code;
+					if (group_code != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__group_code, dest);
+						ProtoWriter.WriteUInt64(group_code, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.Grp Read(global::msf.msgsvc.Grp instance, ProtoBuf.ProtoReader source)
@@ -303,19 +283,16 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.Grp __newInst = new global::msf.msgsvc.Grp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.Grp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __group_code = source.ReadUInt64();
-							instance.group_code = __group_code;
+							instance.group_code = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.Grp __newInst = new global::msf.msgsvc.Grp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.Grp();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -323,9 +300,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.Grp __newInst = new global::msf.msgsvc.Grp();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.Grp();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -336,23 +312,23 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.GrpTmp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.GrpTmp))
+					if (instance.GetType() != typeof(global::msf.msgsvc.GrpTmp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.GrpTmp), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.GrpTmp), instance.GetType()); ;
 					}
-					ulong __group_uin = instance.group_uin;
-					if (__group_uin != 0UL)
+					ulong group_uin = instance.group_uin;
+					if (group_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__group_uin, dest);
+						ProtoWriter.WriteUInt64(group_uin, dest);
 					}
-					ulong __to_uin = instance.to_uin;
-					if (__to_uin != 0UL)
+					ulong to_uin = instance.to_uin;
+					if (to_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__to_uin, dest);
+						ProtoWriter.WriteUInt64(to_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.GrpTmp Read(global::msf.msgsvc.GrpTmp instance, ProtoBuf.ProtoReader source)
@@ -365,29 +341,24 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.GrpTmp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __group_uin = source.ReadUInt64();
-							instance.group_uin = __group_uin;
+							instance.group_uin = source.ReadUInt64();
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.GrpTmp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __to_uin = source.ReadUInt64();
-							instance.to_uin = __to_uin;
+							instance.to_uin = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.GrpTmp();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -395,9 +366,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.GrpTmp();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -456,34 +426,34 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbBindUinGetMsgReq instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbBindUinGetMsgReq))
+					if (instance.GetType() != typeof(global::msf.msgsvc.PbBindUinGetMsgReq))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinGetMsgReq), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinGetMsgReq), instance.GetType()); ;
 					}
-					ulong __bind_uin = instance.bind_uin;
-					if (__bind_uin != 0UL)
+					ulong bind_uin = instance.bind_uin;
+					if (bind_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__bind_uin, dest);
+						ProtoWriter.WriteUInt64(bind_uin, dest);
 					}
-					byte[] __bind_uin_sig = instance.bind_uin_sig;
+					byte[] bind_uin_sig = instance.bind_uin_sig;
 					// Only null is skipped. An empty array is still written, as a zero-length
 					// field 2.
-					if (__bind_uin_sig != null)
+					if (bind_uin_sig != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-						ProtoWriter.WriteBytes(__bind_uin_sig, dest);
+						ProtoWriter.WriteBytes(bind_uin_sig, dest);
 					}
-					global::msf.msgcomm.MsgSyncFlag __sync_flag = instance.sync_flag;
+					global::msf.msgcomm.MsgSyncFlag sync_flag = instance.sync_flag;
 					// SYNC_BOTH is not written, so on reading an absent field 3 leaves sync_flag
 					// as the instance had it. SYNC_BOTH round-trips only when that is the member's
 					// starting value.
-					if (__sync_flag != global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH)
+					if (sync_flag != global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 						// Wire numbers here (SYNC_BOTH 0, SYNC_ONLY 1, SYNC_RANGE 2) must stay in
 						// step with the mapping in Read.
-						switch (__sync_flag)
+						switch (sync_flag)
 						{
 						case global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH:
 							ProtoWriter.WriteInt32(0, dest);
@@ -495,17 +465,17 @@ using ProtoBuf.Meta;
 							ProtoWriter.WriteInt32(2, dest);
 							break;
 						default:
-							ProtoWriter.ThrowEnumException(dest, __sync_flag);
+							ProtoWriter.ThrowEnumException(dest, sync_flag);
 							break;
 						}
 					}
-					byte[] __sync_cookie = instance.sync_cookie;
-					if (__sync_cookie != null)
+					byte[] sync_cookie = instance.sync_cookie;
+					if (sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-						ProtoWriter.WriteBytes(__sync_cookie, dest);
+						ProtoWriter.WriteBytes(sync_cookie, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbBindUinGetMsgReq Read(global::msf.msgsvc.PbBindUinGetMsgReq instance, ProtoBuf.ProtoReader source)
@@ -522,37 +492,33 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __bind_uin = source.ReadUInt64();
-							instance.bind_uin = __bind_uin;
+							instance.bind_uin = source.ReadUInt64();
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							byte[] __array = ProtoReader.AppendBytes(instance.bind_uin_sig, source);
-							if (__array != null)
+							byte[] bind_uin_sig = ProtoReader.AppendBytes(instance.bind_uin_sig, source);
+							if (bind_uin_sig != null)
 							{
-								instance.bind_uin_sig = __array;
+								instance.bind_uin_sig = bind_uin_sig;
 							}
 							break;
 						case 3:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							int num2 = source.ReadInt32();
+							int wireValue = source.ReadInt32();
 							// Wire values outside 0..2 throw instead of storing an undefined
 							// member.
-							switch (num2)
+							switch (wireValue)
 							{
 							case 0:
 								sync_flag = global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH;
@@ -564,31 +530,28 @@ using ProtoBuf.Meta;
 								sync_flag = global::msf.msgcomm.MsgSyncFlag.SYNC_RANGE;
 								break;
 							default:
-								source.ThrowEnumException(typeof(global::msf.msgcomm.MsgSyncFlag), num2);
+								source.ThrowEnumException(typeof(global::msf.msgcomm.MsgSyncFlag), wireValue);
 								break;
 							}
-							global::msf.msgcomm.MsgSyncFlag __sync_flag = sync_flag;
-							instance.sync_flag = __sync_flag;
+							instance.sync_flag = sync_flag;
 							break;
 						case 4:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							byte[] __array1 = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (__array1 != null)
+							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (sync_cookie != null)
 							{
-								instance.sync_cookie = __array1;
+								instance.sync_cookie = sync_cookie;
 							}
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -596,9 +559,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -609,23 +571,23 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq))
+					if (instance.GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq), instance.GetType()); ;
 					}
-					byte[] __sync_cookie = instance.sync_cookie;
-					if (__sync_cookie != null)
+					byte[] sync_cookie = instance.sync_cookie;
+					if (sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-						ProtoWriter.WriteBytes(__sync_cookie, dest);
+						ProtoWriter.WriteBytes(sync_cookie, dest);
 					}
-					ulong __bind_uin = instance.bind_uin;
-					if (__bind_uin != 0UL)
+					ulong bind_uin = instance.bind_uin;
+					if (bind_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__bind_uin, dest);
+						ProtoWriter.WriteUInt64(bind_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbBindUinMsgReadedConfirmReq Read(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq instance, ProtoBuf.ProtoReader source)
@@ -638,32 +600,28 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							byte[] __array = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (__array != null)
+							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (sync_cookie != null)
 							{
-								instance.sync_cookie = __array;
+								instance.sync_cookie = sync_cookie;
 							}
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __bind_uin = source.ReadUInt64();
-							instance.bind_uin = __bind_uin;
+							instance.bind_uin = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -671,9 +629,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -684,37 +641,37 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp))
+					if (instance.GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp), instance.GetType()); ;
 					}
-					uint __result = instance.result;
-					if (__result != 0U)
+					uint result = instance.result;
+					if (result != 0U)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt32(__result, dest);
+						ProtoWriter.WriteUInt32(result, dest);
 					}
-					string __errmsg = instance.errmsg;
+					string errmsg = instance.errmsg;
 					// Both null and empty strings are left out, so a receiver cannot tell an empty
 					// errmsg from a missing one.
-					if (__errmsg != null && __errmsg != "")
+					if (errmsg != null && errmsg != "")
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-						ProtoWriter.WriteString(__errmsg, dest);
+						ProtoWriter.WriteString(errmsg, dest);
 					}
-					byte[] __sync_cookie = instance.sync_cookie;
-					if (__sync_cookie != null)
+					byte[] sync_cookie = instance.sync_cookie;
+					if (sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-						ProtoWriter.WriteBytes(__sync_cookie, dest);
+						ProtoWriter.WriteBytes(sync_cookie, dest);
 					}
-					ulong __bind_uin = instance.bind_uin;
-					if (__bind_uin != 0UL)
+					ulong bind_uin = instance.bind_uin;
+					if (bind_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__bind_uin, dest);
+						ProtoWriter.WriteUInt64(bind_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbBindUinMsgReadedConfirmResp Read(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp instance, ProtoBuf.ProtoReader source)
@@ -727,57 +684,50 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							uint __result = source.ReadUInt32();
-							instance.result = __result;
+							instance.result = source.ReadUInt32();
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							string __errmsg = source.ReadString();
+							string errmsg = source.ReadString();
 							// A null string does not overwrite an errmsg the instance already
 							// holds.
-							if (__errmsg != null)
+							if (errmsg != null)
 							{
-								instance.errmsg = __errmsg;
+								instance.errmsg = errmsg;
 							}
 							break;
 						case 3:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							byte[] __array = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (__array != null)
+							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (sync_cookie != null)
 							{
-								instance.sync_cookie = __array;
+								instance.sync_cookie = sync_cookie;
 							}
 							break;
 						case 4:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(instance, source);
 							}
-							ulong __bind_uin = source.ReadUInt64();
-							instance.bind_uin = __bind_uin;
+							instance.bind_uin = source.ReadUInt64();
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -785,9 +735,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -798,22 +747,22 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbC2CReadedReportReq instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq))
+					if (instance.GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq), instance.GetType()); ;
 					}
-					byte[] __sync_cookie = instance.sync_cookie;
-					if (__sync_cookie != null)
+					byte[] sync_cookie = instance.sync_cookie;
+					if (sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-						ProtoWriter.WriteBytes(__sync_cookie, dest);
+						ProtoWriter.WriteBytes(sync_cookie, dest);
 					}
-					List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pair_info = instance.pair_info;
+					List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> pair_info = instance.pair_info;
 					// A null list and an empty list both write nothing for field 2. They read back
 					// the same.
-					if (__pair_info != null)
+					if (pair_info != null)
 					{
-						List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>.Enumerator enumerator = __pair_info.GetEnumerator();
+						List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>.Enumerator enumerator = pair_info.GetEnumerator();
 						while (enumerator.MoveNext())
 						{
 							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo pairInfo = enumerator.Current;
@@ -827,7 +776,7 @@ using ProtoBuf.Meta;
 							ProtoWriter.EndSubItem(token, dest);
 						}
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbC2CReadedReportReq Read(global::msf.msgsvc.PbC2CReadedReportReq instance, ProtoBuf.ProtoReader source)
@@ -840,50 +789,46 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbC2CReadedReportReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							byte[] __array = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (__array != null)
+							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (sync_cookie != null)
 							{
-								instance.sync_cookie = __array;
+								instance.sync_cookie = sync_cookie;
 							}
 							break;
 						case 2:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbC2CReadedReportReq();
+								ProtoReader.NoteObject(instance, source);
 							}
-							List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pair_info = instance.pair_info;
-							if (__pair_info == null)
+							List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> pair_info = instance.pair_info;
+							if (pair_info == null)
 							{
-								instance.pair_info = __pair_info = new List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>();
+								instance.pair_info = pair_info = new List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>();
 							}
-							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo __pairInfoItem;
+							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo item;
 							// Remembers field 2, so the loop below only keeps going while the very
 							// next header is field 2 again.
-							int __pair_infoFieldNumber = source.FieldNumber;
+							int fieldNumber = source.FieldNumber;
 							do
 							{
-								List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pairInfoList = __pair_info;
-								SubItemToken __itemToken = ProtoReader.StartSubItem(source);
+								SubItemToken token = ProtoReader.StartSubItem(source);
 								// Passing null makes the nested Read build a new element for every
 								// entry, even when an entry arrives empty.
-								__pairInfoItem = Read((global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo)null, source);
-								ProtoReader.EndSubItem(__itemToken, source);
-								__pairInfoList.Add(__pairInfoItem);
+								item = Read((global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo)null, source);
+								ProtoReader.EndSubItem(token, source);
+								pair_info.Add(item);
 							}
-							while (source.TryReadFieldHeader(__pair_infoFieldNumber));
+							while (source.TryReadFieldHeader(fieldNumber));
 							break;
 						default:
 							if (instance == null)
 							{
-								global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
-								ProtoReader.NoteObject(__newInst, source);
-								instance = __newInst;
+								instance = new global::msf.msgsvc.PbC2CReadedReportReq();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -891,9 +836,8 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
-						ProtoReader.NoteObject(__newInst, source);
-						instance = __newInst;
+						instance = new global::msf.msgsvc.PbC2CReadedReportReq();
+						ProtoReader.NoteObject(instance, source);
 					}
 					return instance;
 				}
@@ -904,28 +848,28 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo))
+					if (instance.GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo), ((object)instance).GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo), instance.GetType()); ;
 					}
-					ulong __peer_uin = instance.peer_uin;
-					if (__peer_uin != 0UL)
+					ulong peer_uin = instance.peer_uin;
+					if (peer_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(__peer_uin, dest);
+						ProtoWriter.WriteUInt64(peer_uin, dest);
 					}
-					uint __last_read_time = instance.last_read_time;
-					if (__last_read_time != 0U)
+					uint last_read_time = instance.last_read_time;
+					if (last_read_time != 0U)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt32(__last_read_time, dest);
+						ProtoWriter.WriteUInt32(last_read_time, dest);
 					}
-					byte[] __crm_sig = instance.crm_sig;
-					if (__crm_sig != null)
+					byte[] crm_sig = instance.crm_sig;
+					if (crm_sig != null)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-						ProtoWriter.WriteBytes(__crm_sig, dest);
+						ProtoWriter.WriteBytes(crm_sig, dest);
 					}
-					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
+					ProtoWriter.AppendExtensionData(instance, dest); ;
 				}
 		}
