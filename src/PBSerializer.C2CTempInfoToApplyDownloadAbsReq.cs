@@ -77,42 +77,42 @@ using System;
         {   // type[tencent.im.cs.C2SInfo]
             if(instance.GetType() != typeof(global::tencent.im.cs.C2SInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.C2SInfo), instance.GetType());
             
-            ulong field = instance.uint64_from_uin;
-            if(field != default(ulong))
+            ulong fromUin = instance.uint64_from_uin;
+            if(fromUin != default(ulong))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(fromUin, dest);
                 
             }
-            global::tencent.im.cs.ServerType enu = instance.enum_dest_svr_type;
+            global::tencent.im.cs.ServerType destSvrType = instance.enum_dest_svr_type;
             // ServerType 1 is treated as the default and is never written. A reader that finds
             // field 2 absent has to supply 1 itself to round-trip the value.
-            if(enu != (global::tencent.im.cs.ServerType)1)
+            if(destSvrType != (global::tencent.im.cs.ServerType)1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // Only the values 1 to 5 can be written. The field header is already in the output
                 // at this point, so a throw here leaves the writer's output with a dangling
                 // header.
-                switch(enu)
+                switch(destSvrType)
                 {
                     case (global::tencent.im.cs.ServerType)1: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)2: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)3: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)4: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)5: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     default: 
                         // An undefined ServerType throws instead of being written as a raw number.
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, enu); break;
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, destSvrType); break;
                 }
                 
             }
@@ -196,35 +196,35 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            uint uint3 = instance.uint32_src_svcid;
+            uint srcSvcid = instance.uint32_src_svcid;
             // The uint32 is written as a varint of 1 to 5 bytes. Zero is omitted.
-            if(uint3 != default(uint))
+            if(srcSvcid != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(uint3, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(srcSvcid, dest);
                 
             }
-            byte[] field4 = instance.bytes_src_parentfolder;
+            byte[] srcParentfolder = instance.bytes_src_parentfolder;
             // Byte arrays are skipped only when null. An empty array is still written, as the tag
             // followed by a zero length byte, so the reader can tell empty from absent.
-            if(field4 != null)
+            if(srcParentfolder != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(field4, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(srcParentfolder, dest);
                 
             }
-            byte[] field5 = instance.bytes_src_uuid;
-            if(field5 != null)
+            byte[] srcUuid = instance.bytes_src_uuid;
+            if(srcUuid != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(field5, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(srcUuid, dest);
                 
             }
-            byte[] field6 = instance.bytes_file_md5;
-            if(field6 != null)
+            byte[] fileMd5 = instance.bytes_file_md5;
+            if(fileMd5 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(field6, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(fileMd5, dest);
                 
             }
             field = instance.uint64_dst_uin;
@@ -241,20 +241,20 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            string field8 = instance.str_file_name;
+            string fileName = instance.str_file_name;
             // Strings are skipped when null or empty. A reader therefore cannot tell "" from a
             // missing name, and gets whatever value the member already held.
-            if(field8 != null && !(field8 == ""))
+            if(fileName != null && !(fileName == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(field8, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(fileName, dest);
                 
             }
-            uint uint9 = instance.uint32_danger_level;
-            if(uint9 != default(uint))
+            uint dangerLevel = instance.uint32_danger_level;
+            if(dangerLevel != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(uint9, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(dangerLevel, dest);
                 
             }
             field = instance.uint64_total_space;
@@ -296,18 +296,18 @@ using System;
                         // rather than replacing it. For example, 3 existing bytes plus 2 incoming
                         // bytes gives 5. A repeated field 40, or reading into an instance that
                         // already holds data, therefore concatenates.
-                        var bytes1 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_parentfolder, source);
-                        if (bytes1 != null) instance.bytes_src_parentfolder = bytes1;
+                        var srcParentfolder = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_parentfolder, source);
+                        if (srcParentfolder != null) instance.bytes_src_parentfolder = srcParentfolder;
                         break;
                     case 50: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var bytes2 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_uuid, source);
-                        if (bytes2 != null) instance.bytes_src_uuid = bytes2;
+                        var srcUuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_uuid, source);
+                        if (srcUuid != null) instance.bytes_src_uuid = srcUuid;
                         break;
                     case 60: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var bytes3 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_md5, source);
-                        if (bytes3 != null) instance.bytes_file_md5 = bytes3;
+                        var fileMd5 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_md5, source);
+                        if (fileMd5 != null) instance.bytes_file_md5 = fileMd5;
                         break;
                     case 70: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -319,10 +319,10 @@ using System;
                         break;
                     case 90: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var @string = source.ReadString();
+                        var fileName = source.ReadString();
                         // The null check keeps the current name if ReadString returns null. An
                         // empty string read from the wire does replace it.
-                        if (@string != null) instance.str_file_name = @string;
+                        if (fileName != null) instance.str_file_name = fileName;
                         break;
                     case 100: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -348,35 +348,35 @@ using System;
         {   // type[tencent.im.cs.cmd0x346.ApplyCopyFromRsp]
             if(instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp), instance.GetType());
             
-            int field = instance.int32_ret_code;
+            int retCode = instance.int32_ret_code;
             // A return code of 0 is not written. A negative code is encoded as a sign-extended
             // varint of 10 bytes.
-            if(field != default(int))
+            if(retCode != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(retCode, dest);
                 
             }
-            string field2 = instance.str_ret_msg;
-            if(field2 != null && !(field2 == ""))
+            string retMsg = instance.str_ret_msg;
+            if(retMsg != null && !(retMsg == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(field2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(retMsg, dest);
                 
             }
-            byte[] field3 = instance.bytes_uuid;
-            if(field3 != null)
+            byte[] uuid = instance.bytes_uuid;
+            if(uuid != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(field3, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
                 
             }
             // A zero total space is left out, so a reader keeps its own default for it.
-            ulong field4 = instance.uint64_total_space;
-            if(field4 != default(ulong))
+            ulong totalSpace = instance.uint64_total_space;
+            if(totalSpace != default(ulong))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(field4, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(totalSpace, dest);
                 
             }
             
@@ -399,15 +399,15 @@ using System;
                         break;
                     case 20: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var @string = source.ReadString();
-                        if (@string != null) instance.str_ret_msg = @string;
+                        var retMsg = source.ReadString();
+                        if (retMsg != null) instance.str_ret_msg = retMsg;
                         break;
                     case 30: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // Appends to any uuid bytes already present, so reading into a reused
                         // instance extends the old uuid instead of replacing it.
-                        var bytes4 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
-                        if (bytes4 != null) instance.bytes_uuid = bytes4;
+                        var uuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
+                        if (uuid != null) instance.bytes_uuid = uuid;
                         break;
                     case 40: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -444,11 +444,11 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            uint uint3 = instance.uint32_dst_svcid;
-            if(uint3 != default(uint))
+            uint dstSvcid = instance.uint32_dst_svcid;
+            if(dstSvcid != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(uint3, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(dstSvcid, dest);
                 
             }
             field = instance.uint64_src_uin;
@@ -465,28 +465,28 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            string field6 = instance.str_file_name;
+            string fileName = instance.str_file_name;
             // An empty file name is not written and cannot be told apart from a missing one.
-            if(field6 != null && !(field6 == ""))
+            if(fileName != null && !(fileName == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(field6, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(fileName, dest);
                 
             }
-            string field7 = instance.str_local_filepath;
+            string localFilepath = instance.str_local_filepath;
             // The local path follows the same rule: null and "" are both left out.
-            if(field7 != null && !(field7 == ""))
+            if(localFilepath != null && !(localFilepath == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(field7, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(localFilepath, dest);
                 
             }
-            byte[] field8 = instance.bytes_uuid;
+            byte[] uuid = instance.bytes_uuid;
             // An empty uuid array is still written, as a zero-length field.
-            if(field8 != null)
+            if(uuid != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(field8, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
                 
             }
             
@@ -525,21 +525,21 @@ using System;
                         break;
                     case 60: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var @string = source.ReadString();
-                        if (@string != null) instance.str_file_name = @string;
+                        var fileName = source.ReadString();
+                        if (fileName != null) instance.str_file_name = fileName;
                         break;
                     case 70: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // A separate local is used so each string field keeps its own null check.
                         // A null result leaves str_local_filepath unchanged.
-                        var string2 = source.ReadString();
-                        if (string2 != null) instance.str_local_filepath = string2;
+                        var localFilepath = source.ReadString();
+                        if (localFilepath != null) instance.str_local_filepath = localFilepath;
                         break;
                     case 80: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // Bytes are appended to the existing uuid, as in the other byte fields.
-                        var bytes1 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
-                        if (bytes1 != null) instance.bytes_uuid = bytes1;
+                        var uuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
+                        if (uuid != null) instance.bytes_uuid = uuid;
                         break;
                     default:
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -558,25 +558,25 @@ using System;
         {   // type[tencent.im.cs.cmd0x346.ApplyCopyToRsp]
             if(instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.ApplyCopyToRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.ApplyCopyToRsp), instance.GetType());
             
-            int field = instance.int32_ret_code;
-            if(field != default(int))
+            int retCode = instance.int32_ret_code;
+            if(retCode != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(retCode, dest);
                 
             }
-            string field2 = instance.str_ret_msg;
-            if(field2 != null && !(field2 == ""))
+            string retMsg = instance.str_ret_msg;
+            if(retMsg != null && !(retMsg == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(field2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(retMsg, dest);
                 
             }
-            string field3 = instance.str_file_key;
-            if(field3 != null && !(field3 == ""))
+            string fileKey = instance.str_file_key;
+            if(fileKey != null && !(fileKey == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(field3, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(fileKey, dest);
                 
             }
             
@@ -598,13 +598,13 @@ using System;
                         break;
                     case 20: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var @string = source.ReadString();
-                        if (@string != null) instance.str_ret_msg = @string;
+                        var retMsg = source.ReadString();
+                        if (retMsg != null) instance.str_ret_msg = retMsg;
                         break;
                     case 30: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var string2 = source.ReadString();
-                        if (string2 != null) instance.str_file_key = string2;
+                        var fileKey = source.ReadString();
+                        if (fileKey != null) instance.str_file_key = fileKey;
                         break;
                     default:
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -623,19 +623,19 @@ using System;
         {   // type[tencent.im.cs.cmd0x346.ApplyDownloadAbsReq]
             if(instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.ApplyDownloadAbsReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.ApplyDownloadAbsReq), instance.GetType());
             
-            ulong field = instance.uint64_uin;
-            if(field != default(ulong))
+            ulong uin = instance.uint64_uin;
+            if(uin != default(ulong))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(uin, dest);
                 
             }
-            byte[] field2 = instance.bytes_uuid;
+            byte[] uuid = instance.bytes_uuid;
             // A non-null, zero-length uuid is still written as an empty field.
-            if(field2 != null)
+            if(uuid != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(field2, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
                 
             }
             
