@@ -54,11 +54,10 @@ public sealed partial class PBSerializer : TypeModel {
                         // embedded message appears more than once, its occurrences merge.
                         tencent.im.msg.FunFace.Turntable result = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tencent.im.msg.FunFace.Turntable value = result;
                         // Assignment is guarded in case the nested read returns null, so an
                         // earlier child is never cleared. In practice Read always returns an
                         // instance, because of the fallback at its end.
-                        if (value != null) obj.msg_turntable = value;
+                        if (result != null) obj.msg_turntable = result;
                     }
                     break;
                 case 2:
@@ -68,8 +67,7 @@ public sealed partial class PBSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         tencent.im.msg.FunFace.Bomb result = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tencent.im.msg.FunFace.Bomb value = result;
-                        if (value != null) obj.msg_bomb = value;
+                        if (result != null) obj.msg_bomb = result;
                     }
                     break;
                 default:
@@ -113,8 +111,7 @@ public sealed partial class PBSerializer : TypeModel {
                     if (obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Bomb(), reader);
                     // If field 1 appears more than once, the last occurrence wins, as with any
                     // scalar field.
-                    bool val = reader.ReadBoolean();
-                    obj.bool_burst = val;
+                    obj.bool_burst = reader.ReadBoolean();
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Bomb(), reader);
@@ -135,37 +132,36 @@ public sealed partial class PBSerializer : TypeModel {
         List<ulong> uinList = obj.rpt_uint64_uin_list;
         if(uinList != null)
         {
-            List<ulong> list = uinList;
             int i = 0;
             while(true)
             {
-                if(i < list.Count)
+                if(i < uinList.Count)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteUInt64(list[i], writer);
+                    ProtoWriter.WriteUInt64(uinList[i], writer);
                     i = i + 1;
                     continue;
                 }
                 break;
             }
         }
-        ulong num = obj.uint64_hit_uin;
+        ulong hitUin = obj.uint64_hit_uin;
         // A zero here is treated as unset and omitted. The same rule holds for every numeric field
         // in these writers, so a real value of 0 cannot be told apart from absent.
-        if(num != 0)
+        if(hitUin != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(num, writer);
+            ProtoWriter.WriteUInt64(hitUin, writer);
         }
-        string str = obj.str_hit_uin_nick;
-        if(str != null)
+        string hitUinNick = obj.str_hit_uin_nick;
+        if(hitUinNick != null)
         {
             // A null string and an empty string both omit field 3. After a round trip an empty
             // nickname comes back as whatever the constructor sets.
-            if(str != "")
+            if(hitUinNick != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                ProtoWriter.WriteString(str, writer);
+                ProtoWriter.WriteString(hitUinNick, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -181,11 +177,11 @@ public sealed partial class PBSerializer : TypeModel {
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Turntable(), reader);
-                    List<ulong> temp = obj.rpt_uint64_uin_list;
+                    List<ulong> uinList = obj.rpt_uint64_uin_list;
                     // Elements are added to any list the object already holds, so reading into an
                     // existing instance appends to it rather than replacing it. That matches how
                     // repeated fields merge.
-                    if (temp == null) obj.rpt_uint64_uin_list = temp = new List<ulong>();
+                    if (uinList == null) obj.rpt_uint64_uin_list = uinList = new List<ulong>();
                     // Field 1 is a repeated ulong that a sender may encode either way: as separate
                     // varints, each with its own header, or packed into one length-delimited
                     // block. Both forms must be read, because Write emits the unpacked form while
@@ -195,7 +191,7 @@ public sealed partial class PBSerializer : TypeModel {
                         int num = reader.FieldNumber;
                         do
                         {
-                            temp.Add(reader.ReadUInt64());
+                            uinList.Add(reader.ReadUInt64());
                         } while(reader.TryReadFieldHeader(num));
                     }
                     else
@@ -206,15 +202,14 @@ public sealed partial class PBSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         while(ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
-                            temp.Add(reader.ReadUInt64());
+                            uinList.Add(reader.ReadUInt64());
                         }
                         ProtoReader.EndSubItem(token, reader);
                     }
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Turntable(), reader);
-                    ulong hitUin = reader.ReadUInt64();
-                    obj.uint64_hit_uin = hitUin;
+                    obj.uint64_hit_uin = reader.ReadUInt64();
                     break;
                 case 3:
                     {
@@ -249,11 +244,11 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_filename, writer);
         }
-        ulong num = obj.uint64_file_size;
-        if(num != 0)
+        ulong uint64_file_size = obj.uint64_file_size;
+        if(uint64_file_size != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(num, writer);
+            ProtoWriter.WriteUInt64(uint64_file_size, writer);
         }
         byte[] bytes_file_id = obj.bytes_file_id;
         if(bytes_file_id != null)
@@ -279,11 +274,11 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_mark, writer);
         }
-        ulong num2 = obj.uint64_sequence;
-        if(num2 != 0)
+        ulong uint64_sequence = obj.uint64_sequence;
+        if(uint64_sequence != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(num2, writer);
+            ProtoWriter.WriteUInt64(uint64_sequence, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -314,8 +309,7 @@ public sealed partial class PBSerializer : TypeModel {
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.GroupFile(), reader);
                     // This is a plain varint read. A wire value may use more than 64 bits, and
                     // that is left to ProtoReader to handle.
-                    ulong fileSize = reader.ReadUInt64();
-                    obj.uint64_file_size = fileSize;
+                    obj.uint64_file_size = reader.ReadUInt64();
                     break;
                 case 3:
                     {
@@ -359,8 +353,7 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 7:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.GroupFile(), reader);
-                    ulong sequence = reader.ReadUInt64();
-                    obj.uint64_sequence = sequence;
+                    obj.uint64_sequence = reader.ReadUInt64();
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.GroupFile(), reader);
@@ -384,17 +377,17 @@ public sealed partial class PBSerializer : TypeModel {
         }
         // The uint32 fields use varint encoding. A value below 128 takes one byte after the
         // header; 300, for instance, takes two.
-        uint num = obj.uint32_item_type;
-        if(num != 0)
+        uint uint32_item_type = obj.uint32_item_type;
+        if(uint32_item_type != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num, writer);
+            ProtoWriter.WriteUInt32(uint32_item_type, writer);
         }
-        uint num2 = obj.uint32_face_info;
-        if(num2 != 0)
+        uint uint32_face_info = obj.uint32_face_info;
+        if(uint32_face_info != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num2, writer);
+            ProtoWriter.WriteUInt32(uint32_face_info, writer);
         }
         byte[] bytes_face_id = obj.bytes_face_id;
         if(bytes_face_id != null)
@@ -402,17 +395,17 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_face_id, writer);
         }
-        uint num3 = obj.uint32_tab_id;
-        if(num3 != 0)
+        uint uint32_tab_id = obj.uint32_tab_id;
+        if(uint32_tab_id != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num3, writer);
+            ProtoWriter.WriteUInt32(uint32_tab_id, writer);
         }
-        uint num4 = obj.uint32_sub_type;
-        if(num4 != 0)
+        uint uint32_sub_type = obj.uint32_sub_type;
+        if(uint32_sub_type != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num4, writer);
+            ProtoWriter.WriteUInt32(uint32_sub_type, writer);
         }
         byte[] bytes_key = obj.bytes_key;
         if(bytes_key != null)
@@ -426,23 +419,23 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_param, writer);
         }
-        uint num5 = obj.uint32_media_type;
-        if(num5 != 0)
+        uint uint32_media_type = obj.uint32_media_type;
+        if(uint32_media_type != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num5, writer);
+            ProtoWriter.WriteUInt32(uint32_media_type, writer);
         }
-        uint num6 = obj.uint32_image_width;
-        if(num6 != 0)
+        uint uint32_image_width = obj.uint32_image_width;
+        if(uint32_image_width != 0)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num6, writer);
+            ProtoWriter.WriteUInt32(uint32_image_width, writer);
         }
-        uint num7 = obj.uint32_image_height;
-        if(num7 != 0)
+        uint uint32_image_height = obj.uint32_image_height;
+        if(uint32_image_height != 0)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num7, writer);
+            ProtoWriter.WriteUInt32(uint32_image_height, writer);
         }
         byte[] bytes_mobileparam = obj.bytes_mobileparam;
         if(bytes_mobileparam != null)
@@ -473,13 +466,11 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint itemType = reader.ReadUInt32();
-                    obj.uint32_item_type = itemType;
+                    obj.uint32_item_type = reader.ReadUInt32();
                     break;
                 case 3:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint faceInfo = reader.ReadUInt32();
-                    obj.uint32_face_info = faceInfo;
+                    obj.uint32_face_info = reader.ReadUInt32();
                     break;
                 case 4:
                     {
@@ -493,13 +484,11 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 5:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint tabId = reader.ReadUInt32();
-                    obj.uint32_tab_id = tabId;
+                    obj.uint32_tab_id = reader.ReadUInt32();
                     break;
                 case 6:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint subType = reader.ReadUInt32();
-                    obj.uint32_sub_type = subType;
+                    obj.uint32_sub_type = reader.ReadUInt32();
                     break;
                 case 7:
                     {
@@ -523,18 +512,15 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 9:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint mediaType = reader.ReadUInt32();
-                    obj.uint32_media_type = mediaType;
+                    obj.uint32_media_type = reader.ReadUInt32();
                     break;
                 case 10:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint imageWidth = reader.ReadUInt32();
-                    obj.uint32_image_width = imageWidth;
+                    obj.uint32_image_width = reader.ReadUInt32();
                     break;
                 case 11:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    uint imageHeight = reader.ReadUInt32();
-                    obj.uint32_image_height = imageHeight;
+                    obj.uint32_image_height = reader.ReadUInt32();
                     break;
                 case 12:
                     {
@@ -562,11 +548,11 @@ public sealed partial class PBSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.MarketTrans), obj.GetType());
         // The value is signed but encoded as a plain varint, not zigzag. A negative flag therefore
         // costs ten bytes on the wire, and 0 is omitted like the other defaults.
-        int num = obj.int32_flag;
-        if(num != 0)
+        int int32_flag = obj.int32_flag;
+        if(int32_flag != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(int32_flag, writer);
         }
         byte[] bytes_xml = obj.bytes_xml;
         if(bytes_xml != null)
@@ -589,8 +575,7 @@ public sealed partial class PBSerializer : TypeModel {
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketTrans(), reader);
                     // This must stay ReadInt32 to match WriteInt32. Switching either side to a
                     // zigzag encoding would break compatibility with the service.
-                    int val = reader.ReadInt32();
-                    obj.int32_flag = val;
+                    obj.int32_flag = reader.ReadInt32();
                     break;
                 case 2:
                     {
@@ -650,9 +635,8 @@ public sealed partial class PBSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing the current rich_text merges a repeated field 1 into it, field
                         // by field, under the same merge rules.
-                        tencent.im.msg.RichText result = Read(existing, reader);
+                        tencent.im.msg.RichText richText = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        tencent.im.msg.RichText richText = result;
                         if(richText != null)
                         {
                             obj.rich_text = richText;
@@ -695,11 +679,11 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
         // A time of 0 is omitted and reads back as the default.
-        uint num = obj.uint32_msg_time;
-        if(num != 0)
+        uint uint32_msg_time = obj.uint32_msg_time;
+        if(uint32_msg_time != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(num, writer);
+            ProtoWriter.WriteUInt32(uint32_msg_time, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
