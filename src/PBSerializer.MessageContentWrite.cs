@@ -15,7 +15,7 @@ public sealed partial class PBSerializer : TypeModel
     {
         // Only the exact MessageContent type is accepted. A derived instance throws here, because
         // this writer knows nothing of a subclass's extra members.
-        Type type = ((object) message).GetType();
+        Type type = message.GetType();
         if (type != typeof (GroupFeedsMessage.MessageContent))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof (GroupFeedsMessage.MessageContent), type);
@@ -75,7 +75,7 @@ public sealed partial class PBSerializer : TypeModel
                 // An enum value cast from an unlisted integer ends up here, and the call throws.
                 // The field header for field 1 has already been emitted by then, so the writer's
                 // output is left partial.
-                ProtoWriter.ThrowEnumException(writer, (object) contentType);
+                ProtoWriter.ThrowEnumException(writer, contentType);
                 break;
         }
         byte[] value = message.value;
@@ -324,6 +324,6 @@ public sealed partial class PBSerializer : TypeModel
         }
         // This must come last so that any unknown or extension fields held by the message are
         // written back after the known ones.
-        ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+        ProtoWriter.AppendExtensionData(message, writer);
     }
 }
