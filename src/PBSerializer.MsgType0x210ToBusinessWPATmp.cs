@@ -20,37 +20,33 @@ public sealed partial class PBSerializer : TypeModel {
                             // an instance the caller supplied, so reading into an existing object
                             // merges into it.
                             if (instance == null) {
-                                global::msf.msgcomm.MsgType0x210 newLocal = new global::msf.msgcomm.MsgType0x210();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgcomm.MsgType0x210();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            uint num2 = source.ReadUInt32();
-                            instance.sub_msg_type = num2;
+                            instance.sub_msg_type = source.ReadUInt32();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.MsgType0x210 newLocal2 = new global::msf.msgcomm.MsgType0x210();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgcomm.MsgType0x210();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // AppendBytes adds the incoming bytes to the end of any array already
                             // in msg_content. Two occurrences of field 2 therefore produce one
                             // concatenated array; they do not replace each other. For example, 3
                             // bytes followed by 4 bytes gives a 7-byte array.
-                            byte[] bufferArray = ProtoBuf.ProtoReader.AppendBytes(instance.msg_content, source);
-                            if (bufferArray != null) {
-                                instance.msg_content = bufferArray;
+                            byte[] msgContent = ProtoBuf.ProtoReader.AppendBytes(instance.msg_content, source);
+                            if (msgContent != null) {
+                                instance.msg_content = msgContent;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal3 =  new global::msf.msgcomm.MsgType0x210();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
-                                instance = newLocal3;
+                                instance = new global::msf.msgcomm.MsgType0x210();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Fields other than 1 and 2 are stored as extension data, so they
                             // survive a later write.
@@ -63,9 +59,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Zero-length input still yields a fresh, non-null MsgType0x210 with default members.
             if (instance == null) {
-                global::msf.msgcomm.MsgType0x210 newLocal4 = new global::msf.msgcomm.MsgType0x210();
-                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                instance = newLocal4;
+                instance = new global::msf.msgcomm.MsgType0x210();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -84,72 +79,72 @@ public sealed partial class PBSerializer : TypeModel {
         }
         // A zero value is not written at all, so a reader cannot tell "set to 0" from "never set".
         // Both come back as 0, which is the proto3-style default.
-        uint num = instance.res_id;
-        if ((num != 0u)) {
+        uint resId = instance.res_id;
+        if ((resId != 0u)) {
             // The header is a single varint holding (field << 3) | wire type. For field 1 with
             // Variant (0), that is 1 << 3 | 0 = 8, one byte.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(resId, dest);
         }
-        string str = instance.pkg_name;
+        string pkgName = instance.pkg_name;
         // Null and empty strings are both left out. After a round trip an empty string comes back
         // as whatever the fresh instance holds, not necessarily "".
-        if (((str != null) 
-                    && (str != ""))) {
+        if (((pkgName != null) 
+                    && (pkgName != ""))) {
             // String is wire type 2, length-delimited. For field 2 the header is 2 << 3 | 2 = 18,
             // followed by the UTF-8 byte count and then the bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str, dest);
+            ProtoBuf.ProtoWriter.WriteString(pkgName, dest);
         }
-        uint num2 = instance.new_ver;
-        if ((num2 != 0u)) {
+        uint newVer = instance.new_ver;
+        if ((newVer != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(newVer, dest);
         }
-        uint num3 = instance.res_type;
-        if ((num3 != 0u)) {
+        uint resType = instance.res_type;
+        if ((resType != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(resType, dest);
         }
-        uint num4 = instance.lan_type;
-        if ((num4 != 0u)) {
+        uint lanType = instance.lan_type;
+        if ((lanType != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(lanType, dest);
         }
-        uint num5 = instance.priority;
-        if ((num5 != 0u)) {
+        uint priority = instance.priority;
+        if ((priority != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(priority, dest);
         }
-        string str2 = instance.res_name;
-        if (((str2 != null) 
-                    && (str2 != ""))) {
+        string resName = instance.res_name;
+        if (((resName != null) 
+                    && (resName != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str2, dest);
+            ProtoBuf.ProtoWriter.WriteString(resName, dest);
         }
-        string str3 = instance.res_desc;
-        if (((str3 != null) 
-                    && (str3 != ""))) {
+        string resDesc = instance.res_desc;
+        if (((resDesc != null) 
+                    && (resDesc != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str3, dest);
+            ProtoBuf.ProtoWriter.WriteString(resDesc, dest);
         }
-        string str4 = instance.res_url_big;
-        if (((str4 != null) 
-                    && (str4 != ""))) {
+        string resUrlBig = instance.res_url_big;
+        if (((resUrlBig != null) 
+                    && (resUrlBig != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str4, dest);
+            ProtoBuf.ProtoWriter.WriteString(resUrlBig, dest);
         }
-        string str5 = instance.res_url_small;
-        if (((str5 != null) 
-                    && (str5 != ""))) {
+        string resUrlSmall = instance.res_url_small;
+        if (((resUrlSmall != null) 
+                    && (resUrlSmall != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str5, dest);
+            ProtoBuf.ProtoWriter.WriteString(resUrlSmall, dest);
         }
-        string str6 = instance.res_conf;
-        if (((str6 != null) 
-                    && (str6 != ""))) {
+        string resConf = instance.res_conf;
+        if (((resConf != null) 
+                    && (resConf != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str6, dest);
+            ProtoBuf.ProtoWriter.WriteString(resConf, dest);
         }
         // Unknown fields captured by AppendExtensionData during Read are written back here, after
         // the known ones. This lets a message pass through this code without dropping fields added
@@ -166,8 +161,7 @@ public sealed partial class PBSerializer : TypeModel {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 {
-                    uint num2;
-                    string text1;
+                    string text;
                     switch (num) {
                         case 1:
                         {
@@ -175,138 +169,122 @@ public sealed partial class PBSerializer : TypeModel {
                             // when the caller passed one in. In that case the fields are merged
                             // into the caller's object instead.
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal4 = new global::msf.msgcomm.PluginInfo();
+                                instance = new global::msf.msgcomm.PluginInfo();
                                 // NoteObject registers the new object with the reader as soon as
                                 // it exists. This has to happen before any nested reads, so that
                                 // reference tracking in the reader can resolve it.
-                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                                instance = newLocal4;
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.res_id = num2;
+                            instance.res_id = source.ReadUInt32();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal5 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
-                                instance = newLocal5;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
+                            text = source.ReadString();
                             // ReadString does not normally return null. The check keeps any
                             // existing value on the instance rather than overwriting it with null.
-                            if ((text1 != null)) {
-                                instance.pkg_name = text1;
+                            if ((text != null)) {
+                                instance.pkg_name = text;
                             }
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal6 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
-                                instance = newLocal6;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.new_ver = num2;
+                            instance.new_ver = source.ReadUInt32();
                             break;
                         }
                         case 4:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal7 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal7, source);
-                                instance = newLocal7;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.res_type = num2;
+                            instance.res_type = source.ReadUInt32();
                             break;
                         }
                         case 5:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal8 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal8, source);
-                                instance = newLocal8;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.lan_type = num2;
+                            instance.lan_type = source.ReadUInt32();
                             break;
                         }
                         case 6:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal9 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal9, source);
-                                instance = newLocal9;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.priority = num2;
+                            instance.priority = source.ReadUInt32();
                             break;
                         }
                         case 7:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal10 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal10, source);
-                                instance = newLocal10;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.res_name = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.res_name = text;
                             }
                             break;
                         }
                         case 8:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal11 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal11, source);
-                                instance = newLocal11;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.res_desc = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.res_desc = text;
                             }
                             break;
                         }
                         case 9:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal12 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal12, source);
-                                instance = newLocal12;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.res_url_big = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.res_url_big = text;
                             }
                             break;
                         }
                         case 10:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal13 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal13, source);
-                                instance = newLocal13;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.res_url_small = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.res_url_small = text;
                             }
                             break;
                         }
                         case 11:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.PluginInfo newLocal14 = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal14, source);
-                                instance = newLocal14;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.res_conf = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.res_conf = text;
                             }
                             break;
                         }
@@ -315,9 +293,8 @@ public sealed partial class PBSerializer : TypeModel {
                         default:
                         {
                             if (instance == null) {
-                                var newLocal15 =  new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal15, source);
-                                instance = newLocal15;
+                                instance = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -329,9 +306,8 @@ public sealed partial class PBSerializer : TypeModel {
             // An empty message has no fields at all, so no case ran. Creating the object here
             // means Read never returns null, even for zero input bytes.
             if (instance == null) {                
-                global::msf.msgcomm.PluginInfo newLocal16 = new global::msf.msgcomm.PluginInfo();
-                ProtoBuf.ProtoReader.NoteObject(newLocal16, source);
-                instance = newLocal16;
+                instance = new global::msf.msgcomm.PluginInfo();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -346,19 +322,19 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgcomm.Uin2Nick))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgcomm.Uin2Nick), instance.GetType());
         }
-        ulong num = instance.uint64_uin;
+        ulong uin = instance.uint64_uin;
         // A number of 0 is omitted. A varint takes one byte for each 7 bits of payload, so a
         // 64-bit value uses 1 to 10 bytes; 300, for example, takes 2.
-        if ((num != 0uL)) {
+        if ((uin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(uin, dest);
         }
-        string str = instance.str_nick;
+        string nick = instance.str_nick;
         // Null and empty nicknames are both skipped on the wire.
-        if (((str != null) 
-                    && (str != ""))) {
+        if (((nick != null) 
+                    && (nick != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str, dest);
+            ProtoBuf.ProtoWriter.WriteString(nick, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -375,33 +351,29 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.Uin2Nick newLocal = new global::msf.msgcomm.Uin2Nick();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgcomm.Uin2Nick();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num2 = source.ReadUInt64();
-                            instance.uint64_uin = num2;
+                            instance.uint64_uin = source.ReadUInt64();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.Uin2Nick newLocal2 = new global::msf.msgcomm.Uin2Nick();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgcomm.Uin2Nick();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            string text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.str_nick = text1;
+                            string nick = source.ReadString();
+                            if ((nick != null)) {
+                                instance.str_nick = nick;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal3 = new global::msf.msgcomm.Uin2Nick();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
-                                instance = newLocal3;
+                                instance = new global::msf.msgcomm.Uin2Nick();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Unknown fields are preserved for re-emission by Write.
                             source.AppendExtensionData(instance);
@@ -413,9 +385,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Guarantees a non-null result for an empty payload.
             if (instance == null) {
-                global::msf.msgcomm.Uin2Nick newLocal4 = new global::msf.msgcomm.Uin2Nick();
-                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                instance = newLocal4;
+                instance = new global::msf.msgcomm.Uin2Nick();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -428,49 +399,49 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgcomm.UinPairMsg))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgcomm.UinPairMsg), instance.GetType());
         }
-        uint num = instance.last_read_time;
+        uint lastReadTime = instance.last_read_time;
         // A zero last_read_time is omitted like every other zero scalar. Readers must therefore
         // treat 0 as the value for "absent".
-        if ((num != 0u)) {
+        if ((lastReadTime != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(lastReadTime, dest);
         }
-        ulong num2 = instance.peer_uin;
-        if ((num2 != 0uL)) {
+        ulong peerUin = instance.peer_uin;
+        if ((peerUin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(peerUin, dest);
         }
-        uint num3 = instance.msg_completed;
-        if ((num3 != 0u)) {
+        uint msgCompleted = instance.msg_completed;
+        if ((msgCompleted != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(msgCompleted, dest);
         }
-        global::System.Collections.Generic.List<global::msf.msgcomm.Msg> list1 = instance.msg;
+        global::System.Collections.Generic.List<global::msf.msgcomm.Msg> msgList = instance.msg;
         // A null list writes nothing, and so does an empty list. The two cannot be told apart
         // after a round trip.
-        if ((list1 != null)) {
-            global::System.Collections.Generic.List<global::msf.msgcomm.Msg>.Enumerator enumerator3 = list1.GetEnumerator();
-            while (enumerator3.MoveNext()) {
+        if ((msgList != null)) {
+            global::System.Collections.Generic.List<global::msf.msgcomm.Msg>.Enumerator enumerator = msgList.GetEnumerator();
+            while (enumerator.MoveNext()) {
                 {
-                    global::msf.msgcomm.Msg instance2 = enumerator3.Current;
+                    global::msf.msgcomm.Msg msg = enumerator.Current;
                     // Each element gets its own field-4 header with wire type 2. Repeated messages
                     // are never packed. The header byte is 4 << 3 | 2 = 34.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // nested Msg has been written. The two calls must stay paired around the
                     // element write.
-                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance2, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(msg, dest);
                     // The nested write applies the same exact-type check to each Msg element.
-                    Write(instance2, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+                    Write(msg, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
                 continue;
             }
         }
-        uint num4 = instance.unread_msg_num;
-        if ((num4 != 0u)) {
+        uint unreadMsgNum = instance.unread_msg_num;
+        if ((unreadMsgNum != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(unreadMsgNum, dest);
         }
         // Unknown fields come last, after the repeated list.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -484,69 +455,60 @@ public sealed partial class PBSerializer : TypeModel {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 {
-                    uint num2;
                     switch (num) {
                         case 1:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.UinPairMsg newLocal = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.last_read_time = num2;
+                            instance.last_read_time = source.ReadUInt32();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.UinPairMsg newLocal2 = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num3 = source.ReadUInt64();
-                            instance.peer_uin = num3;
+                            instance.peer_uin = source.ReadUInt64();
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.UinPairMsg newLocal3 = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
-                                instance = newLocal3;
+                                instance = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.msg_completed = num2;
+                            instance.msg_completed = source.ReadUInt32();
                             break;
                         }
                         case 4:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.UinPairMsg newLocal4 = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                                instance = newLocal4;
+                                instance = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Elements are added to the list already on the instance, so reading
                             // into an existing object extends its batch rather than replacing it.
-                            global::System.Collections.Generic.List<global::msf.msgcomm.Msg> lsttempVar1 = instance.msg;
-                            if ((lsttempVar1 == null)) {
-                                instance.msg = lsttempVar1 = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
+                            global::System.Collections.Generic.List<global::msf.msgcomm.Msg> msgList = instance.msg;
+                            if ((msgList == null)) {
+                                instance.msg = msgList = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
                             }
                             // The current field number is remembered so the loop below can keep
                             // consuming adjacent field-4 entries without going back through the
                             // switch.
                             int expectedField4 = source.FieldNumber;
                             do {
-                                global::System.Collections.Generic.List<global::msf.msgcomm.Msg> list2 = lsttempVar1;
                                 // Each element is length-delimited. StartSubItem limits the nested
                                 // read to that length, and EndSubItem checks that it was consumed
                                 // exactly.
-                                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Passing null makes the nested Read build a fresh Msg for every
                                 // element. Without it, elements would merge into a shared object.
                                 global::msf.msgcomm.Msg msg = Read((global::msf.msgcomm.Msg)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                                list2.Add(msg);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                msgList.Add(msg);
                             }
                             while ((source.TryReadFieldHeader(expectedField4) == true));
                             break;
@@ -554,20 +516,17 @@ public sealed partial class PBSerializer : TypeModel {
                         case 5:
                         {
                             if (instance == null) {
-                                global::msf.msgcomm.UinPairMsg newLocal5 = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
-                                instance = newLocal5;
+                                instance = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            num2 = source.ReadUInt32();
-                            instance.unread_msg_num = num2;
+                            instance.unread_msg_num = source.ReadUInt32();
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal6 = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
-                                instance = newLocal6;
+                                instance = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Unknown fields are stored so they survive a re-write.
                             source.AppendExtensionData(instance);
@@ -579,9 +538,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // An empty batch payload still produces a non-null UinPairMsg.
             if (instance == null) {
-                global::msf.msgcomm.UinPairMsg newLocal7 = new global::msf.msgcomm.UinPairMsg();
-                ProtoBuf.ProtoReader.NoteObject(newLocal7, source);
-                instance = newLocal7;
+                instance = new global::msf.msgcomm.UinPairMsg();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -595,24 +553,24 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.AccostTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.AccostTmp), instance.GetType());
         }
-        ulong num = instance.to_uin;
-        if ((num != 0uL)) {
+        ulong toUin = instance.to_uin;
+        if ((toUin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
         }
-        byte[] bufferArray = instance.sig;
+        byte[] sig = instance.sig;
         // Unlike strings, a byte array is skipped only when it is null. An empty array is still
         // written as field 2 with length 0, so after a round trip "empty" and "absent" stay
         // distinct.
-        if ((bufferArray != null)) {
+        if ((sig != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
         }
-        bool flag = instance.reply;
+        bool reply = instance.reply;
         // false is the default and is omitted. Only true is written, as the single varint byte 1.
-        if ((flag != false)) {
+        if ((reply != false)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(reply, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -629,47 +587,41 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AccostTmp newLocal = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num2 = source.ReadUInt64();
-                            instance.to_uin = num2;
+                            instance.to_uin = source.ReadUInt64();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AccostTmp newLocal2 = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Repeated field 2 occurrences are joined onto the existing sig bytes;
                             // a later one does not replace an earlier one.
-                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((bufferArray1 != null)) {
-                                instance.sig = bufferArray1;
+                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((sig != null)) {
+                                instance.sig = sig;
                             }
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AccostTmp newLocal3 = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
-                                instance = newLocal3;
+                                instance = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Any non-zero varint counts as true.
-                            bool flag1 = source.ReadBoolean();
-                            instance.reply = flag1;
+                            instance.reply = source.ReadBoolean();
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal4 =  new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                                instance = newLocal4;
+                                instance = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -680,9 +632,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // An empty payload yields a default AccostTmp rather than null.
             if (instance == null) {
-                global::msf.msgsvc.AccostTmp newLocal5 = new global::msf.msgsvc.AccostTmp();
-                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
-                instance = newLocal5;
+                instance = new global::msf.msgsvc.AccostTmp();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -695,29 +646,29 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.AddressListTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.AddressListTmp), instance.GetType());
         }
-        string str = instance.from_phone;
+        string fromPhone = instance.from_phone;
         // Null and empty phone strings are both omitted.
-        if (((str != null) 
-                    && (str != ""))) {
+        if (((fromPhone != null) 
+                    && (fromPhone != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str, dest);
+            ProtoBuf.ProtoWriter.WriteString(fromPhone, dest);
         }
-        string str2 = instance.to_phone;
-        if (((str2 != null) 
-                    && (str2 != ""))) {
+        string toPhone = instance.to_phone;
+        if (((toPhone != null) 
+                    && (toPhone != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(str2, dest);
+            ProtoBuf.ProtoWriter.WriteString(toPhone, dest);
         }
-        ulong num = instance.to_uin;
-        if ((num != 0uL)) {
+        ulong toUin = instance.to_uin;
+        if ((toUin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
         }
-        byte[] bufferArray = instance.sig;
+        byte[] sig = instance.sig;
         // The signature is written whenever it is non-null, including when it has zero length.
-        if ((bufferArray != null)) {
+        if ((sig != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
         }
         // Preserved unknown fields follow the four known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -731,68 +682,62 @@ public sealed partial class PBSerializer : TypeModel {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 {
-                    string text1;
+                    string text;
                     switch (num) {
                         case 1:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AddressListTmp newLocal = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // The string local is shared by cases 1 and 2; each case assigns it
                             // before use.
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.from_phone = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.from_phone = text;
                             }
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AddressListTmp newLocal2 = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            text1 = source.ReadString();
-                            if ((text1 != null)) {
-                                instance.to_phone = text1;
+                            text = source.ReadString();
+                            if ((text != null)) {
+                                instance.to_phone = text;
                             }
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AddressListTmp newLocal3 = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
-                                instance = newLocal3;
+                                instance = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num2 = source.ReadUInt64();
-                            instance.to_uin = num2;
+                            instance.to_uin = source.ReadUInt64();
                             break;
                         }
                         case 4:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AddressListTmp newLocal4 = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                                instance = newLocal4;
+                                instance = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // A repeated signature field is concatenated onto any sig already
                             // present.
-                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((bufferArray1 != null)) {
-                                instance.sig = bufferArray1;
+                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((sig != null)) {
+                                instance.sig = sig;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal5 = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
-                                instance = newLocal5;
+                                instance = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -803,9 +748,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Never returns null, even for zero input bytes.
             if (instance == null) {
-                global::msf.msgsvc.AddressListTmp newLocal6 = new global::msf.msgsvc.AddressListTmp();
-                ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
-                instance = newLocal6;
+                instance = new global::msf.msgsvc.AddressListTmp();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -818,16 +762,16 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.AuthTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.AuthTmp), instance.GetType());
         }
-        ulong num = instance.to_uin;
-        if ((num != 0uL)) {
+        ulong toUin = instance.to_uin;
+        if ((toUin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
         }
-        byte[] bufferArray = instance.sig;
+        byte[] sig = instance.sig;
         // Only a null signature is skipped; an empty array is still emitted with length 0.
-        if ((bufferArray != null)) {
+        if ((sig != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -843,36 +787,32 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AuthTmp newLocal = new global::msf.msgsvc.AuthTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgsvc.AuthTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num2 = source.ReadUInt64();
-                            instance.to_uin = num2;
+                            instance.to_uin = source.ReadUInt64();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.AuthTmp newLocal2 = new global::msf.msgsvc.AuthTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgsvc.AuthTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // AppendBytes extends the existing sig bytes. Reading into an instance
                             // that already holds a signature therefore yields old bytes followed
                             // by new ones.
-                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((bufferArray1 != null)) {
-                                instance.sig = bufferArray1;
+                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((sig != null)) {
+                                instance.sig = sig;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal3 = new global::msf.msgsvc.AuthTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
-                                instance = newLocal3;
+                                instance = new global::msf.msgsvc.AuthTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -883,9 +823,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // A default instance is returned when the payload has no fields.
             if (instance == null) {
-                global::msf.msgsvc.AuthTmp newLocal4 = new global::msf.msgsvc.AuthTmp();
-                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
-                instance = newLocal4;
+                instance = new global::msf.msgsvc.AuthTmp();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -898,16 +837,16 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.BsnsTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.BsnsTmp), instance.GetType());
         }
-        ulong num = instance.to_uin;
-        if ((num != 0uL)) {
+        ulong toUin = instance.to_uin;
+        if ((toUin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
         }
-        byte[] bufferArray = instance.sig;
+        byte[] sig = instance.sig;
         // An empty signature array is written with length 0; null is omitted.
-        if ((bufferArray != null)) {
+        if ((sig != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -923,35 +862,31 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.BsnsTmp newLocal = new global::msf.msgsvc.BsnsTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
-                                instance = newLocal;
+                                instance = new global::msf.msgsvc.BsnsTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num2 = source.ReadUInt64();
-                            instance.to_uin = num2;
+                            instance.to_uin = source.ReadUInt64();
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                global::msf.msgsvc.BsnsTmp newLocal2 = new global::msf.msgsvc.BsnsTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
-                                instance = newLocal2;
+                                instance = new global::msf.msgsvc.BsnsTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Repeated occurrences of field 2 are concatenated rather than
                             // replaced.
-                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((bufferArray1 != null)) {
-                                instance.sig = bufferArray1;
+                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((sig != null)) {
+                                instance.sig = sig;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                var newLocal_0 = new global::msf.msgsvc.BsnsTmp();
-                                ProtoBuf.ProtoReader.NoteObject(newLocal_0, source);
-                                instance = newLocal_0;
+                                instance = new global::msf.msgsvc.BsnsTmp();
+                                ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -962,9 +897,8 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Guarantees a non-null result for empty input.
             if (instance == null) {
-                global::msf.msgsvc.BsnsTmp newLocal_1 = new global::msf.msgsvc.BsnsTmp();
-                ProtoBuf.ProtoReader.NoteObject(newLocal_1, source);
-                instance = newLocal_1;
+                instance = new global::msf.msgsvc.BsnsTmp();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
     }
@@ -977,21 +911,21 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.BusinessWPATmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.BusinessWPATmp), instance.GetType());
         }
-        ulong num = instance.to_uin;
-        if ((num != 0uL)) {
+        ulong toUin = instance.to_uin;
+        if ((toUin != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
         }
-        byte[] bufferArray = instance.sig;
-        if ((bufferArray != null)) {
+        byte[] sig = instance.sig;
+        if ((sig != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
         }
-        byte[] bufferArray2 = instance.sigt;
+        byte[] sigt = instance.sigt;
         // sigt follows the same rule as sig: an empty array is emitted and only null is skipped.
-        if ((bufferArray2 != null)) {
+        if ((sigt != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(bufferArray2, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(sigt, dest);
         }
         // Unknown fields captured on read are re-emitted after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
