@@ -186,8 +186,7 @@ public sealed partial class PBSerializer : TypeModel
       // a reader cannot tell the two apart.
       if(obj.elems != null)
       {
-          System.Collections.Generic.List<tencent.im.msg.Elem> list = obj.elems;
-          foreach (tencent.im.msg.Elem item in list)
+          foreach (tencent.im.msg.Elem item in obj.elems)
           {
               // Each Elem gets its own header under field 2. This is the unpacked repeated form,
               // which the do/while loop in Read consumes.
@@ -335,14 +334,12 @@ public sealed partial class PBSerializer : TypeModel
                   // object the fields are written into.
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // When a scalar field appears more than once, the last value read wins.
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_file_type = val;
+                  obj.uint32_file_type = reader.ReadUInt32();
                   break;
               }
               case 2:
@@ -350,13 +347,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  ulong val = reader.ReadUInt64();
-                  obj.uint64_src_uin = val;
+                  obj.uint64_src_uin = reader.ReadUInt64();
                   break;
               }
               case 3:
@@ -364,18 +359,17 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // AppendBytes adds to the existing array rather than replacing it. If field 3
                   // appears twice, for example 4 bytes and then 2 bytes, the result is a single
                   // 6-byte array.
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_uuid, reader);
-                  if (tmp != null)
+                  byte[] fileUuid = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_uuid, reader);
+                  if (fileUuid != null)
                   {
-                      obj.bytes_file_uuid = tmp;
+                      obj.bytes_file_uuid = fileUuid;
                   }
                   break;
               }
@@ -384,15 +378,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_md5, reader);
-                  if (tmp != null)
+                  byte[] fileMd5 = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_md5, reader);
+                  if (fileMd5 != null)
                   {
-                      obj.bytes_file_md5 = tmp;
+                      obj.bytes_file_md5 = fileMd5;
                   }
                   break;
               }
@@ -401,15 +394,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_name, reader);
-                  if (tmp != null)
+                  byte[] fileName = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_name, reader);
+                  if (fileName != null)
                   {
-                      obj.bytes_file_name = tmp;
+                      obj.bytes_file_name = fileName;
                   }
                   break;
               }
@@ -418,13 +410,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_file_size = val;
+                  obj.uint32_file_size = reader.ReadUInt32();
                   break;
               }
               case 7:
@@ -432,15 +422,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_reserve, reader);
-                  if (tmp != null)
+                  byte[] reserve = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_reserve, reader);
+                  if (reserve != null)
                   {
-                      obj.bytes_reserve = tmp;
+                      obj.bytes_reserve = reserve;
                   }
                   break;
               }
@@ -449,13 +438,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_file_id = val;
+                  obj.uint32_file_id = reader.ReadUInt32();
                   break;
               }
               case 9:
@@ -463,13 +450,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_server_ip = val;
+                  obj.uint32_server_ip = reader.ReadUInt32();
                   break;
               }
               case 10:
@@ -477,13 +462,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_server_port = val;
+                  obj.uint32_server_port = reader.ReadUInt32();
                   break;
               }
               case 11:
@@ -491,15 +474,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // Any non-zero varint reads as true, matching the way Write only ever emits
                   // true.
-                  bool val = reader.ReadBoolean();
-                  obj.bool_valid = val;
+                  obj.bool_valid = reader.ReadBoolean();
                   break;
               }
               case 12:
@@ -507,15 +488,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_signature, reader);
-                  if (tmp != null)
+                  byte[] signature = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_signature, reader);
+                  if (signature != null)
                   {
-                      obj.bytes_signature = tmp;
+                      obj.bytes_signature = signature;
                   }
                   break;
               }
@@ -524,15 +504,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_shortcut, reader);
-                  if (tmp != null)
+                  byte[] shortcut = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_shortcut, reader);
+                  if (shortcut != null)
                   {
-                      obj.bytes_shortcut = tmp;
+                      obj.bytes_shortcut = shortcut;
                   }
                   break;
               }
@@ -541,15 +520,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_key, reader);
-                  if (tmp != null)
+                  byte[] fileKey = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_key, reader);
+                  if (fileKey != null)
                   {
-                      obj.bytes_file_key = tmp;
+                      obj.bytes_file_key = fileKey;
                   }
                   break;
               }
@@ -558,13 +536,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_magic_ptt_index = val;
+                  obj.uint32_magic_ptt_index = reader.ReadUInt32();
                   break;
               }
               // Field numbers with no case here are not dropped. They are kept on obj and written
@@ -574,9 +550,8 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // obj must already exist here, because unknown data is stored on the instance
@@ -593,9 +568,8 @@ public sealed partial class PBSerializer : TypeModel
       // never receive null.
       if (obj == null)
       {
-          tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
-          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-          obj = __newObj;
+          obj = new tencent.im.msg.Ptt();
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -614,15 +588,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubAccount __newObj = new tencent.im.msg.PubAccount();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubAccount();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_buf, reader);
-                  if (tmp != null)
+                  byte[] buf = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_buf, reader);
+                  if (buf != null)
                   {
-                      obj.bytes_buf = tmp;
+                      obj.bytes_buf = buf;
                   }
                   break;
               }
@@ -631,9 +604,8 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubAccount __newObj = new tencent.im.msg.PubAccount();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubAccount();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   reader.AppendExtensionData(obj);
@@ -646,9 +618,8 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          tencent.im.msg.PubAccount __newObj = new tencent.im.msg.PubAccount();
-          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-          obj = __newObj;
+          obj = new tencent.im.msg.PubAccount();
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -667,15 +638,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_nickname, reader);
-                  if (tmp != null)
+                  byte[] nickname = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_nickname, reader);
+                  if (nickname != null)
                   {
-                      obj.bytes_nickname = tmp;
+                      obj.bytes_nickname = nickname;
                   }
                   break;
               }
@@ -684,13 +654,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_gender = val;
+                  obj.uint32_gender = reader.ReadUInt32();
                   break;
               }
               case 3:
@@ -698,13 +666,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_age = val;
+                  obj.uint32_age = reader.ReadUInt32();
                   break;
               }
               case 4:
@@ -712,13 +678,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_distance = val;
+                  obj.uint32_distance = reader.ReadUInt32();
                   break;
               }
               default:
@@ -726,9 +690,8 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   reader.AppendExtensionData(obj);
@@ -741,9 +704,8 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
-          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-          obj = __newObj;
+          obj = new tencent.im.msg.PubGroup();
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -762,15 +724,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_template_1, reader);
-                  if (tmp != null)
+                  byte[] template1 = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_template_1, reader);
+                  if (template1 != null)
                   {
-                      obj.bytes_template_1 = tmp;
+                      obj.bytes_template_1 = template1;
                   }
                   break;
               }
@@ -779,13 +740,11 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  uint val = reader.ReadUInt32();
-                  obj.uint32_service_id = val;
+                  obj.uint32_service_id = reader.ReadUInt32();
                   break;
               }
               case 3:
@@ -793,15 +752,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_msg_resid, reader);
-                  if (tmp != null)
+                  byte[] msgResid = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_msg_resid, reader);
+                  if (msgResid != null)
                   {
-                      obj.bytes_msg_resid = tmp;
+                      obj.bytes_msg_resid = msgResid;
                   }
                   break;
               }
@@ -810,9 +768,8 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   reader.AppendExtensionData(obj);
@@ -825,9 +782,8 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
-          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-          obj = __newObj;
+          obj = new tencent.im.msg.RichMsg();
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -847,19 +803,18 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // The current attr is passed in so that a second occurrence of field 1 merges
                   // into it. Scalars in that occurrence overwrite, and bytes append.
-                  tencent.im.msg.Attr tmp = obj.attr;
+                  tencent.im.msg.Attr attr = obj.attr;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                   // Read must run between StartSubItem and EndSubItem. The sub-item bounds make
                   // the nested loop stop at the end of this attr and not at the end of the outer
                   // message.
-                  tencent.im.msg.Attr newVal = Read(tmp, reader);
+                  tencent.im.msg.Attr newVal = Read(attr, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   // Only a non-null result replaces the field. Because Read always returns an
                   // instance, this branch is always taken.
@@ -874,15 +829,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // An existing elems list is reused, so elements from repeated occurrences of
                   // field 2 accumulate in arrival order.
-                  System.Collections.Generic.List<tencent.im.msg.Elem> val = obj.elems;
-                  if (val == null) obj.elems = val = new System.Collections.Generic.List<tencent.im.msg.Elem>();
+                  System.Collections.Generic.List<tencent.im.msg.Elem> elems = obj.elems;
+                  if (elems == null) obj.elems = elems = new System.Collections.Generic.List<tencent.im.msg.Elem>();
                   // The field number is saved so that TryReadFieldHeader only consumes a following
                   // header with the same number. Any other header is left for the outer loop.
                   int fieldNumber = reader.FieldNumber;
@@ -893,7 +847,7 @@ public sealed partial class PBSerializer : TypeModel
                       ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                       tencent.im.msg.Elem newVal = Read((tencent.im.msg.Elem)null, reader);
                       ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-                      val.Add(newVal);
+                      elems.Add(newVal);
                   } while (reader.TryReadFieldHeader(fieldNumber));
               }
               break;
@@ -902,14 +856,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  tencent.im.msg.NotOnlineFile tmp = obj.not_online_file;
+                  tencent.im.msg.NotOnlineFile notOnlineFile = obj.not_online_file;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  tencent.im.msg.NotOnlineFile newVal = Read(tmp, reader);
+                  tencent.im.msg.NotOnlineFile newVal = Read(notOnlineFile, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   if (newVal != null)
                   {
@@ -922,14 +875,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
-                  tencent.im.msg.Ptt tmp = obj.ptt;
+                  tencent.im.msg.Ptt ptt = obj.ptt;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  tencent.im.msg.Ptt newVal = Read(tmp, reader);
+                  tencent.im.msg.Ptt newVal = Read(ptt, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   if (newVal != null)
                   {
@@ -942,15 +894,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   // Same merge rule as attr: a repeated field 5 folds into the existing tmp_ptt.
-                  tencent.im.msg.TmpPtt tmp = obj.tmp_ptt;
+                  tencent.im.msg.TmpPtt tmpPtt = obj.tmp_ptt;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  tencent.im.msg.TmpPtt newVal = Read(tmp, reader);
+                  tencent.im.msg.TmpPtt newVal = Read(tmpPtt, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   if (newVal != null)
                   {
@@ -963,9 +914,8 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-                      obj = __newObj;
+                      obj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
                   }
 
                   reader.AppendExtensionData(obj);
@@ -978,9 +928,8 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
-          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-          obj = __newObj;
+          obj = new tencent.im.msg.RichText();
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
