@@ -21,8 +21,7 @@ public sealed partial class PBSerializer : TypeModel {
                         obj = new tencent.im.oidb.cmd0x88d.ReqGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    ulong number = protoReader.ReadUInt64();
-                    obj.uint64_group_code = number;
+                    obj.uint64_group_code = protoReader.ReadUInt64();
                     continue;
                 case 2:
                     if (obj == null) {
@@ -39,17 +38,15 @@ public sealed partial class PBSerializer : TypeModel {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                     subValue = Read(subValue, protoReader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                    var tmpValue = subValue;
                     // A null result leaves the current value in place instead of clearing it.
-                    if (tmpValue != null) obj.stgroupinfo = tmpValue;
+                    if (subValue != null) obj.stgroupinfo = subValue;
                     continue;
                 case 3:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.ReqGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num = protoReader.ReadUInt32();
-                    obj.uint32_last_get_group_name_time = num;
+                    obj.uint32_last_get_group_name_time = protoReader.ReadUInt32();
                     continue;
                 // Unknown field numbers are kept as extension data so a later Write can re-emit
                 // them; dropping them would lose fields the server sent.
@@ -126,13 +123,12 @@ public sealed partial class PBSerializer : TypeModel {
                     // of the same repeated field without going back through the switch.
                     int fieldNum = protoReader.FieldNumber;
                     do {
-                        List<tencent.im.oidb.cmd0x88d.RspGroupInfo> tmp = list;
                         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         // Each entry starts from null, so every element is a fresh RspGroupInfo
                         // and never merges into an earlier one.
                         tencent.im.oidb.cmd0x88d.RspGroupInfo newObj = Read(null as tencent.im.oidb.cmd0x88d.RspGroupInfo, protoReader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                        tmp.Add(newObj);
+                        list.Add(newObj);
                     } while (protoReader.TryReadFieldHeader(fieldNum));
                     continue;
                 case 2:
@@ -197,16 +193,14 @@ public sealed partial class PBSerializer : TypeModel {
                         obj = new tencent.im.oidb.cmd0x88d.RspGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    ulong number = protoReader.ReadUInt64();
-                    obj.uint64_group_code = number;
+                    obj.uint64_group_code = protoReader.ReadUInt64();
                     continue;
                 case 2:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.RspGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num = protoReader.ReadUInt32();
-                    obj.uint32_result = num;
+                    obj.uint32_result = protoReader.ReadUInt32();
                     continue;
                 case 3:
                     if (obj == null) {
@@ -217,8 +211,7 @@ public sealed partial class PBSerializer : TypeModel {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                     subValue = Read(subValue, protoReader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                    var tmpValue = subValue;
-                    if (tmpValue != null) obj.stgroupinfo = tmpValue;
+                    if (subValue != null) obj.stgroupinfo = subValue;
                     continue;
                 default:
                     if (obj == null) {
@@ -298,24 +291,22 @@ public sealed partial class PBSerializer : TypeModel {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    ulong number = protoReader.ReadUInt64();
-                    obj.uint64_from_uin = number;
+                    obj.uint64_from_uin = protoReader.ReadUInt64();
                     continue;
                 case 2:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    ulong num = protoReader.ReadUInt64();
-                    obj.uint64_group_code = num;
+                    obj.uint64_group_code = protoReader.ReadUInt64();
                     continue;
                 case 3:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    byte[] bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_id, protoReader);
-                    if (bytes != null) obj.bytes_tag_id = bytes;
+                    byte[] tagId = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_id, protoReader);
+                    if (tagId != null) obj.bytes_tag_id = tagId;
                     continue;
                 case 4:
                     if (obj == null) {
@@ -323,40 +314,36 @@ public sealed partial class PBSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
                     // Read as 64-bit to match how Write emits field 4.
-                    ulong num2 = protoReader.ReadUInt64();
-                    obj.uint64_set_time = num2;
+                    obj.uint64_set_time = protoReader.ReadUInt64();
                     continue;
                 case 5:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num3 = protoReader.ReadUInt32();
-                    obj.uint32_good_num = num3;
+                    obj.uint32_good_num = protoReader.ReadUInt32();
                     continue;
                 case 6:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num4 = protoReader.ReadUInt32();
-                    obj.uint32_bad_num = num4;
+                    obj.uint32_bad_num = protoReader.ReadUInt32();
                     continue;
                 case 7:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num5 = protoReader.ReadUInt32();
-                    obj.uint32_tag_len = num5;
+                    obj.uint32_tag_len = protoReader.ReadUInt32();
                     continue;
                 case 8:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    byte[] bytes2 = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_value, protoReader);
-                    if (bytes2 != null) obj.bytes_tag_value = bytes2;
+                    byte[] tagValue = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_value, protoReader);
+                    if (tagValue != null) obj.bytes_tag_value = tagValue;
                     continue;
                 default:
                     if (obj == null) {
@@ -455,96 +442,84 @@ public sealed partial class PBSerializer : TypeModel {
                     }
                     // Field 1 is the only 64-bit member; all the others are read as uint32 to
                     // match Write.
-                    ulong number = protoReader.ReadUInt64();
-                    obj.uint64_member_uin = number;
+                    obj.uint64_member_uin = protoReader.ReadUInt64();
                     continue;
                 case 2:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num = protoReader.ReadUInt32();
-                    obj.uint32_uin_flag = num;
+                    obj.uint32_uin_flag = protoReader.ReadUInt32();
                     continue;
                 case 3:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num2 = protoReader.ReadUInt32();
-                    obj.uint32_uin_flagex = num2;
+                    obj.uint32_uin_flagex = protoReader.ReadUInt32();
                     continue;
                 case 4:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num3 = protoReader.ReadUInt32();
-                    obj.uint32_uin_mobile_flag = num3;
+                    obj.uint32_uin_mobile_flag = protoReader.ReadUInt32();
                     continue;
                 case 5:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num4 = protoReader.ReadUInt32();
-                    obj.uint32_uin_arch_flag = num4;
+                    obj.uint32_uin_arch_flag = protoReader.ReadUInt32();
                     continue;
                 case 6:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num5 = protoReader.ReadUInt32();
-                    obj.uint32_join_time = num5;
+                    obj.uint32_join_time = protoReader.ReadUInt32();
                     continue;
                 case 7:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num6 = protoReader.ReadUInt32();
-                    obj.uint32_old_msg_seq = num6;
+                    obj.uint32_old_msg_seq = protoReader.ReadUInt32();
                     continue;
                 case 8:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num7 = protoReader.ReadUInt32();
-                    obj.uint32_new_msg_seq = num7;
+                    obj.uint32_new_msg_seq = protoReader.ReadUInt32();
                     continue;
                 case 9:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num8 = protoReader.ReadUInt32();
-                    obj.uint32_last_speak_time = num8;
+                    obj.uint32_last_speak_time = protoReader.ReadUInt32();
                     continue;
                 case 10:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num9 = protoReader.ReadUInt32();
-                    obj.uint32_level = num9;
+                    obj.uint32_level = protoReader.ReadUInt32();
                     continue;
                 case 11:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num10 = protoReader.ReadUInt32();
-                    obj.uint32_point = num10;
+                    obj.uint32_point = protoReader.ReadUInt32();
                     continue;
                 case 12:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    uint num11 = protoReader.ReadUInt32();
-                    obj.uint32_shutup_timestap = num11;
+                    obj.uint32_shutup_timestap = protoReader.ReadUInt32();
                     continue;
                 default:
                     if (obj == null) {
