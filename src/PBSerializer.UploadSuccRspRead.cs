@@ -20,44 +20,39 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
           {
             if (obj == null)
             {
-              tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-              ProtoReader.NoteObject((object) uploadSuccRsp, reader);
-              obj = uploadSuccRsp;
+              obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
           }
           else
           {
             if (obj == null)
             {
-              tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-              ProtoReader.NoteObject((object) uploadSuccRsp, reader);
-              obj = uploadSuccRsp;
+              obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+              ProtoReader.NoteObject(obj, reader);
             }
-            string str = reader.ReadString();
+            string retMsg = reader.ReadString();
             // A null string leaves any earlier str_ret_msg in place.
-            if (str != null)
-              obj.str_ret_msg = str;
+            if (retMsg != null)
+              obj.str_ret_msg = retMsg;
           }
         }
         else
         {
           if (obj == null)
           {
-            tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-            ProtoReader.NoteObject((object) uploadSuccRsp, reader);
-            obj = uploadSuccRsp;
+            obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+            ProtoReader.NoteObject(obj, reader);
           }
-          int int32 = reader.ReadInt32();
-          obj.int32_ret_code = int32;
+          obj.int32_ret_code = reader.ReadInt32();
         }
       }
       // With no fields at all, the result is still a new, registered instance rather than null.
       if (obj == null)
       {
-        tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-        ProtoReader.NoteObject((object) uploadSuccRsp, reader);
-        obj = uploadSuccRsp;
+        obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
