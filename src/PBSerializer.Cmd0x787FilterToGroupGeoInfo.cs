@@ -496,9 +496,6 @@
                         // instance. Items are appended, so a second occurrence of field 2 extends
                         // the list.
                         global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.MemberLevelInfo> memberLevelInfos = instance.rpt_msg_member_level_info;
-                        // Unlike ReqBody field 5, this branch never creates the instance. A
-                        // message whose first field is 2 reaches
-                        // instance.rpt_msg_member_level_info with instance still null.
                         if(memberLevelInfos == null)
                         {
                             instance.rpt_msg_member_level_info = memberLevelInfos = new global::System.Collections.Generic.List<global::tencent.im.oidb.cmd0x787.MemberLevelInfo>();
