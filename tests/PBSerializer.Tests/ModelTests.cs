@@ -14,6 +14,10 @@ public class ModelTests
 {
     class DerivedMsgHead : msf.msgcomm.MsgHead { }
 
+    /// <summary>The model's registered types and their keys, as its static constructor fills them.</summary>
+    static readonly Dictionary<Type, int> KnownTypes = (Dictionary<Type, int>)typeof(PBSerializer)
+        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
     [Fact]
     public void IsDefinedForRegisteredTypesOnly()
     {
@@ -28,11 +32,9 @@ public class ModelTests
     [Fact]
     public void EveryRegisteredTypeRoundTrips()
     {
-        var knownTypes = (Dictionary<Type, int>)typeof(PBSerializer)
-            .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        Assert.Equal(237, knownTypes.Count);
-        Assert.Equal(Enumerable.Range(0, 237), knownTypes.Values.OrderBy(key => key));
-        foreach (Type type in knownTypes.Keys)
+        Assert.Equal(237, KnownTypes.Count);
+        Assert.Equal(Enumerable.Range(0, 237), KnownTypes.Values.OrderBy(key => key));
+        foreach (Type type in KnownTypes.Keys)
         {
             object value = type.IsEnum ? AcceptedValue(type) : Activator.CreateInstance(type);
             object back = new PBSerializer().Deserialize(new MemoryStream(Wire.Bytes(value)), null, type);
@@ -81,9 +83,7 @@ public class ModelTests
     [Fact]
     public void ReadingIntoAnInstanceWithoutListsStoresTheNewLists()
     {
-        var knownTypes = (Dictionary<Type, int>)typeof(PBSerializer)
-            .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        foreach (Type type in knownTypes.Keys.Where(type => !type.IsEnum))
+        foreach (Type type in KnownTypes.Keys.Where(type => !type.IsEnum))
         {
             object value = Activator.CreateInstance(type), into = Activator.CreateInstance(type);
             foreach (FieldInfo field in type.GetFields().Where(field => field.FieldType.IsGenericType))
