@@ -77,42 +77,42 @@ using System;
         {   // type[tencent.im.cs.C2SInfo]
             if(instance.GetType() != typeof(global::tencent.im.cs.C2SInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.C2SInfo), instance.GetType());
             
-            ulong fromUin = instance.uint64_from_uin;
-            if(fromUin != default(ulong))
+            ulong field = instance.uint64_from_uin;
+            if(field != default(ulong))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(fromUin, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            global::tencent.im.cs.ServerType destSvrType = instance.enum_dest_svr_type;
+            global::tencent.im.cs.ServerType enu = instance.enum_dest_svr_type;
             // ServerType 1 is treated as the default and is never written. A reader that finds
             // field 2 absent has to supply 1 itself to round-trip the value.
-            if(destSvrType != (global::tencent.im.cs.ServerType)1)
+            if(enu != (global::tencent.im.cs.ServerType)1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // Only the values 1 to 5 can be written. The field header is already in the output
                 // at this point, so a throw here leaves the writer's output with a dangling
                 // header.
-                switch(destSvrType)
+                switch(enu)
                 {
                     case (global::tencent.im.cs.ServerType)1: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)2: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)3: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)4: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                         break;
                     case (global::tencent.im.cs.ServerType)5: 
-                        global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                         break;
                     default: 
                         // An undefined ServerType throws instead of being written as a raw number.
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, destSvrType); break;
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, enu); break;
                 }
                 
             }
@@ -196,35 +196,35 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            uint srcSvcid = instance.uint32_src_svcid;
+            uint uint3 = instance.uint32_src_svcid;
             // The uint32 is written as a varint of 1 to 5 bytes. Zero is omitted.
-            if(srcSvcid != default(uint))
+            if(uint3 != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(srcSvcid, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(uint3, dest);
                 
             }
-            byte[] srcParentfolder = instance.bytes_src_parentfolder;
+            byte[] field4 = instance.bytes_src_parentfolder;
             // Byte arrays are skipped only when null. An empty array is still written, as the tag
             // followed by a zero length byte, so the reader can tell empty from absent.
-            if(srcParentfolder != null)
+            if(field4 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(srcParentfolder, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(field4, dest);
                 
             }
-            byte[] srcUuid = instance.bytes_src_uuid;
-            if(srcUuid != null)
+            byte[] field5 = instance.bytes_src_uuid;
+            if(field5 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(srcUuid, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(field5, dest);
                 
             }
-            byte[] fileMd5 = instance.bytes_file_md5;
-            if(fileMd5 != null)
+            byte[] field6 = instance.bytes_file_md5;
+            if(field6 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(fileMd5, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(field6, dest);
                 
             }
             field = instance.uint64_dst_uin;
@@ -241,20 +241,20 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            string fileName = instance.str_file_name;
+            string field8 = instance.str_file_name;
             // Strings are skipped when null or empty. A reader therefore cannot tell "" from a
             // missing name, and gets whatever value the member already held.
-            if(fileName != null && !(fileName == ""))
+            if(field8 != null && !(field8 == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(90, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(fileName, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(field8, dest);
                 
             }
-            uint dangerLevel = instance.uint32_danger_level;
-            if(dangerLevel != default(uint))
+            uint uint9 = instance.uint32_danger_level;
+            if(uint9 != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(dangerLevel, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(uint9, dest);
                 
             }
             field = instance.uint64_total_space;
@@ -296,18 +296,18 @@ using System;
                         // rather than replacing it. For example, 3 existing bytes plus 2 incoming
                         // bytes gives 5. A repeated field 40, or reading into an instance that
                         // already holds data, therefore concatenates.
-                        var srcParentfolder = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_parentfolder, source);
-                        if (srcParentfolder != null) instance.bytes_src_parentfolder = srcParentfolder;
+                        var bytes1 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_parentfolder, source);
+                        if (bytes1 != null) instance.bytes_src_parentfolder = bytes1;
                         break;
                     case 50: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var srcUuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_uuid, source);
-                        if (srcUuid != null) instance.bytes_src_uuid = srcUuid;
+                        var bytes2 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_src_uuid, source);
+                        if (bytes2 != null) instance.bytes_src_uuid = bytes2;
                         break;
                     case 60: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var fileMd5 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_md5, source);
-                        if (fileMd5 != null) instance.bytes_file_md5 = fileMd5;
+                        var bytes3 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_md5, source);
+                        if (bytes3 != null) instance.bytes_file_md5 = bytes3;
                         break;
                     case 70: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -319,10 +319,10 @@ using System;
                         break;
                     case 90: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var fileName = source.ReadString();
+                        var @string = source.ReadString();
                         // The null check keeps the current name if ReadString returns null. An
                         // empty string read from the wire does replace it.
-                        if (fileName != null) instance.str_file_name = fileName;
+                        if (@string != null) instance.str_file_name = @string;
                         break;
                     case 100: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -348,35 +348,35 @@ using System;
         {   // type[tencent.im.cs.cmd0x346.ApplyCopyFromRsp]
             if(instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp), instance.GetType());
             
-            int retCode = instance.int32_ret_code;
+            int field = instance.int32_ret_code;
             // A return code of 0 is not written. A negative code is encoded as a sign-extended
             // varint of 10 bytes.
-            if(retCode != default(int))
+            if(field != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(retCode, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
                 
             }
-            string retMsg = instance.str_ret_msg;
-            if(retMsg != null && !(retMsg == ""))
+            string field2 = instance.str_ret_msg;
+            if(field2 != null && !(field2 == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(retMsg, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(field2, dest);
                 
             }
-            byte[] uuid = instance.bytes_uuid;
-            if(uuid != null)
+            byte[] field3 = instance.bytes_uuid;
+            if(field3 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(field3, dest);
                 
             }
             // A zero total space is left out, so a reader keeps its own default for it.
-            ulong totalSpace = instance.uint64_total_space;
-            if(totalSpace != default(ulong))
+            ulong field4 = instance.uint64_total_space;
+            if(field4 != default(ulong))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(totalSpace, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(field4, dest);
                 
             }
             
@@ -399,15 +399,15 @@ using System;
                         break;
                     case 20: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var retMsg = source.ReadString();
-                        if (retMsg != null) instance.str_ret_msg = retMsg;
+                        var @string = source.ReadString();
+                        if (@string != null) instance.str_ret_msg = @string;
                         break;
                     case 30: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // Appends to any uuid bytes already present, so reading into a reused
                         // instance extends the old uuid instead of replacing it.
-                        var uuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
-                        if (uuid != null) instance.bytes_uuid = uuid;
+                        var bytes4 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
+                        if (bytes4 != null) instance.bytes_uuid = bytes4;
                         break;
                     case 40: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyFromRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -444,11 +444,11 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            uint dstSvcid = instance.uint32_dst_svcid;
-            if(dstSvcid != default(uint))
+            uint uint3 = instance.uint32_dst_svcid;
+            if(uint3 != default(uint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(dstSvcid, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(uint3, dest);
                 
             }
             field = instance.uint64_src_uin;
@@ -465,28 +465,28 @@ using System;
                 global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            string fileName = instance.str_file_name;
+            string field6 = instance.str_file_name;
             // An empty file name is not written and cannot be told apart from a missing one.
-            if(fileName != null && !(fileName == ""))
+            if(field6 != null && !(field6 == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(60, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(fileName, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(field6, dest);
                 
             }
-            string localFilepath = instance.str_local_filepath;
+            string field7 = instance.str_local_filepath;
             // The local path follows the same rule: null and "" are both left out.
-            if(localFilepath != null && !(localFilepath == ""))
+            if(field7 != null && !(field7 == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(70, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(localFilepath, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(field7, dest);
                 
             }
-            byte[] uuid = instance.bytes_uuid;
+            byte[] field8 = instance.bytes_uuid;
             // An empty uuid array is still written, as a zero-length field.
-            if(uuid != null)
+            if(field8 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(80, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(field8, dest);
                 
             }
             
@@ -525,21 +525,21 @@ using System;
                         break;
                     case 60: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var fileName = source.ReadString();
-                        if (fileName != null) instance.str_file_name = fileName;
+                        var @string = source.ReadString();
+                        if (@string != null) instance.str_file_name = @string;
                         break;
                     case 70: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // A separate local is used so each string field keeps its own null check.
                         // A null result leaves str_local_filepath unchanged.
-                        var localFilepath = source.ReadString();
-                        if (localFilepath != null) instance.str_local_filepath = localFilepath;
+                        var string2 = source.ReadString();
+                        if (string2 != null) instance.str_local_filepath = string2;
                         break;
                     case 80: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // Bytes are appended to the existing uuid, as in the other byte fields.
-                        var uuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
-                        if (uuid != null) instance.bytes_uuid = uuid;
+                        var bytes1 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
+                        if (bytes1 != null) instance.bytes_uuid = bytes1;
                         break;
                     default:
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToReq(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -558,25 +558,25 @@ using System;
         {   // type[tencent.im.cs.cmd0x346.ApplyCopyToRsp]
             if(instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.ApplyCopyToRsp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.ApplyCopyToRsp), instance.GetType());
             
-            int retCode = instance.int32_ret_code;
-            if(retCode != default(int))
+            int field = instance.int32_ret_code;
+            if(field != default(int))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(retCode, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(field, dest);
                 
             }
-            string retMsg = instance.str_ret_msg;
-            if(retMsg != null && !(retMsg == ""))
+            string field2 = instance.str_ret_msg;
+            if(field2 != null && !(field2 == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(retMsg, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(field2, dest);
                 
             }
-            string fileKey = instance.str_file_key;
-            if(fileKey != null && !(fileKey == ""))
+            string field3 = instance.str_file_key;
+            if(field3 != null && !(field3 == ""))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(fileKey, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(field3, dest);
                 
             }
             
@@ -598,13 +598,13 @@ using System;
                         break;
                     case 20: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var retMsg = source.ReadString();
-                        if (retMsg != null) instance.str_ret_msg = retMsg;
+                        var @string = source.ReadString();
+                        if (@string != null) instance.str_ret_msg = @string;
                         break;
                     case 30: 
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        var fileKey = source.ReadString();
-                        if (fileKey != null) instance.str_file_key = fileKey;
+                        var string2 = source.ReadString();
+                        if (string2 != null) instance.str_file_key = string2;
                         break;
                     default:
                         if(instance == null) { instance = new global::tencent.im.cs.cmd0x346.ApplyCopyToRsp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -623,19 +623,19 @@ using System;
         {   // type[tencent.im.cs.cmd0x346.ApplyDownloadAbsReq]
             if(instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.ApplyDownloadAbsReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.ApplyDownloadAbsReq), instance.GetType());
             
-            ulong uin = instance.uint64_uin;
-            if(uin != default(ulong))
+            ulong field = instance.uint64_uin;
+            if(field != default(ulong))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt64(uin, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt64(field, dest);
                 
             }
-            byte[] uuid = instance.bytes_uuid;
+            byte[] field2 = instance.bytes_uuid;
             // A non-null, zero-length uuid is still written as an empty field.
-            if(uuid != null)
+            if(field2 != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteBytes(uuid, dest);
+                global::ProtoBuf.ProtoWriter.WriteBytes(field2, dest);
                 
             }
             

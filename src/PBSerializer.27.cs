@@ -33,17 +33,19 @@ public sealed partial class PBSerializer : TypeModel
     /// </summary>
     protected override void Serialize(int field_tag, object message, ProtoWriter writer)
     {
+        // The key is copied once, and both switch levels test this copy.
+        int __field_inc__ = field_tag;
         // Splits the key space into blocks of 128: key >> 7 is 0 for keys 0..127 and 1 for keys
         // 128..255, for example 200 >> 7 = 1. The shift is arithmetic, so any negative key gives a
         // negative block and goes to default. Keys 256 and above give block 2 or more and also go
         // to default.
-        switch (field_tag >> 7)
+        switch (__field_inc__ >> 7)
         {
             // Block 0 covers keys 0..127, and every key in it has a case.
             case 0:
                 // The inner switch tests the full key, not the offset inside the block, so each
                 // case label equals the key itself.
-                switch (field_tag)
+                switch (__field_inc__)
                 {
                     // Each key maps to exactly one type. Renumbering or reusing a key changes
                     // which Write runs for every caller that already passes that number.
@@ -454,7 +456,7 @@ public sealed partial class PBSerializer : TypeModel
                 break;
             // Block 1 covers keys 128..255, but cases exist only up to 236.
             case 1:
-                switch (field_tag)
+                switch (__field_inc__)
                 {
                     // Keys here continue the same numbering without restarting at zero, so a
                     // type's key is the same whichever block holds it.

@@ -186,7 +186,8 @@ public sealed partial class PBSerializer : TypeModel
       // a reader cannot tell the two apart.
       if(obj.elems != null)
       {
-          foreach (tencent.im.msg.Elem item in obj.elems)
+          System.Collections.Generic.List<tencent.im.msg.Elem> list = obj.elems;
+          foreach (tencent.im.msg.Elem item in list)
           {
               // Each Elem gets its own header under field 2. This is the unpacked repeated form,
               // which the do/while loop in Read consumes.
@@ -334,12 +335,14 @@ public sealed partial class PBSerializer : TypeModel
                   // object the fields are written into.
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // When a scalar field appears more than once, the last value read wins.
-                  obj.uint32_file_type = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_file_type = val;
                   break;
               }
               case 2:
@@ -347,11 +350,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint64_src_uin = reader.ReadUInt64();
+                  ulong val = reader.ReadUInt64();
+                  obj.uint64_src_uin = val;
                   break;
               }
               case 3:
@@ -359,17 +364,18 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // AppendBytes adds to the existing array rather than replacing it. If field 3
                   // appears twice, for example 4 bytes and then 2 bytes, the result is a single
                   // 6-byte array.
-                  byte[] fileUuid = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_uuid, reader);
-                  if (fileUuid != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_uuid, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_file_uuid = fileUuid;
+                      obj.bytes_file_uuid = tmp;
                   }
                   break;
               }
@@ -378,14 +384,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] fileMd5 = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_md5, reader);
-                  if (fileMd5 != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_md5, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_file_md5 = fileMd5;
+                      obj.bytes_file_md5 = tmp;
                   }
                   break;
               }
@@ -394,14 +401,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] fileName = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_name, reader);
-                  if (fileName != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_name, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_file_name = fileName;
+                      obj.bytes_file_name = tmp;
                   }
                   break;
               }
@@ -410,11 +418,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_file_size = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_file_size = val;
                   break;
               }
               case 7:
@@ -422,14 +432,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] reserve = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_reserve, reader);
-                  if (reserve != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_reserve, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_reserve = reserve;
+                      obj.bytes_reserve = tmp;
                   }
                   break;
               }
@@ -438,11 +449,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_file_id = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_file_id = val;
                   break;
               }
               case 9:
@@ -450,11 +463,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_server_ip = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_server_ip = val;
                   break;
               }
               case 10:
@@ -462,11 +477,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_server_port = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_server_port = val;
                   break;
               }
               case 11:
@@ -474,13 +491,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // Any non-zero varint reads as true, matching the way Write only ever emits
                   // true.
-                  obj.bool_valid = reader.ReadBoolean();
+                  bool val = reader.ReadBoolean();
+                  obj.bool_valid = val;
                   break;
               }
               case 12:
@@ -488,14 +507,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] signature = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_signature, reader);
-                  if (signature != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_signature, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_signature = signature;
+                      obj.bytes_signature = tmp;
                   }
                   break;
               }
@@ -504,14 +524,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] shortcut = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_shortcut, reader);
-                  if (shortcut != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_shortcut, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_shortcut = shortcut;
+                      obj.bytes_shortcut = tmp;
                   }
                   break;
               }
@@ -520,14 +541,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] fileKey = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_key, reader);
-                  if (fileKey != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_file_key, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_file_key = fileKey;
+                      obj.bytes_file_key = tmp;
                   }
                   break;
               }
@@ -536,11 +558,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_magic_ptt_index = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_magic_ptt_index = val;
                   break;
               }
               // Field numbers with no case here are not dropped. They are kept on obj and written
@@ -550,8 +574,9 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.Ptt();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // obj must already exist here, because unknown data is stored on the instance
@@ -568,8 +593,9 @@ public sealed partial class PBSerializer : TypeModel
       // never receive null.
       if (obj == null)
       {
-          obj = new tencent.im.msg.Ptt();
-          ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          tencent.im.msg.Ptt __newObj = new tencent.im.msg.Ptt();
+          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+          obj = __newObj;
       }
       return obj;
     }
@@ -588,14 +614,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubAccount();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubAccount __newObj = new tencent.im.msg.PubAccount();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] buf = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_buf, reader);
-                  if (buf != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_buf, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_buf = buf;
+                      obj.bytes_buf = tmp;
                   }
                   break;
               }
@@ -604,8 +631,9 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubAccount();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubAccount __newObj = new tencent.im.msg.PubAccount();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   reader.AppendExtensionData(obj);
@@ -618,8 +646,9 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          obj = new tencent.im.msg.PubAccount();
-          ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          tencent.im.msg.PubAccount __newObj = new tencent.im.msg.PubAccount();
+          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+          obj = __newObj;
       }
       return obj;
     }
@@ -638,14 +667,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] nickname = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_nickname, reader);
-                  if (nickname != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_nickname, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_nickname = nickname;
+                      obj.bytes_nickname = tmp;
                   }
                   break;
               }
@@ -654,11 +684,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_gender = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_gender = val;
                   break;
               }
               case 3:
@@ -666,11 +698,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_age = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_age = val;
                   break;
               }
               case 4:
@@ -678,11 +712,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_distance = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_distance = val;
                   break;
               }
               default:
@@ -690,8 +726,9 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.PubGroup();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   reader.AppendExtensionData(obj);
@@ -704,8 +741,9 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          obj = new tencent.im.msg.PubGroup();
-          ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          tencent.im.msg.PubGroup __newObj = new tencent.im.msg.PubGroup();
+          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+          obj = __newObj;
       }
       return obj;
     }
@@ -724,14 +762,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] template1 = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_template_1, reader);
-                  if (template1 != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_template_1, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_template_1 = template1;
+                      obj.bytes_template_1 = tmp;
                   }
                   break;
               }
@@ -740,11 +779,13 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  obj.uint32_service_id = reader.ReadUInt32();
+                  uint val = reader.ReadUInt32();
+                  obj.uint32_service_id = val;
                   break;
               }
               case 3:
@@ -752,14 +793,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  byte[] msgResid = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_msg_resid, reader);
-                  if (msgResid != null)
+                  byte[] tmp = ProtoBuf.ProtoReader.AppendBytes(obj.bytes_msg_resid, reader);
+                  if (tmp != null)
                   {
-                      obj.bytes_msg_resid = msgResid;
+                      obj.bytes_msg_resid = tmp;
                   }
                   break;
               }
@@ -768,8 +810,9 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichMsg();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   reader.AppendExtensionData(obj);
@@ -782,8 +825,9 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          obj = new tencent.im.msg.RichMsg();
-          ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          tencent.im.msg.RichMsg __newObj = new tencent.im.msg.RichMsg();
+          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+          obj = __newObj;
       }
       return obj;
     }
@@ -803,18 +847,19 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // The current attr is passed in so that a second occurrence of field 1 merges
                   // into it. Scalars in that occurrence overwrite, and bytes append.
-                  tencent.im.msg.Attr attr = obj.attr;
+                  tencent.im.msg.Attr tmp = obj.attr;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                   // Read must run between StartSubItem and EndSubItem. The sub-item bounds make
                   // the nested loop stop at the end of this attr and not at the end of the outer
                   // message.
-                  tencent.im.msg.Attr newVal = Read(attr, reader);
+                  tencent.im.msg.Attr newVal = Read(tmp, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   // Only a non-null result replaces the field. Because Read always returns an
                   // instance, this branch is always taken.
@@ -829,14 +874,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // An existing elems list is reused, so elements from repeated occurrences of
                   // field 2 accumulate in arrival order.
-                  System.Collections.Generic.List<tencent.im.msg.Elem> elems = obj.elems;
-                  if (elems == null) obj.elems = elems = new System.Collections.Generic.List<tencent.im.msg.Elem>();
+                  System.Collections.Generic.List<tencent.im.msg.Elem> val = obj.elems;
+                  if (val == null) obj.elems = val = new System.Collections.Generic.List<tencent.im.msg.Elem>();
                   // The field number is saved so that TryReadFieldHeader only consumes a following
                   // header with the same number. Any other header is left for the outer loop.
                   int fieldNumber = reader.FieldNumber;
@@ -847,7 +893,7 @@ public sealed partial class PBSerializer : TypeModel
                       ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                       tencent.im.msg.Elem newVal = Read((tencent.im.msg.Elem)null, reader);
                       ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
-                      elems.Add(newVal);
+                      val.Add(newVal);
                   } while (reader.TryReadFieldHeader(fieldNumber));
               }
               break;
@@ -856,13 +902,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  tencent.im.msg.NotOnlineFile notOnlineFile = obj.not_online_file;
+                  tencent.im.msg.NotOnlineFile tmp = obj.not_online_file;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  tencent.im.msg.NotOnlineFile newVal = Read(notOnlineFile, reader);
+                  tencent.im.msg.NotOnlineFile newVal = Read(tmp, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   if (newVal != null)
                   {
@@ -875,13 +922,14 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
-                  tencent.im.msg.Ptt ptt = obj.ptt;
+                  tencent.im.msg.Ptt tmp = obj.ptt;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  tencent.im.msg.Ptt newVal = Read(ptt, reader);
+                  tencent.im.msg.Ptt newVal = Read(tmp, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   if (newVal != null)
                   {
@@ -894,14 +942,15 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   // Same merge rule as attr: a repeated field 5 folds into the existing tmp_ptt.
-                  tencent.im.msg.TmpPtt tmpPtt = obj.tmp_ptt;
+                  tencent.im.msg.TmpPtt tmp = obj.tmp_ptt;
                   ProtoBuf.SubItemToken subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                  tencent.im.msg.TmpPtt newVal = Read(tmpPtt, reader);
+                  tencent.im.msg.TmpPtt newVal = Read(tmp, reader);
                   ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
                   if (newVal != null)
                   {
@@ -914,8 +963,9 @@ public sealed partial class PBSerializer : TypeModel
 
                   if (obj == null)
                   {
-                      obj = new tencent.im.msg.RichText();
-                      ProtoBuf.ProtoReader.NoteObject(obj, reader);
+                      tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+                      ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+                      obj = __newObj;
                   }
 
                   reader.AppendExtensionData(obj);
@@ -928,8 +978,9 @@ public sealed partial class PBSerializer : TypeModel
 
       if (obj == null)
       {
-          obj = new tencent.im.msg.RichText();
-          ProtoBuf.ProtoReader.NoteObject(obj, reader);
+          tencent.im.msg.RichText __newObj = new tencent.im.msg.RichText();
+          ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
+          obj = __newObj;
       }
       return obj;
     }

@@ -23,11 +23,11 @@ public sealed partial class PBSerializer : TypeModel
 				// labels String. StartSubItem and EndSubItem must bracket the nested Write so the
 				// length prefix matches what was written between them.
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(c2c, ____target);
+				var tmp = ProtoWriter.StartSubItem(c2c, ____target);
 				Write(c2c, ____target);
 				// EndSubItem must receive the token from the matching StartSubItem. Nesting them
 				// out of order corrupts the length of every enclosing message.
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -35,9 +35,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (grp != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(grp, ____target);
+				var tmp = ProtoWriter.StartSubItem(grp, ____target);
 				Write(grp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -45,9 +45,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (grp_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(grp_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(grp_tmp, ____target);
 				Write(grp_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -55,9 +55,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (dis != null)
 			{
 				ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(dis, ____target);
+				var tmp = ProtoWriter.StartSubItem(dis, ____target);
 				Write(dis, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -65,9 +65,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (dis_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(dis_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(dis_tmp, ____target);
 				Write(dis_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -75,9 +75,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (wpa_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(wpa_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(wpa_tmp, ____target);
 				Write(wpa_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -85,9 +85,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (secret_file != null)
 			{
 				ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(secret_file, ____target);
+				var tmp = ProtoWriter.StartSubItem(secret_file, ____target);
 				Write(secret_file, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -95,9 +95,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (public_plat != null)
 			{
 				ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(public_plat, ____target);
+				var tmp = ProtoWriter.StartSubItem(public_plat, ____target);
 				Write(public_plat, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -105,9 +105,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (trans_msg != null)
 			{
 				ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(trans_msg, ____target);
+				var tmp = ProtoWriter.StartSubItem(trans_msg, ____target);
 				Write(trans_msg, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -115,9 +115,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (address_list != null)
 			{
 				ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(address_list, ____target);
+				var tmp = ProtoWriter.StartSubItem(address_list, ____target);
 				Write(address_list, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -125,9 +125,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (rich_status_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(rich_status_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(rich_status_tmp, ____target);
 				Write(rich_status_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -135,9 +135,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (trans_cmd != null)
 			{
 				ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(trans_cmd, ____target);
+				var tmp = ProtoWriter.StartSubItem(trans_cmd, ____target);
 				Write(trans_cmd, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -145,9 +145,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (accost_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(accost_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(accost_tmp, ____target);
 				Write(accost_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -155,9 +155,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (pub_group_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(pub_group_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(pub_group_tmp, ____target);
 				Write(pub_group_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -165,9 +165,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (trans_0x211 != null)
 			{
 				ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(trans_0x211, ____target);
+				var tmp = ProtoWriter.StartSubItem(trans_0x211, ____target);
 				Write(trans_0x211, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -175,9 +175,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (business_wpa_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(business_wpa_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(business_wpa_tmp, ____target);
 				Write(business_wpa_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -185,9 +185,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (auth_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(auth_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(auth_tmp, ____target);
 				Write(auth_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -195,9 +195,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (bsns_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(bsns_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(bsns_tmp, ____target);
 				Write(bsns_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -205,9 +205,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (qq_querybusiness_tmp != null)
 			{
 				ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(qq_querybusiness_tmp, ____target);
+				var tmp = ProtoWriter.StartSubItem(qq_querybusiness_tmp, ____target);
 				Write(qq_querybusiness_tmp, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		// Unknown fields captured by Read are written back after all known fields. This lets a
@@ -221,11 +221,11 @@ public sealed partial class PBSerializer : TypeModel
 	/// </summary>
 	private static msf.msgsvc.RoutingHead Read(msf.msgsvc.RoutingHead ____obj, ProtoReader ____source)
 	{
-		int fieldNumber;
+		int ____fieldNumber;
 		// Each field may appear more than once. A later occurrence is merged into the sub-message
 		// read earlier instead of replacing it.
-		while ((fieldNumber = ____source.ReadFieldHeader()) > 0)
-		switch (fieldNumber)
+		while ((____fieldNumber = ____source.ReadFieldHeader()) > 0)
+		switch (____fieldNumber)
 		{
 			case 1:
 			{
@@ -235,14 +235,14 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var c2c = ____obj.c2c;
-					var token = ProtoReader.StartSubItem(____source);
+					var tmp = ProtoReader.StartSubItem(____source);
 					// The existing child is passed in so its fields are merged. If it was null,
 					// the nested Read creates one.
-					var parsed = Read(c2c, ____source);
-					ProtoReader.EndSubItem(token, ____source);
+					var __tmp = Read(c2c, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
 					// Assigns only a non-null result, so an existing child is never cleared by the
 					// read.
-					if (parsed != null) ____obj.c2c = parsed;
+					if (__tmp != null) ____obj.c2c = __tmp;
 				}
 				continue;
 			}
@@ -251,10 +251,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var grp = ____obj.grp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(grp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.grp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(grp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.grp = __tmp;
 				}
 				continue;
 			}
@@ -263,10 +263,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var grp_tmp = ____obj.grp_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(grp_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.grp_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(grp_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.grp_tmp = __tmp;
 				}
 				continue;
 			}
@@ -275,10 +275,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var dis = ____obj.dis;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(dis, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.dis = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(dis, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.dis = __tmp;
 				}
 				continue;
 			}
@@ -287,10 +287,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var dis_tmp = ____obj.dis_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(dis_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.dis_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(dis_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.dis_tmp = __tmp;
 				}
 				continue;
 			}
@@ -299,10 +299,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var wpa_tmp = ____obj.wpa_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(wpa_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.wpa_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(wpa_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.wpa_tmp = __tmp;
 				}
 				continue;
 			}
@@ -311,10 +311,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var secret_file = ____obj.secret_file;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(secret_file, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.secret_file = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(secret_file, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.secret_file = __tmp;
 				}
 				continue;
 			}
@@ -323,10 +323,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var public_plat = ____obj.public_plat;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(public_plat, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.public_plat = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(public_plat, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.public_plat = __tmp;
 				}
 				continue;
 			}
@@ -335,10 +335,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var trans_msg = ____obj.trans_msg;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(trans_msg, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.trans_msg = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(trans_msg, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.trans_msg = __tmp;
 				}
 				continue;
 			}
@@ -347,10 +347,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var address_list = ____obj.address_list;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(address_list, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.address_list = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(address_list, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.address_list = __tmp;
 				}
 				continue;
 			}
@@ -359,10 +359,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var rich_status_tmp = ____obj.rich_status_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(rich_status_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.rich_status_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(rich_status_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.rich_status_tmp = __tmp;
 				}
 				continue;
 			}
@@ -371,10 +371,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var trans_cmd = ____obj.trans_cmd;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(trans_cmd, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.trans_cmd = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(trans_cmd, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.trans_cmd = __tmp;
 				}
 				continue;
 			}
@@ -383,10 +383,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var accost_tmp = ____obj.accost_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(accost_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.accost_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(accost_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.accost_tmp = __tmp;
 				}
 				continue;
 			}
@@ -395,10 +395,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var pub_group_tmp = ____obj.pub_group_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(pub_group_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.pub_group_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(pub_group_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.pub_group_tmp = __tmp;
 				}
 				continue;
 			}
@@ -407,10 +407,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var trans_0x211 = ____obj.trans_0x211;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(trans_0x211, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.trans_0x211 = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(trans_0x211, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.trans_0x211 = __tmp;
 				}
 				continue;
 			}
@@ -419,10 +419,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var business_wpa_tmp = ____obj.business_wpa_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(business_wpa_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.business_wpa_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(business_wpa_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.business_wpa_tmp = __tmp;
 				}
 				continue;
 			}
@@ -431,10 +431,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var auth_tmp = ____obj.auth_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(auth_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.auth_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(auth_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.auth_tmp = __tmp;
 				}
 				continue;
 			}
@@ -443,10 +443,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var bsns_tmp = ____obj.bsns_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(bsns_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.bsns_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(bsns_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.bsns_tmp = __tmp;
 				}
 				continue;
 			}
@@ -455,10 +455,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.RoutingHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var qq_querybusiness_tmp = ____obj.qq_querybusiness_tmp;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(qq_querybusiness_tmp, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.qq_querybusiness_tmp = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(qq_querybusiness_tmp, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.qq_querybusiness_tmp = __tmp;
 				}
 				continue;
 			}
@@ -488,9 +488,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (secret_file_msg != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(secret_file_msg, ____target);
+				var tmp = ProtoWriter.StartSubItem(secret_file_msg, ____target);
 				Write(secret_file_msg, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -498,9 +498,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (secret_file_status != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(secret_file_status, ____target);
+				var tmp = ProtoWriter.StartSubItem(secret_file_status, ____target);
 				Write(secret_file_status, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		// Kept unknown fields are written last, after the known ones.
@@ -512,21 +512,21 @@ public sealed partial class PBSerializer : TypeModel
 	/// </summary>
 	private static msf.msgsvc.SecretFileHead Read(msf.msgsvc.SecretFileHead ____obj, ProtoReader ____source)
 	{
-		int fieldNumber;
-		while ((fieldNumber = ____source.ReadFieldHeader()) > 0)
-		switch (fieldNumber)
+		int ____fieldNumber;
+		while ((____fieldNumber = ____source.ReadFieldHeader()) > 0)
+		switch (____fieldNumber)
 		{
 			case 1:
 			{
 				if (____obj == null) { ____obj = new msf.msgsvc.SecretFileHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var secret_file_msg = ____obj.secret_file_msg;
-					var token = ProtoReader.StartSubItem(____source);
+					var tmp = ProtoReader.StartSubItem(____source);
 					// The current child is passed in so that a repeated field 1 merges into it
 					// instead of replacing it.
-					var parsed = Read(secret_file_msg, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.secret_file_msg = parsed;
+					var __tmp = Read(secret_file_msg, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.secret_file_msg = __tmp;
 				}
 				continue;
 			}
@@ -535,10 +535,10 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.SecretFileHead(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var secret_file_status = ____obj.secret_file_status;
-					var token = ProtoReader.StartSubItem(____source);
-					var parsed = Read(secret_file_status, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.secret_file_status = parsed;
+					var tmp = ProtoReader.StartSubItem(____source);
+					var __tmp = Read(secret_file_status, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.secret_file_status = __tmp;
 				}
 				continue;
 			}
@@ -584,9 +584,9 @@ public sealed partial class PBSerializer : TypeModel
 			if (inst_ctrl != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, ____target);
-				var token = ProtoWriter.StartSubItem(inst_ctrl, ____target);
+				var tmp = ProtoWriter.StartSubItem(inst_ctrl, ____target);
 				Write(inst_ctrl, ____target);
-				ProtoWriter.EndSubItem(token, ____target);
+				ProtoWriter.EndSubItem(tmp, ____target);
 			}
 		}
 		{
@@ -624,9 +624,9 @@ public sealed partial class PBSerializer : TypeModel
 	/// </summary>
 	private static msf.msgsvc.Trans0x211 Read(msf.msgsvc.Trans0x211 ____obj, ProtoReader ____source)
 	{
-		int fieldNumber;
-		while ((fieldNumber = ____source.ReadFieldHeader()) > 0)
-		switch (fieldNumber)
+		int ____fieldNumber;
+		while ((____fieldNumber = ____source.ReadFieldHeader()) > 0)
+		switch (____fieldNumber)
 		{
 			case 1:
 			{
@@ -647,11 +647,11 @@ public sealed partial class PBSerializer : TypeModel
 				if (____obj == null) { ____obj = new msf.msgsvc.Trans0x211(); ProtoReader.NoteObject(____obj, ____source); }
 				{
 					var inst_ctrl = ____obj.inst_ctrl;
-					var token = ProtoReader.StartSubItem(____source);
+					var tmp = ProtoReader.StartSubItem(____source);
 					// The existing inst_ctrl is merged into instead of being replaced.
-					var parsed = Read(inst_ctrl, ____source);
-					ProtoReader.EndSubItem(token, ____source);
-					if (parsed != null) ____obj.inst_ctrl = parsed;
+					var __tmp = Read(inst_ctrl, ____source);
+					ProtoReader.EndSubItem(tmp, ____source);
+					if (__tmp != null) ____obj.inst_ctrl = __tmp;
 				}
 				continue;
 			}

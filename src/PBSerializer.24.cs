@@ -12,10 +12,10 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static tencent.im.oidb.cmd0x88d.GroupInfo Read(tencent.im.oidb.cmd0x88d.GroupInfo obj, ProtoReader reader) {
 		int num;
-		int fieldNumber;
-		List<tencent.im.oidb.cmd0x88d.TagRecord> tagRecordList;
+		int did;
+		List<tencent.im.oidb.cmd0x88d.TagRecord> list3;
 		SubItemToken token;
-		List<uint> groupAllianceCodeList;
+		List<uint> list2;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1:
@@ -128,10 +128,10 @@ public sealed partial class PBSerializer : TypeModel {
 					// AppendBytes concatenates the incoming bytes onto any existing array rather
 					// than replacing it, so merging into an instance that already holds a name
 					// extends it. The text stays raw bytes; no string decoding happens here.
-					byte[] groupName = ProtoReader.AppendBytes(obj.string_group_name, reader);
+					byte[] buffer11 = ProtoReader.AppendBytes(obj.string_group_name, reader);
 					// A null result leaves the current value untouched instead of clearing it.
-					if (groupName != null) {
-						obj.string_group_name = groupName;
+					if (buffer11 != null) {
+						obj.string_group_name = buffer11;
 					}
 					continue;
 				}
@@ -139,9 +139,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupMemo = ProtoReader.AppendBytes(obj.string_group_memo, reader);
-					if (groupMemo != null) {
-						obj.string_group_memo = groupMemo;
+					byte[] buffer12 = ProtoReader.AppendBytes(obj.string_group_memo, reader);
+					if (buffer12 != null) {
+						obj.string_group_memo = buffer12;
 					}
 					continue;
 				}
@@ -149,9 +149,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupFingerMemo = ProtoReader.AppendBytes(obj.string_group_finger_memo, reader);
-					if (groupFingerMemo != null) {
-						obj.string_group_finger_memo = groupFingerMemo;
+					byte[] buffer13 = ProtoReader.AppendBytes(obj.string_group_finger_memo, reader);
+					if (buffer13 != null) {
+						obj.string_group_finger_memo = buffer13;
 					}
 					continue;
 				}
@@ -159,9 +159,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupClassText = ProtoReader.AppendBytes(obj.string_group_class_text, reader);
-					if (groupClassText != null) {
-						obj.string_group_class_text = groupClassText;
+					byte[] buffer14 = ProtoReader.AppendBytes(obj.string_group_class_text, reader);
+					if (buffer14 != null) {
+						obj.string_group_class_text = buffer14;
 					}
 					continue;
 				}
@@ -170,9 +170,9 @@ public sealed partial class PBSerializer : TypeModel {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
 					// The list is created when absent and assigned to obj.
-					groupAllianceCodeList = obj.uint32_group_alliance_code;
-					if (groupAllianceCodeList == null) {
-						obj.uint32_group_alliance_code = groupAllianceCodeList = new List<uint>();
+					list2 = obj.uint32_group_alliance_code;
+					if (list2 == null) {
+						obj.uint32_group_alliance_code = list2 = new List<uint>();
 					}
 					// Repeated uint32 values may arrive packed, as one length-delimited block of
 					// varints, or unpacked, as one header per value. Both encodings must be
@@ -182,7 +182,7 @@ public sealed partial class PBSerializer : TypeModel {
 						// Inside a packed block, HasSubValue stops at the block's end. For
 						// example, a 3-byte block holding 1, 2, 3 yields three entries.
 						while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
-							groupAllianceCodeList.Add(reader.ReadUInt32());
+							list2.Add(reader.ReadUInt32());
 						}
 						ProtoReader.EndSubItem(token, reader);
 					}
@@ -190,11 +190,11 @@ public sealed partial class PBSerializer : TypeModel {
 						// Unpacked form: the current header's value is read first, then
 						// TryReadFieldHeader consumes further headers only while they carry the
 						// same field number, so consecutive repeats are folded in one pass.
-						fieldNumber = reader.FieldNumber;
+						did = reader.FieldNumber;
 						do {
-							groupAllianceCodeList.Add(reader.ReadUInt32());
+							list2.Add(reader.ReadUInt32());
 						}
-						while (reader.TryReadFieldHeader(fieldNumber));
+						while (reader.TryReadFieldHeader(did));
 					}
 					continue;
 
@@ -230,9 +230,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupQuestion = ProtoReader.AppendBytes(obj.string_group_question, reader);
-					if (groupQuestion != null) {
-						obj.string_group_question = groupQuestion;
+					byte[] buffer15 = ProtoReader.AppendBytes(obj.string_group_question, reader);
+					if (buffer15 != null) {
+						obj.string_group_question = buffer15;
 					}
 					continue;
 				}
@@ -240,9 +240,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupAnswer = ProtoReader.AppendBytes(obj.string_group_answer, reader);
-					if (groupAnswer != null) {
-						obj.string_group_answer = groupAnswer;
+					byte[] buffer16 = ProtoReader.AppendBytes(obj.string_group_answer, reader);
+					if (buffer16 != null) {
+						obj.string_group_answer = buffer16;
 					}
 					continue;
 				}
@@ -292,9 +292,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupAioSkinUrl = ProtoReader.AppendBytes(obj.string_group_aio_skin_url, reader);
-					if (groupAioSkinUrl != null) {
-						obj.string_group_aio_skin_url = groupAioSkinUrl;
+					byte[] buffer17 = ProtoReader.AppendBytes(obj.string_group_aio_skin_url, reader);
+					if (buffer17 != null) {
+						obj.string_group_aio_skin_url = buffer17;
 					}
 					continue;
 				}
@@ -302,9 +302,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupBoardSkinUrl = ProtoReader.AppendBytes(obj.string_group_board_skin_url, reader);
-					if (groupBoardSkinUrl != null) {
-						obj.string_group_board_skin_url = groupBoardSkinUrl;
+					byte[] buffer18 = ProtoReader.AppendBytes(obj.string_group_board_skin_url, reader);
+					if (buffer18 != null) {
+						obj.string_group_board_skin_url = buffer18;
 					}
 					continue;
 				}
@@ -319,9 +319,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupCoverSkinUrl = ProtoReader.AppendBytes(obj.string_group_cover_skin_url, reader);
-					if (groupCoverSkinUrl != null) {
-						obj.string_group_cover_skin_url = groupCoverSkinUrl;
+					byte[] buffer19 = ProtoReader.AppendBytes(obj.string_group_cover_skin_url, reader);
+					if (buffer19 != null) {
+						obj.string_group_cover_skin_url = buffer19;
 					}
 					continue;
 				}
@@ -350,9 +350,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] certificationText = ProtoReader.AppendBytes(obj.string_certification_text, reader);
-					if (certificationText != null) {
-						obj.string_certification_text = certificationText;
+					byte[] buffer20 = ProtoReader.AppendBytes(obj.string_certification_text, reader);
+					if (buffer20 != null) {
+						obj.string_certification_text = buffer20;
 					}
 					continue;
 				}
@@ -360,9 +360,9 @@ public sealed partial class PBSerializer : TypeModel {
 					if (obj == null) {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
-					byte[] groupRichFingerMemo = ProtoReader.AppendBytes(obj.string_group_rich_finger_memo, reader);
-					if (groupRichFingerMemo != null) {
-						obj.string_group_rich_finger_memo = groupRichFingerMemo;
+					byte[] buffer21 = ProtoReader.AppendBytes(obj.string_group_rich_finger_memo, reader);
+					if (buffer21 != null) {
+						obj.string_group_rich_finger_memo = buffer21;
 					}
 					continue;
 				}
@@ -371,23 +371,23 @@ public sealed partial class PBSerializer : TypeModel {
 						ProtoReader.NoteObject(obj = new tencent.im.oidb.cmd0x88d.GroupInfo(), reader);
 					}
 					// As with field 0x13, a newly created list is stored on obj.
-					tagRecordList = obj.rpt_tag_record;
-					if (tagRecordList == null) {
-						obj.rpt_tag_record = tagRecordList = new List<tencent.im.oidb.cmd0x88d.TagRecord>();
+					list3 = obj.rpt_tag_record;
+					if (list3 == null) {
+						obj.rpt_tag_record = list3 = new List<tencent.im.oidb.cmd0x88d.TagRecord>();
 					}
 					// Each tag record is its own length-delimited sub-message. StartSubItem and
 					// EndSubItem must bracket every element, or the reader would run past the
 					// record's boundary into the next field.
-					fieldNumber = reader.FieldNumber;
+					did = reader.FieldNumber;
 					do
 					{
 						token = ProtoReader.StartSubItem(reader);
 						// Passing null makes the nested reader create a fresh TagRecord per
 						// element rather than merging several records into one.
-						tagRecordList.Add(Read((tencent.im.oidb.cmd0x88d.TagRecord) null, reader));
+						list3.Add(Read((tencent.im.oidb.cmd0x88d.TagRecord) null, reader));
 						ProtoReader.EndSubItem(token, reader);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(did));
 					continue;
 
 				case 0x2a: {
@@ -549,7 +549,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// </summary>
 	private static tencent.im.oidb.cmd0x88d.ReqBody Read(tencent.im.oidb.cmd0x88d.ReqBody obj, ProtoReader reader) {
 		int num;
-		int fieldNumber;
+		int did;
 		List<tencent.im.oidb.cmd0x88d.ReqGroupInfo> list;
 		while ((num = reader.ReadFieldHeader()) > 0) {
 			switch (num) {
@@ -570,14 +570,14 @@ public sealed partial class PBSerializer : TypeModel {
 					if (list == null) {
 						obj.stzreqgroupinfo = list = new List<tencent.im.oidb.cmd0x88d.ReqGroupInfo>();
 					}
-					fieldNumber = reader.FieldNumber;
+					did = reader.FieldNumber;
 					do
 					{
-						SubItemToken token = ProtoReader.StartSubItem(reader);
+						SubItemToken token2 = ProtoReader.StartSubItem(reader);
 						list.Add(Read((tencent.im.oidb.cmd0x88d.ReqGroupInfo) null, reader));
-						ProtoReader.EndSubItem(token, reader);
+						ProtoReader.EndSubItem(token2, reader);
 					}
-					while (reader.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(did));
 					continue;
 			}
 			// Reached only for field numbers other than 1 and 2, since both known cases continue;

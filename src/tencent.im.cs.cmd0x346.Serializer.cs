@@ -20,39 +20,44 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
           {
             if (obj == null)
             {
-              obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-              ProtoReader.NoteObject(obj, reader);
+              tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+              ProtoReader.NoteObject((object) uploadSuccRsp, reader);
+              obj = uploadSuccRsp;
             }
-            reader.AppendExtensionData(obj);
+            reader.AppendExtensionData((IExtensible) obj);
           }
           else
           {
             if (obj == null)
             {
-              obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-              ProtoReader.NoteObject(obj, reader);
+              tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+              ProtoReader.NoteObject((object) uploadSuccRsp, reader);
+              obj = uploadSuccRsp;
             }
-            string retMsg = reader.ReadString();
+            string str = reader.ReadString();
             // A null string leaves any earlier str_ret_msg in place.
-            if (retMsg != null)
-              obj.str_ret_msg = retMsg;
+            if (str != null)
+              obj.str_ret_msg = str;
           }
         }
         else
         {
           if (obj == null)
           {
-            obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-            ProtoReader.NoteObject(obj, reader);
+            tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+            ProtoReader.NoteObject((object) uploadSuccRsp, reader);
+            obj = uploadSuccRsp;
           }
-          obj.int32_ret_code = reader.ReadInt32();
+          int int32 = reader.ReadInt32();
+          obj.int32_ret_code = int32;
         }
       }
       // With no fields at all, the result is still a new, registered instance rather than null.
       if (obj == null)
       {
-        obj = new tencent.im.cs.cmd0x346.UploadSuccRsp();
-        ProtoReader.NoteObject(obj, reader);
+        tencent.im.cs.cmd0x346.UploadSuccRsp uploadSuccRsp = new tencent.im.cs.cmd0x346.UploadSuccRsp();
+        ProtoReader.NoteObject((object) uploadSuccRsp, reader);
+        obj = uploadSuccRsp;
       }
       return obj;
     }

@@ -23,41 +23,45 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.BusinessWPATmp();
+								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
 								// Registers the new object with the reader before any field is
 								// stored in it, so reference tracking inside the reader can
 								// resolve to this object.
-								ProtoReader.NoteObject(instance, source);
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							// Field 1 is a varint. If it repeats, the last value read wins.
-							instance.to_uin = source.ReadUInt64();
+							ulong __nums = source.ReadUInt64();
+							instance.to_uin = __nums;
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.BusinessWPATmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							// AppendBytes joins the incoming bytes onto the existing array. A
 							// repeated field 2, or reading into an instance that already holds
 							// sig, therefore extends it rather than replacing it. A null result
 							// leaves the old value.
-							byte[] sig = ProtoReader.AppendBytes(instance.sig, source);
-							if (sig != null)
+							byte[] __array = ProtoReader.AppendBytes(instance.sig, source);
+							if (__array != null)
 							{
-								instance.sig = sig;
+								instance.sig = __array;
 							}
 							break;
 						case 3:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.BusinessWPATmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							byte[] sigt = ProtoReader.AppendBytes(instance.sigt, source);
-							if (sigt != null)
+							byte[] __array1 = ProtoReader.AppendBytes(instance.sigt, source);
+							if (__array1 != null)
 							{
-								instance.sigt = sigt;
+								instance.sigt = __array1;
 							}
 							break;
 						// Unknown field numbers are kept as extension data, not dropped. The
@@ -66,8 +70,9 @@ using ProtoBuf.Meta;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.BusinessWPATmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -77,8 +82,9 @@ using ProtoBuf.Meta;
 					// method never returns null.
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.BusinessWPATmp();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.BusinessWPATmp __newInst = new global::msf.msgsvc.BusinessWPATmp();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -89,22 +95,22 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.C2C instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.C2C))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.C2C))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.C2C), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.C2C), ((object)instance).GetType()); ;
 					}
-					ulong to_uin = instance.to_uin;
+					ulong __to_uin = instance.to_uin;
 					// Zero is never written. A reader that sees no field 1 leaves to_uin at
 					// whatever the instance already held, so zero round-trips only when that
 					// starting value is zero.
-					if (to_uin != 0UL)
+					if (__to_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(to_uin, dest);
+						ProtoWriter.WriteUInt64(__to_uin, dest);
 					}
 					// Extension data goes after the known fields, so unknown fields keep their
 					// relative order but always follow fields 1..n.
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.C2C Read(global::msf.msgsvc.C2C instance, ProtoBuf.ProtoReader source)
@@ -117,16 +123,19 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.C2C();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.C2C __newInst = new global::msf.msgsvc.C2C();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.to_uin = source.ReadUInt64();
+							ulong __to_uin = source.ReadUInt64();
+							instance.to_uin = __to_uin;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.C2C();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.C2C __newInst = new global::msf.msgsvc.C2C();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -134,8 +143,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.C2C();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.C2C __newInst = new global::msf.msgsvc.C2C();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -146,17 +156,17 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.Dis instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.Dis))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.Dis))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Dis), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Dis), ((object)instance).GetType()); ;
 					}
-					ulong dis_uin = instance.dis_uin;
-					if (dis_uin != 0UL)
+					ulong __dis_uin = instance.dis_uin;
+					if (__dis_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(dis_uin, dest);
+						ProtoWriter.WriteUInt64(__dis_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.Dis Read(global::msf.msgsvc.Dis instance, ProtoBuf.ProtoReader source)
@@ -169,16 +179,19 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.Dis();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.Dis __newInst = new global::msf.msgsvc.Dis();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.dis_uin = source.ReadUInt64();
+							ulong __dis_uin = source.ReadUInt64();
+							instance.dis_uin = __dis_uin;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.Dis();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.Dis __newInst = new global::msf.msgsvc.Dis();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -186,8 +199,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.Dis();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.Dis __newInst = new global::msf.msgsvc.Dis();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -198,23 +212,23 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.DisTmp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.DisTmp))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.DisTmp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.DisTmp), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.DisTmp), ((object)instance).GetType()); ;
 					}
-					ulong dis_uin = instance.dis_uin;
-					if (dis_uin != 0UL)
+					ulong __dis_uin = instance.dis_uin;
+					if (__dis_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(dis_uin, dest);
+						ProtoWriter.WriteUInt64(__dis_uin, dest);
 					}
-					ulong to_uin = instance.to_uin;
-					if (to_uin != 0UL)
+					ulong __to_uin = instance.to_uin;
+					if (__to_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(to_uin, dest);
+						ProtoWriter.WriteUInt64(__to_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.DisTmp Read(global::msf.msgsvc.DisTmp instance, ProtoBuf.ProtoReader source)
@@ -227,24 +241,29 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.DisTmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.dis_uin = source.ReadUInt64();
+							ulong __dis_uin = source.ReadUInt64();
+							instance.dis_uin = __dis_uin;
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.DisTmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.to_uin = source.ReadUInt64();
+							ulong __to_uin = source.ReadUInt64();
+							instance.to_uin = __to_uin;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.DisTmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -252,25 +271,26 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.DisTmp();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.DisTmp __newInst = new global::msf.msgsvc.DisTmp();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
 
 				private static void Write(global::msf.msgsvc.Grp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.Grp))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.Grp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Grp), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.Grp), ((object)instance).GetType()); ;
 					}
-					ulong group_code = instance.group_code;
-					if (group_code != 0UL)
+					ulong __group_code = instance.group_code;
+					if (__group_code != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(group_code, dest);
+						ProtoWriter.WriteUInt64(__group_code, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.Grp Read(global::msf.msgsvc.Grp instance, ProtoBuf.ProtoReader source)
@@ -283,16 +303,19 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.Grp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.Grp __newInst = new global::msf.msgsvc.Grp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.group_code = source.ReadUInt64();
+							ulong __group_code = source.ReadUInt64();
+							instance.group_code = __group_code;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.Grp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.Grp __newInst = new global::msf.msgsvc.Grp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -300,8 +323,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.Grp();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.Grp __newInst = new global::msf.msgsvc.Grp();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -312,23 +336,23 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.GrpTmp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.GrpTmp))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.GrpTmp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.GrpTmp), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.GrpTmp), ((object)instance).GetType()); ;
 					}
-					ulong group_uin = instance.group_uin;
-					if (group_uin != 0UL)
+					ulong __group_uin = instance.group_uin;
+					if (__group_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(group_uin, dest);
+						ProtoWriter.WriteUInt64(__group_uin, dest);
 					}
-					ulong to_uin = instance.to_uin;
-					if (to_uin != 0UL)
+					ulong __to_uin = instance.to_uin;
+					if (__to_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(to_uin, dest);
+						ProtoWriter.WriteUInt64(__to_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.GrpTmp Read(global::msf.msgsvc.GrpTmp instance, ProtoBuf.ProtoReader source)
@@ -341,24 +365,29 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.GrpTmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.group_uin = source.ReadUInt64();
+							ulong __group_uin = source.ReadUInt64();
+							instance.group_uin = __group_uin;
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.GrpTmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.to_uin = source.ReadUInt64();
+							ulong __to_uin = source.ReadUInt64();
+							instance.to_uin = __to_uin;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.GrpTmp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -366,8 +395,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.GrpTmp();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.GrpTmp __newInst = new global::msf.msgsvc.GrpTmp();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -426,34 +456,34 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbBindUinGetMsgReq instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.PbBindUinGetMsgReq))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbBindUinGetMsgReq))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinGetMsgReq), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinGetMsgReq), ((object)instance).GetType()); ;
 					}
-					ulong bind_uin = instance.bind_uin;
-					if (bind_uin != 0UL)
+					ulong __bind_uin = instance.bind_uin;
+					if (__bind_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(bind_uin, dest);
+						ProtoWriter.WriteUInt64(__bind_uin, dest);
 					}
-					byte[] bind_uin_sig = instance.bind_uin_sig;
+					byte[] __bind_uin_sig = instance.bind_uin_sig;
 					// Only null is skipped. An empty array is still written, as a zero-length
 					// field 2.
-					if (bind_uin_sig != null)
+					if (__bind_uin_sig != null)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-						ProtoWriter.WriteBytes(bind_uin_sig, dest);
+						ProtoWriter.WriteBytes(__bind_uin_sig, dest);
 					}
-					global::msf.msgcomm.MsgSyncFlag sync_flag = instance.sync_flag;
+					global::msf.msgcomm.MsgSyncFlag __sync_flag = instance.sync_flag;
 					// SYNC_BOTH is not written, so on reading an absent field 3 leaves sync_flag
 					// as the instance had it. SYNC_BOTH round-trips only when that is the member's
 					// starting value.
-					if (sync_flag != global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH)
+					if (__sync_flag != global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 						// Wire numbers here (SYNC_BOTH 0, SYNC_ONLY 1, SYNC_RANGE 2) must stay in
 						// step with the mapping in Read.
-						switch (sync_flag)
+						switch (__sync_flag)
 						{
 						case global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH:
 							ProtoWriter.WriteInt32(0, dest);
@@ -465,17 +495,17 @@ using ProtoBuf.Meta;
 							ProtoWriter.WriteInt32(2, dest);
 							break;
 						default:
-							ProtoWriter.ThrowEnumException(dest, sync_flag);
+							ProtoWriter.ThrowEnumException(dest, __sync_flag);
 							break;
 						}
 					}
-					byte[] sync_cookie = instance.sync_cookie;
-					if (sync_cookie != null)
+					byte[] __sync_cookie = instance.sync_cookie;
+					if (__sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-						ProtoWriter.WriteBytes(sync_cookie, dest);
+						ProtoWriter.WriteBytes(__sync_cookie, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbBindUinGetMsgReq Read(global::msf.msgsvc.PbBindUinGetMsgReq instance, ProtoBuf.ProtoReader source)
@@ -492,33 +522,37 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.bind_uin = source.ReadUInt64();
+							ulong __bind_uin = source.ReadUInt64();
+							instance.bind_uin = __bind_uin;
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							byte[] bind_uin_sig = ProtoReader.AppendBytes(instance.bind_uin_sig, source);
-							if (bind_uin_sig != null)
+							byte[] __array = ProtoReader.AppendBytes(instance.bind_uin_sig, source);
+							if (__array != null)
 							{
-								instance.bind_uin_sig = bind_uin_sig;
+								instance.bind_uin_sig = __array;
 							}
 							break;
 						case 3:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							int wireValue = source.ReadInt32();
+							int num2 = source.ReadInt32();
 							// Wire values outside 0..2 throw instead of storing an undefined
 							// member.
-							switch (wireValue)
+							switch (num2)
 							{
 							case 0:
 								sync_flag = global::msf.msgcomm.MsgSyncFlag.SYNC_BOTH;
@@ -530,28 +564,31 @@ using ProtoBuf.Meta;
 								sync_flag = global::msf.msgcomm.MsgSyncFlag.SYNC_RANGE;
 								break;
 							default:
-								source.ThrowEnumException(typeof(global::msf.msgcomm.MsgSyncFlag), wireValue);
+								source.ThrowEnumException(typeof(global::msf.msgcomm.MsgSyncFlag), num2);
 								break;
 							}
-							instance.sync_flag = sync_flag;
+							global::msf.msgcomm.MsgSyncFlag __sync_flag = sync_flag;
+							instance.sync_flag = __sync_flag;
 							break;
 						case 4:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (sync_cookie != null)
+							byte[] __array1 = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (__array1 != null)
 							{
-								instance.sync_cookie = sync_cookie;
+								instance.sync_cookie = __array1;
 							}
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -559,8 +596,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.PbBindUinGetMsgReq();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.PbBindUinGetMsgReq __newInst = new global::msf.msgsvc.PbBindUinGetMsgReq();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -571,23 +609,23 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq), ((object)instance).GetType()); ;
 					}
-					byte[] sync_cookie = instance.sync_cookie;
-					if (sync_cookie != null)
+					byte[] __sync_cookie = instance.sync_cookie;
+					if (__sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-						ProtoWriter.WriteBytes(sync_cookie, dest);
+						ProtoWriter.WriteBytes(__sync_cookie, dest);
 					}
-					ulong bind_uin = instance.bind_uin;
-					if (bind_uin != 0UL)
+					ulong __bind_uin = instance.bind_uin;
+					if (__bind_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(bind_uin, dest);
+						ProtoWriter.WriteUInt64(__bind_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbBindUinMsgReadedConfirmReq Read(global::msf.msgsvc.PbBindUinMsgReadedConfirmReq instance, ProtoBuf.ProtoReader source)
@@ -600,28 +638,32 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (sync_cookie != null)
+							byte[] __array = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (__array != null)
 							{
-								instance.sync_cookie = sync_cookie;
+								instance.sync_cookie = __array;
 							}
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.bind_uin = source.ReadUInt64();
+							ulong __bind_uin = source.ReadUInt64();
+							instance.bind_uin = __bind_uin;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -629,8 +671,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.PbBindUinMsgReadedConfirmReq __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmReq();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -641,37 +684,37 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp), ((object)instance).GetType()); ;
 					}
-					uint result = instance.result;
-					if (result != 0U)
+					uint __result = instance.result;
+					if (__result != 0U)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt32(result, dest);
+						ProtoWriter.WriteUInt32(__result, dest);
 					}
-					string errmsg = instance.errmsg;
+					string __errmsg = instance.errmsg;
 					// Both null and empty strings are left out, so a receiver cannot tell an empty
 					// errmsg from a missing one.
-					if (errmsg != null && errmsg != "")
+					if (__errmsg != null && __errmsg != "")
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-						ProtoWriter.WriteString(errmsg, dest);
+						ProtoWriter.WriteString(__errmsg, dest);
 					}
-					byte[] sync_cookie = instance.sync_cookie;
-					if (sync_cookie != null)
+					byte[] __sync_cookie = instance.sync_cookie;
+					if (__sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-						ProtoWriter.WriteBytes(sync_cookie, dest);
+						ProtoWriter.WriteBytes(__sync_cookie, dest);
 					}
-					ulong bind_uin = instance.bind_uin;
-					if (bind_uin != 0UL)
+					ulong __bind_uin = instance.bind_uin;
+					if (__bind_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(bind_uin, dest);
+						ProtoWriter.WriteUInt64(__bind_uin, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbBindUinMsgReadedConfirmResp Read(global::msf.msgsvc.PbBindUinMsgReadedConfirmResp instance, ProtoBuf.ProtoReader source)
@@ -684,50 +727,57 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.result = source.ReadUInt32();
+							uint __result = source.ReadUInt32();
+							instance.result = __result;
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							string errmsg = source.ReadString();
+							string __errmsg = source.ReadString();
 							// A null string does not overwrite an errmsg the instance already
 							// holds.
-							if (errmsg != null)
+							if (__errmsg != null)
 							{
-								instance.errmsg = errmsg;
+								instance.errmsg = __errmsg;
 							}
 							break;
 						case 3:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (sync_cookie != null)
+							byte[] __array = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (__array != null)
 							{
-								instance.sync_cookie = sync_cookie;
+								instance.sync_cookie = __array;
 							}
 							break;
 						case 4:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							instance.bind_uin = source.ReadUInt64();
+							ulong __bind_uin = source.ReadUInt64();
+							instance.bind_uin = __bind_uin;
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -735,8 +785,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.PbBindUinMsgReadedConfirmResp __newInst = new global::msf.msgsvc.PbBindUinMsgReadedConfirmResp();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -747,22 +798,22 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbC2CReadedReportReq instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq), ((object)instance).GetType()); ;
 					}
-					byte[] sync_cookie = instance.sync_cookie;
-					if (sync_cookie != null)
+					byte[] __sync_cookie = instance.sync_cookie;
+					if (__sync_cookie != null)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-						ProtoWriter.WriteBytes(sync_cookie, dest);
+						ProtoWriter.WriteBytes(__sync_cookie, dest);
 					}
-					List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> pair_info = instance.pair_info;
+					List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pair_info = instance.pair_info;
 					// A null list and an empty list both write nothing for field 2. They read back
 					// the same.
-					if (pair_info != null)
+					if (__pair_info != null)
 					{
-						List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>.Enumerator enumerator = pair_info.GetEnumerator();
+						List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>.Enumerator enumerator = __pair_info.GetEnumerator();
 						while (enumerator.MoveNext())
 						{
 							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo pairInfo = enumerator.Current;
@@ -776,7 +827,7 @@ using ProtoBuf.Meta;
 							ProtoWriter.EndSubItem(token, dest);
 						}
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 
 				private static global::msf.msgsvc.PbC2CReadedReportReq Read(global::msf.msgsvc.PbC2CReadedReportReq instance, ProtoBuf.ProtoReader source)
@@ -789,46 +840,50 @@ using ProtoBuf.Meta;
 						case 1:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbC2CReadedReportReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							byte[] sync_cookie = ProtoReader.AppendBytes(instance.sync_cookie, source);
-							if (sync_cookie != null)
+							byte[] __array = ProtoReader.AppendBytes(instance.sync_cookie, source);
+							if (__array != null)
 							{
-								instance.sync_cookie = sync_cookie;
+								instance.sync_cookie = __array;
 							}
 							break;
 						case 2:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbC2CReadedReportReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
-							List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> pair_info = instance.pair_info;
-							if (pair_info == null)
+							List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pair_info = instance.pair_info;
+							if (__pair_info == null)
 							{
-								instance.pair_info = pair_info = new List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>();
+								instance.pair_info = __pair_info = new List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo>();
 							}
-							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo item;
+							global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo __pairInfoItem;
 							// Remembers field 2, so the loop below only keeps going while the very
 							// next header is field 2 again.
-							int fieldNumber = source.FieldNumber;
+							int __pair_infoFieldNumber = source.FieldNumber;
 							do
 							{
-								SubItemToken token = ProtoReader.StartSubItem(source);
+								List<global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo> __pairInfoList = __pair_info;
+								SubItemToken __itemToken = ProtoReader.StartSubItem(source);
 								// Passing null makes the nested Read build a new element for every
 								// entry, even when an entry arrives empty.
-								item = Read((global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo)null, source);
-								ProtoReader.EndSubItem(token, source);
-								pair_info.Add(item);
+								__pairInfoItem = Read((global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo)null, source);
+								ProtoReader.EndSubItem(__itemToken, source);
+								__pairInfoList.Add(__pairInfoItem);
 							}
-							while (source.TryReadFieldHeader(fieldNumber));
+							while (source.TryReadFieldHeader(__pair_infoFieldNumber));
 							break;
 						default:
 							if (instance == null)
 							{
-								instance = new global::msf.msgsvc.PbC2CReadedReportReq();
-								ProtoReader.NoteObject(instance, source);
+								global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
+								ProtoReader.NoteObject(__newInst, source);
+								instance = __newInst;
 							}
 							source.AppendExtensionData(instance);
 							break;
@@ -836,8 +891,9 @@ using ProtoBuf.Meta;
 					}
 					if (instance == null)
 					{
-						instance = new global::msf.msgsvc.PbC2CReadedReportReq();
-						ProtoReader.NoteObject(instance, source);
+						global::msf.msgsvc.PbC2CReadedReportReq __newInst = new global::msf.msgsvc.PbC2CReadedReportReq();
+						ProtoReader.NoteObject(__newInst, source);
+						instance = __newInst;
 					}
 					return instance;
 				}
@@ -848,28 +904,28 @@ using ProtoBuf.Meta;
 				/// </summary>
 				private static void Write(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo instance, ProtoBuf.ProtoWriter dest)
 				{
-					if (instance.GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo))
+					if (((object)instance).GetType() != typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo))
 					{
-						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo), instance.GetType()); ;
+						ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo), ((object)instance).GetType()); ;
 					}
-					ulong peer_uin = instance.peer_uin;
-					if (peer_uin != 0UL)
+					ulong __peer_uin = instance.peer_uin;
+					if (__peer_uin != 0UL)
 					{
 						ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-						ProtoWriter.WriteUInt64(peer_uin, dest);
+						ProtoWriter.WriteUInt64(__peer_uin, dest);
 					}
-					uint last_read_time = instance.last_read_time;
-					if (last_read_time != 0U)
+					uint __last_read_time = instance.last_read_time;
+					if (__last_read_time != 0U)
 					{
 						ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-						ProtoWriter.WriteUInt32(last_read_time, dest);
+						ProtoWriter.WriteUInt32(__last_read_time, dest);
 					}
-					byte[] crm_sig = instance.crm_sig;
-					if (crm_sig != null)
+					byte[] __crm_sig = instance.crm_sig;
+					if (__crm_sig != null)
 					{
 						ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-						ProtoWriter.WriteBytes(crm_sig, dest);
+						ProtoWriter.WriteBytes(__crm_sig, dest);
 					}
-					ProtoWriter.AppendExtensionData(instance, dest); ;
+					ProtoWriter.AppendExtensionData((IExtensible)instance, dest); ;
 				}
 		}

@@ -21,7 +21,8 @@ public sealed partial class PBSerializer : TypeModel {
                         obj = new tencent.im.oidb.cmd0x88d.ReqGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint64_group_code = protoReader.ReadUInt64();
+                    ulong number = protoReader.ReadUInt64();
+                    obj.uint64_group_code = number;
                     continue;
                 case 2:
                     if (obj == null) {
@@ -38,15 +39,17 @@ public sealed partial class PBSerializer : TypeModel {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                     subValue = Read(subValue, protoReader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
+                    var tmpValue = subValue;
                     // A null result leaves the current value in place instead of clearing it.
-                    if (subValue != null) obj.stgroupinfo = subValue;
+                    if (tmpValue != null) obj.stgroupinfo = tmpValue;
                     continue;
                 case 3:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.ReqGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_last_get_group_name_time = protoReader.ReadUInt32();
+                    uint num = protoReader.ReadUInt32();
+                    obj.uint32_last_get_group_name_time = num;
                     continue;
                 // Unknown field numbers are kept as extension data so a later Write can re-emit
                 // them; dropping them would lose fields the server sent.
@@ -123,12 +126,13 @@ public sealed partial class PBSerializer : TypeModel {
                     // of the same repeated field without going back through the switch.
                     int fieldNum = protoReader.FieldNumber;
                     do {
+                        List<tencent.im.oidb.cmd0x88d.RspGroupInfo> tmp = list;
                         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         // Each entry starts from null, so every element is a fresh RspGroupInfo
                         // and never merges into an earlier one.
                         tencent.im.oidb.cmd0x88d.RspGroupInfo newObj = Read(null as tencent.im.oidb.cmd0x88d.RspGroupInfo, protoReader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                        list.Add(newObj);
+                        tmp.Add(newObj);
                     } while (protoReader.TryReadFieldHeader(fieldNum));
                     continue;
                 case 2:
@@ -193,14 +197,16 @@ public sealed partial class PBSerializer : TypeModel {
                         obj = new tencent.im.oidb.cmd0x88d.RspGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint64_group_code = protoReader.ReadUInt64();
+                    ulong number = protoReader.ReadUInt64();
+                    obj.uint64_group_code = number;
                     continue;
                 case 2:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.RspGroupInfo();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_result = protoReader.ReadUInt32();
+                    uint num = protoReader.ReadUInt32();
+                    obj.uint32_result = num;
                     continue;
                 case 3:
                     if (obj == null) {
@@ -211,7 +217,8 @@ public sealed partial class PBSerializer : TypeModel {
                     SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(protoReader);
                     subValue = Read(subValue, protoReader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                    if (subValue != null) obj.stgroupinfo = subValue;
+                    var tmpValue = subValue;
+                    if (tmpValue != null) obj.stgroupinfo = tmpValue;
                     continue;
                 default:
                     if (obj == null) {
@@ -291,22 +298,24 @@ public sealed partial class PBSerializer : TypeModel {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint64_from_uin = protoReader.ReadUInt64();
+                    ulong number = protoReader.ReadUInt64();
+                    obj.uint64_from_uin = number;
                     continue;
                 case 2:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint64_group_code = protoReader.ReadUInt64();
+                    ulong num = protoReader.ReadUInt64();
+                    obj.uint64_group_code = num;
                     continue;
                 case 3:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    byte[] tagId = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_id, protoReader);
-                    if (tagId != null) obj.bytes_tag_id = tagId;
+                    byte[] bytes = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_id, protoReader);
+                    if (bytes != null) obj.bytes_tag_id = bytes;
                     continue;
                 case 4:
                     if (obj == null) {
@@ -314,36 +323,40 @@ public sealed partial class PBSerializer : TypeModel {
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
                     // Read as 64-bit to match how Write emits field 4.
-                    obj.uint64_set_time = protoReader.ReadUInt64();
+                    ulong num2 = protoReader.ReadUInt64();
+                    obj.uint64_set_time = num2;
                     continue;
                 case 5:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_good_num = protoReader.ReadUInt32();
+                    uint num3 = protoReader.ReadUInt32();
+                    obj.uint32_good_num = num3;
                     continue;
                 case 6:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_bad_num = protoReader.ReadUInt32();
+                    uint num4 = protoReader.ReadUInt32();
+                    obj.uint32_bad_num = num4;
                     continue;
                 case 7:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_tag_len = protoReader.ReadUInt32();
+                    uint num5 = protoReader.ReadUInt32();
+                    obj.uint32_tag_len = num5;
                     continue;
                 case 8:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x88d.TagRecord();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    byte[] tagValue = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_value, protoReader);
-                    if (tagValue != null) obj.bytes_tag_value = tagValue;
+                    byte[] bytes2 = global::ProtoBuf.ProtoReader.AppendBytes(obj.bytes_tag_value, protoReader);
+                    if (bytes2 != null) obj.bytes_tag_value = bytes2;
                     continue;
                 default:
                     if (obj == null) {
@@ -442,84 +455,96 @@ public sealed partial class PBSerializer : TypeModel {
                     }
                     // Field 1 is the only 64-bit member; all the others are read as uint32 to
                     // match Write.
-                    obj.uint64_member_uin = protoReader.ReadUInt64();
+                    ulong number = protoReader.ReadUInt64();
+                    obj.uint64_member_uin = number;
                     continue;
                 case 2:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_uin_flag = protoReader.ReadUInt32();
+                    uint num = protoReader.ReadUInt32();
+                    obj.uint32_uin_flag = num;
                     continue;
                 case 3:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_uin_flagex = protoReader.ReadUInt32();
+                    uint num2 = protoReader.ReadUInt32();
+                    obj.uint32_uin_flagex = num2;
                     continue;
                 case 4:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_uin_mobile_flag = protoReader.ReadUInt32();
+                    uint num3 = protoReader.ReadUInt32();
+                    obj.uint32_uin_mobile_flag = num3;
                     continue;
                 case 5:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_uin_arch_flag = protoReader.ReadUInt32();
+                    uint num4 = protoReader.ReadUInt32();
+                    obj.uint32_uin_arch_flag = num4;
                     continue;
                 case 6:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_join_time = protoReader.ReadUInt32();
+                    uint num5 = protoReader.ReadUInt32();
+                    obj.uint32_join_time = num5;
                     continue;
                 case 7:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_old_msg_seq = protoReader.ReadUInt32();
+                    uint num6 = protoReader.ReadUInt32();
+                    obj.uint32_old_msg_seq = num6;
                     continue;
                 case 8:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_new_msg_seq = protoReader.ReadUInt32();
+                    uint num7 = protoReader.ReadUInt32();
+                    obj.uint32_new_msg_seq = num7;
                     continue;
                 case 9:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_last_speak_time = protoReader.ReadUInt32();
+                    uint num8 = protoReader.ReadUInt32();
+                    obj.uint32_last_speak_time = num8;
                     continue;
                 case 10:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_level = protoReader.ReadUInt32();
+                    uint num9 = protoReader.ReadUInt32();
+                    obj.uint32_level = num9;
                     continue;
                 case 11:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_point = protoReader.ReadUInt32();
+                    uint num10 = protoReader.ReadUInt32();
+                    obj.uint32_point = num10;
                     continue;
                 case 12:
                     if (obj == null) {
                         obj = new tencent.im.oidb.cmd0x899.memberlist();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                     }
-                    obj.uint32_shutup_timestap = protoReader.ReadUInt32();
+                    uint num11 = protoReader.ReadUInt32();
+                    obj.uint32_shutup_timestap = num11;
                     continue;
                 default:
                     if (obj == null) {

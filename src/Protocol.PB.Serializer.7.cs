@@ -19,17 +19,18 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The current value is passed in, so a second field 1 in the same stream
                     // merges into the first rather than replacing it.
-                    tencent.im.msg.NotOnlineFile notOnlineFile = Read(instance.msg_not_online_file, source);
+                    tencent.im.msg.NotOnlineFile tmp_msg_not_online_file = Read(instance.msg_not_online_file, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The nested Read never returns null, so this guard only keeps an existing
                     // value safe.
-                    if(notOnlineFile != null) instance.msg_not_online_file = notOnlineFile;
+                    if(tmp_msg_not_online_file != null) instance.msg_not_online_file = tmp_msg_not_online_file;
                     continue;
                 case 2:
                     if(instance == null) { instance = new tencent.im.msg.MsgBody_subtype4(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // A later field 2 overwrites an earlier one, so the last value on the wire
                     // wins.
-                    instance.uint32_msg_time = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_msg_time = source.ReadUInt32();
+                    instance.uint32_msg_time = tmp_uint32_msg_time;
                     continue;
                 default:
                     // Unknown field numbers are stored on the instance instead of being skipped,
@@ -53,91 +54,91 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A subclass would have members this method never writes,
         // so it is rejected rather than half-written.
         if(instance.GetType() != typeof(tencent.im.msg.NotOnlineFile)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.NotOnlineFile), instance.GetType());
-        System.UInt32 fileType = instance.uint32_file_type;
+        System.UInt32 tmp_uint32_file_type = instance.uint32_file_type;
         // Zero is the default, so a file type of 0 is never sent.
-        if(fileType != default(System.UInt32)) {
+        if(tmp_uint32_file_type != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(fileType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_file_type, dest);
         }
-        System.Byte[] sig = instance.bytes_sig;
+        System.Byte[] tmp_bytes_sig = instance.bytes_sig;
         // A null signature is omitted. An empty array is still written, as a header plus a zero
         // length.
-        if(sig != null) {
+        if(tmp_bytes_sig != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_bytes_sig, dest);
         }
-        System.Byte[] fileUuid = instance.bytes_file_uuid;
-        if(fileUuid != null) {
+        System.Byte[] tmp_bytes_file_uuid = instance.bytes_file_uuid;
+        if(tmp_bytes_file_uuid != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(fileUuid, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_bytes_file_uuid, dest);
         }
-        System.Byte[] fileMd5 = instance.bytes_file_md5;
-        if(fileMd5 != null) {
+        System.Byte[] tmp_bytes_file_md5 = instance.bytes_file_md5;
+        if(tmp_bytes_file_md5 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(fileMd5, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_bytes_file_md5, dest);
         }
-        System.Byte[] fileName = instance.bytes_file_name;
-        if(fileName != null) {
+        System.Byte[] tmp_bytes_file_name = instance.bytes_file_name;
+        if(tmp_bytes_file_name != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(fileName, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_bytes_file_name, dest);
         }
         // Zero sizes are left out. Any non-zero size is written as a varint of up to 10 bytes.
-        System.UInt64 fileSize = instance.uint64_file_size;
-        if(fileSize != default(System.UInt64)) {
+        System.UInt64 tmp_uint64_file_size = instance.uint64_file_size;
+        if(tmp_uint64_file_size != default(System.UInt64)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(fileSize, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(tmp_uint64_file_size, dest);
         }
-        System.Byte[] note = instance.bytes_note;
-        if(note != null) {
+        System.Byte[] tmp_bytes_note = instance.bytes_note;
+        if(tmp_bytes_note != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(note, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_bytes_note, dest);
         }
-        System.UInt32 reserved = instance.uint32_reserved;
-        if(reserved != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_reserved = instance.uint32_reserved;
+        if(tmp_uint32_reserved != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(reserved, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_reserved, dest);
         }
-        System.UInt32 subcmd = instance.uint32_subcmd;
-        if(subcmd != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_subcmd = instance.uint32_subcmd;
+        if(tmp_uint32_subcmd != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(subcmd, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_subcmd, dest);
         }
-        System.UInt32 microCloud = instance.uint32_micro_cloud;
-        if(microCloud != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_micro_cloud = instance.uint32_micro_cloud;
+        if(tmp_uint32_micro_cloud != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(microCloud, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_micro_cloud, dest);
         }
         // Fields 50 and up need a two-byte header, while fields 1 to 15 need one. For example, 50
         // << 3 | 0 = 400, which is more than 127, so its varint header takes two bytes.
-        System.UInt32 dangerEvel = instance.uint32_danger_evel;
-        if(dangerEvel != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_danger_evel = instance.uint32_danger_evel;
+        if(tmp_uint32_danger_evel != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(dangerEvel, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_danger_evel, dest);
         }
-        System.UInt32 lifeTime = instance.uint32_life_time;
-        if(lifeTime != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_life_time = instance.uint32_life_time;
+        if(tmp_uint32_life_time != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(lifeTime, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_life_time, dest);
         }
-        System.UInt32 uploadTime = instance.uint32_upload_time;
-        if(uploadTime != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_upload_time = instance.uint32_upload_time;
+        if(tmp_uint32_upload_time != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(uploadTime, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_upload_time, dest);
         }
-        System.UInt32 absFileType = instance.uint32_abs_file_type;
-        if(absFileType != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_abs_file_type = instance.uint32_abs_file_type;
+        if(tmp_uint32_abs_file_type != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(absFileType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_abs_file_type, dest);
         }
-        System.UInt32 clientType = instance.uint32_client_type;
-        if(clientType != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_client_type = instance.uint32_client_type;
+        if(tmp_uint32_client_type != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(clientType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_client_type, dest);
         }
-        System.UInt32 expireTime = instance.uint32_expire_time;
-        if(expireTime != default(System.UInt32)) {
+        System.UInt32 tmp_uint32_expire_time = instance.uint32_expire_time;
+        if(tmp_uint32_expire_time != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(expireTime, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_uint32_expire_time, dest);
         }
 // Unknown fields kept by Read are written back after the known ones. Without this, a
 // read-then-write round trip would silently drop fields this model does not list.
@@ -155,78 +156,89 @@ ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
             switch(field) {
                 case 1:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_file_type = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_file_type = source.ReadUInt32();
+                    instance.uint32_file_type = tmp_uint32_file_type;
                     continue;
                 case 2:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // AppendBytes adds the new bytes to any existing array. A byte field that
                     // repeats, or an instance that already holds a value, ends up with the two
                     // parts joined, not replaced.
-                    System.Byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_sig, source);
-                    if(sig != null) instance.bytes_sig = sig;
+                    System.Byte[] tmp_bytes_sig = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_sig, source);
+                    if(tmp_bytes_sig != null) instance.bytes_sig = tmp_bytes_sig;
                     continue;
                 case 3:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] fileUuid = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_uuid, source);
-                    if(fileUuid != null) instance.bytes_file_uuid = fileUuid;
+                    System.Byte[] tmp_bytes_file_uuid = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_uuid, source);
+                    if(tmp_bytes_file_uuid != null) instance.bytes_file_uuid = tmp_bytes_file_uuid;
                     continue;
                 case 4:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] fileMd5 = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_md5, source);
-                    if(fileMd5 != null) instance.bytes_file_md5 = fileMd5;
+                    System.Byte[] tmp_bytes_file_md5 = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_md5, source);
+                    if(tmp_bytes_file_md5 != null) instance.bytes_file_md5 = tmp_bytes_file_md5;
                     continue;
                 case 5:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] fileName = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_name, source);
-                    if(fileName != null) instance.bytes_file_name = fileName;
+                    System.Byte[] tmp_bytes_file_name = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_file_name, source);
+                    if(tmp_bytes_file_name != null) instance.bytes_file_name = tmp_bytes_file_name;
                     continue;
                 case 6:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // Field 6 is the only 64-bit value here. Reading it as 32-bit would cut off
                     // sizes of 2^32 or more.
-                    instance.uint64_file_size = source.ReadUInt64();
+                    System.UInt64 tmp_uint64_file_size = source.ReadUInt64();
+                    instance.uint64_file_size = tmp_uint64_file_size;
                     continue;
                 case 7:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] note = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_note, source);
+                    System.Byte[] tmp_bytes_note = ProtoBuf.ProtoReader.AppendBytes(instance.bytes_note, source);
                     // Like the other byte fields, a repeated note is joined onto the earlier one.
-                    if(note != null) instance.bytes_note = note;
+                    if(tmp_bytes_note != null) instance.bytes_note = tmp_bytes_note;
                     continue;
                 case 8:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_reserved = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_reserved = source.ReadUInt32();
+                    instance.uint32_reserved = tmp_uint32_reserved;
                     continue;
                 case 9:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_subcmd = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_subcmd = source.ReadUInt32();
+                    instance.uint32_subcmd = tmp_uint32_subcmd;
                     continue;
                 case 10:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_micro_cloud = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_micro_cloud = source.ReadUInt32();
+                    instance.uint32_micro_cloud = tmp_uint32_micro_cloud;
                     continue;
                 case 50:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_danger_evel = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_danger_evel = source.ReadUInt32();
+                    instance.uint32_danger_evel = tmp_uint32_danger_evel;
                     continue;
                 case 51:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_life_time = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_life_time = source.ReadUInt32();
+                    instance.uint32_life_time = tmp_uint32_life_time;
                     continue;
                 case 52:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_upload_time = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_upload_time = source.ReadUInt32();
+                    instance.uint32_upload_time = tmp_uint32_upload_time;
                     continue;
                 case 53:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_abs_file_type = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_abs_file_type = source.ReadUInt32();
+                    instance.uint32_abs_file_type = tmp_uint32_abs_file_type;
                     continue;
                 case 54:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_client_type = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_client_type = source.ReadUInt32();
+                    instance.uint32_client_type = tmp_uint32_client_type;
                     continue;
                 case 55:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.uint32_expire_time = source.ReadUInt32();
+                    System.UInt32 tmp_uint32_expire_time = source.ReadUInt32();
+                    instance.uint32_expire_time = tmp_uint32_expire_time;
                     continue;
                 default:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineFile(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -247,110 +259,110 @@ ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     /// </summary>
     private static void Write(tencent.im.msg.NotOnlineImage instance, ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(tencent.im.msg.NotOnlineImage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.NotOnlineImage), instance.GetType());
-        System.Byte[] filePath = instance.file_path;
-        if(filePath != null) {
+        System.Byte[] tmp_file_path = instance.file_path;
+        if(tmp_file_path != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(filePath, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_file_path, dest);
         }
         // A file length of 0 is not written.
-        System.UInt32 fileLen = instance.file_len;
-        if(fileLen != default(System.UInt32)) {
+        System.UInt32 tmp_file_len = instance.file_len;
+        if(tmp_file_len != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(fileLen, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_file_len, dest);
         }
-        System.Byte[] downloadPath = instance.download_path;
-        if(downloadPath != null) {
+        System.Byte[] tmp_download_path = instance.download_path;
+        if(tmp_download_path != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(downloadPath, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_download_path, dest);
         }
-        System.Byte[] oldVerSendFile = instance.old_ver_send_file;
-        if(oldVerSendFile != null) {
+        System.Byte[] tmp_old_ver_send_file = instance.old_ver_send_file;
+        if(tmp_old_ver_send_file != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(oldVerSendFile, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_old_ver_send_file, dest);
         }
-        System.UInt32 imgType = instance.img_type;
-        if(imgType != default(System.UInt32)) {
+        System.UInt32 tmp_img_type = instance.img_type;
+        if(tmp_img_type != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(imgType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_img_type, dest);
         }
-        System.Byte[] previewsImage = instance.previews_image;
-        if(previewsImage != null) {
+        System.Byte[] tmp_previews_image = instance.previews_image;
+        if(tmp_previews_image != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(previewsImage, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_previews_image, dest);
         }
-        System.Byte[] picMd5 = instance.pic_md5;
-        if(picMd5 != null) {
+        System.Byte[] tmp_pic_md5 = instance.pic_md5;
+        if(tmp_pic_md5 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(picMd5, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_pic_md5, dest);
         }
-        System.UInt32 picHeight = instance.pic_height;
-        if(picHeight != default(System.UInt32)) {
+        System.UInt32 tmp_pic_height = instance.pic_height;
+        if(tmp_pic_height != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(picHeight, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_pic_height, dest);
         }
-        System.UInt32 picWidth = instance.pic_width;
-        if(picWidth != default(System.UInt32)) {
+        System.UInt32 tmp_pic_width = instance.pic_width;
+        if(tmp_pic_width != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(picWidth, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_pic_width, dest);
         }
-        System.Byte[] resId = instance.res_id;
-        if(resId != null) {
+        System.Byte[] tmp_res_id = instance.res_id;
+        if(tmp_res_id != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(resId, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_res_id, dest);
         }
-        System.Byte[] flag = instance.flag;
-        if(flag != null) {
+        System.Byte[] tmp_flag = instance.flag;
+        if(tmp_flag != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(flag, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_flag, dest);
         }
-        System.String thumbUrl = instance.str_thumb_url;
+        System.String tmp_str_thumb_url = instance.str_thumb_url;
         // Strings are also skipped when empty, not only when null. Because of this, an empty URL
         // and an unset one read back the same, as null.
-        if(thumbUrl != null && thumbUrl != "") {
+        if(tmp_str_thumb_url != null && tmp_str_thumb_url != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(thumbUrl, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp_str_thumb_url, dest);
         }
-        System.UInt32 original = instance.original;
-        if(original != default(System.UInt32)) {
+        System.UInt32 tmp_original = instance.original;
+        if(tmp_original != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(original, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_original, dest);
         }
-        System.String bigUrl = instance.str_big_url;
-        if(bigUrl != null && bigUrl != "") {
+        System.String tmp_str_big_url = instance.str_big_url;
+        if(tmp_str_big_url != null && tmp_str_big_url != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(bigUrl, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp_str_big_url, dest);
         }
-        System.String origUrl = instance.str_orig_url;
-        if(origUrl != null && origUrl != "") {
+        System.String tmp_str_orig_url = instance.str_orig_url;
+        if(tmp_str_orig_url != null && tmp_str_orig_url != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(origUrl, dest);
+            ProtoBuf.ProtoWriter.WriteString(tmp_str_orig_url, dest);
         }
-        System.UInt32 bizType = instance.biz_type;
-        if(bizType != default(System.UInt32)) {
+        System.UInt32 tmp_biz_type = instance.biz_type;
+        if(tmp_biz_type != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(bizType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_biz_type, dest);
         }
-        System.UInt32 result = instance.result;
-        if(result != default(System.UInt32)) {
+        System.UInt32 tmp_result = instance.result;
+        if(tmp_result != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_result, dest);
         }
-        System.UInt32 index = instance.index;
-        if(index != default(System.UInt32)) {
+        System.UInt32 tmp_index = instance.index;
+        if(tmp_index != default(System.UInt32)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(index, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(tmp_index, dest);
         }
-        System.Byte[] opFaceBuf = instance.op_face_buf;
-        if(opFaceBuf != null) {
+        System.Byte[] tmp_op_face_buf = instance.op_face_buf;
+        if(tmp_op_face_buf != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(opFaceBuf, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_op_face_buf, dest);
         }
         // False is the default, so only true is written. A reader sees false both for false and
         // for absent.
-        System.Boolean oldPicMd5 = instance.old_pic_md5;
-        if(oldPicMd5 != default(System.Boolean)) {
+        System.Boolean tmp_old_pic_md5 = instance.old_pic_md5;
+        if(tmp_old_pic_md5 != default(System.Boolean)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(oldPicMd5, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(tmp_old_pic_md5, dest);
         }
 // Extension data is written last, after field 20, so unknown fields come after the known ones on
 // the wire.
@@ -368,98 +380,107 @@ ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
                 case 1:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // Byte fields are joined onto any value already present, not replaced.
-                    System.Byte[] filePath = ProtoBuf.ProtoReader.AppendBytes(instance.file_path, source);
-                    if(filePath != null) instance.file_path = filePath;
+                    System.Byte[] tmp_file_path = ProtoBuf.ProtoReader.AppendBytes(instance.file_path, source);
+                    if(tmp_file_path != null) instance.file_path = tmp_file_path;
                     continue;
                 case 2:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.file_len = source.ReadUInt32();
+                    System.UInt32 tmp_file_len = source.ReadUInt32();
+                    instance.file_len = tmp_file_len;
                     continue;
                 case 3:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] downloadPath = ProtoBuf.ProtoReader.AppendBytes(instance.download_path, source);
-                    if(downloadPath != null) instance.download_path = downloadPath;
+                    System.Byte[] tmp_download_path = ProtoBuf.ProtoReader.AppendBytes(instance.download_path, source);
+                    if(tmp_download_path != null) instance.download_path = tmp_download_path;
                     continue;
                 case 4:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] oldVerSendFile = ProtoBuf.ProtoReader.AppendBytes(instance.old_ver_send_file, source);
-                    if(oldVerSendFile != null) instance.old_ver_send_file = oldVerSendFile;
+                    System.Byte[] tmp_old_ver_send_file = ProtoBuf.ProtoReader.AppendBytes(instance.old_ver_send_file, source);
+                    if(tmp_old_ver_send_file != null) instance.old_ver_send_file = tmp_old_ver_send_file;
                     continue;
                 case 5:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.img_type = source.ReadUInt32();
+                    System.UInt32 tmp_img_type = source.ReadUInt32();
+                    instance.img_type = tmp_img_type;
                     continue;
                 case 6:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] previewsImage = ProtoBuf.ProtoReader.AppendBytes(instance.previews_image, source);
-                    if(previewsImage != null) instance.previews_image = previewsImage;
+                    System.Byte[] tmp_previews_image = ProtoBuf.ProtoReader.AppendBytes(instance.previews_image, source);
+                    if(tmp_previews_image != null) instance.previews_image = tmp_previews_image;
                     continue;
                 case 7:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] picMd5 = ProtoBuf.ProtoReader.AppendBytes(instance.pic_md5, source);
-                    if(picMd5 != null) instance.pic_md5 = picMd5;
+                    System.Byte[] tmp_pic_md5 = ProtoBuf.ProtoReader.AppendBytes(instance.pic_md5, source);
+                    if(tmp_pic_md5 != null) instance.pic_md5 = tmp_pic_md5;
                     continue;
                 case 8:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.pic_height = source.ReadUInt32();
+                    System.UInt32 tmp_pic_height = source.ReadUInt32();
+                    instance.pic_height = tmp_pic_height;
                     continue;
                 case 9:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.pic_width = source.ReadUInt32();
+                    System.UInt32 tmp_pic_width = source.ReadUInt32();
+                    instance.pic_width = tmp_pic_width;
                     continue;
                 case 10:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] resId = ProtoBuf.ProtoReader.AppendBytes(instance.res_id, source);
-                    if(resId != null) instance.res_id = resId;
+                    System.Byte[] tmp_res_id = ProtoBuf.ProtoReader.AppendBytes(instance.res_id, source);
+                    if(tmp_res_id != null) instance.res_id = tmp_res_id;
                     continue;
                 case 11:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] flag = ProtoBuf.ProtoReader.AppendBytes(instance.flag, source);
-                    if(flag != null) instance.flag = flag;
+                    System.Byte[] tmp_flag = ProtoBuf.ProtoReader.AppendBytes(instance.flag, source);
+                    if(tmp_flag != null) instance.flag = tmp_flag;
                     continue;
                 case 12:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // The null check keeps an existing string when the reader yields none. A
                     // repeated string field replaces the earlier one, unlike the byte fields.
-                    System.String thumbUrl = source.ReadString();
-                    if(thumbUrl != null) instance.str_thumb_url = thumbUrl;
+                    System.String tmp_str_thumb_url = source.ReadString();
+                    if(tmp_str_thumb_url != null) instance.str_thumb_url = tmp_str_thumb_url;
                     continue;
                 case 13:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.original = source.ReadUInt32();
+                    System.UInt32 tmp_original = source.ReadUInt32();
+                    instance.original = tmp_original;
                     continue;
                 case 14:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.String bigUrl = source.ReadString();
+                    System.String tmp_str_big_url = source.ReadString();
                     // A later field 14 replaces the earlier string.
-                    if(bigUrl != null) instance.str_big_url = bigUrl;
+                    if(tmp_str_big_url != null) instance.str_big_url = tmp_str_big_url;
                     continue;
                 case 15:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.String origUrl = source.ReadString();
-                    if(origUrl != null) instance.str_orig_url = origUrl;
+                    System.String tmp_str_orig_url = source.ReadString();
+                    if(tmp_str_orig_url != null) instance.str_orig_url = tmp_str_orig_url;
                     continue;
                 case 16:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.biz_type = source.ReadUInt32();
+                    System.UInt32 tmp_biz_type = source.ReadUInt32();
+                    instance.biz_type = tmp_biz_type;
                     continue;
                 case 17:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.result = source.ReadUInt32();
+                    System.UInt32 tmp_result = source.ReadUInt32();
+                    instance.result = tmp_result;
                     continue;
                 case 18:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    instance.index = source.ReadUInt32();
+                    System.UInt32 tmp_index = source.ReadUInt32();
+                    instance.index = tmp_index;
                     continue;
                 case 19:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] opFaceBuf = ProtoBuf.ProtoReader.AppendBytes(instance.op_face_buf, source);
-                    if(opFaceBuf != null) instance.op_face_buf = opFaceBuf;
+                    System.Byte[] tmp_op_face_buf = ProtoBuf.ProtoReader.AppendBytes(instance.op_face_buf, source);
+                    if(tmp_op_face_buf != null) instance.op_face_buf = tmp_op_face_buf;
                     continue;
                 case 20:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // A later field 20 overwrites an earlier one.
-                    instance.old_pic_md5 = source.ReadBoolean();
+                    System.Boolean tmp_old_pic_md5 = source.ReadBoolean();
+                    instance.old_pic_md5 = tmp_old_pic_md5;
                     continue;
                 default:
                     if(instance == null) { instance = new tencent.im.msg.NotOnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -479,20 +500,20 @@ ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     private static void Write(tencent.im.msg.OnlineImage instance, ProtoBuf.ProtoWriter dest) {
         // The exact type is required here too, so subclass members are never lost without notice.
         if(instance.GetType() != typeof(tencent.im.msg.OnlineImage)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.OnlineImage), instance.GetType());
-        System.Byte[] guid = instance.guid;
-        if(guid != null) {
+        System.Byte[] tmp_guid = instance.guid;
+        if(tmp_guid != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(guid, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_guid, dest);
         }
-        System.Byte[] filePath = instance.file_path;
-        if(filePath != null) {
+        System.Byte[] tmp_file_path = instance.file_path;
+        if(tmp_file_path != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(filePath, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_file_path, dest);
         }
-        System.Byte[] oldVerSendFile = instance.old_ver_send_file;
-        if(oldVerSendFile != null) {
+        System.Byte[] tmp_old_ver_send_file = instance.old_ver_send_file;
+        if(tmp_old_ver_send_file != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(oldVerSendFile, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(tmp_old_ver_send_file, dest);
         }
 // Writes back any unknown fields collected while reading.
 ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -509,19 +530,19 @@ ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
                 case 1:
                     if(instance == null) { instance = new tencent.im.msg.OnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // When guid appears twice, the two parts are joined into one array.
-                    System.Byte[] guid = ProtoBuf.ProtoReader.AppendBytes(instance.guid, source);
-                    if(guid != null) instance.guid = guid;
+                    System.Byte[] tmp_guid = ProtoBuf.ProtoReader.AppendBytes(instance.guid, source);
+                    if(tmp_guid != null) instance.guid = tmp_guid;
                     continue;
                 case 2:
                     if(instance == null) { instance = new tencent.im.msg.OnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                    System.Byte[] filePath = ProtoBuf.ProtoReader.AppendBytes(instance.file_path, source);
-                    if(filePath != null) instance.file_path = filePath;
+                    System.Byte[] tmp_file_path = ProtoBuf.ProtoReader.AppendBytes(instance.file_path, source);
+                    if(tmp_file_path != null) instance.file_path = tmp_file_path;
                     continue;
                 case 3:
                     if(instance == null) { instance = new tencent.im.msg.OnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // The same joining rule applies here as for guid.
-                    System.Byte[] oldVerSendFile = ProtoBuf.ProtoReader.AppendBytes(instance.old_ver_send_file, source);
-                    if(oldVerSendFile != null) instance.old_ver_send_file = oldVerSendFile;
+                    System.Byte[] tmp_old_ver_send_file = ProtoBuf.ProtoReader.AppendBytes(instance.old_ver_send_file, source);
+                    if(tmp_old_ver_send_file != null) instance.old_ver_send_file = tmp_old_ver_send_file;
                     continue;
                 default:
                     if(instance == null) { instance = new tencent.im.msg.OnlineImage(); ProtoBuf.ProtoReader.NoteObject(instance, source); }

@@ -10,32 +10,36 @@ public sealed partial class PBSerializer : TypeModel {
     /// when an existing instance is passed in.
     /// </summary>
     private static msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo Read(msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo value, ProtoReader source) {
-        int field;
+        int num1;
         // ReadFieldHeader returns 0 at the end of the current scope, which ends the loop.
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo created = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
+                    msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo local2 = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
                     // The new instance is registered with the reader as soon as it exists, before
                     // any field is stored in it. Keep this ahead of the assignment below.
-                    ProtoReader.NoteObject(created, source);
-                    value = created;
+                    ProtoReader.NoteObject(local2, source);
+                    value = local2;
                 }
                 // If field 1 occurs more than once, the last value wins.
-                value.peer_uin = source.ReadUInt64();
+                ulong num2 = source.ReadUInt64();
+                value.peer_uin = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo local3 = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                value.last_read_time = source.ReadUInt32();
+                uint num3 = source.ReadUInt32();
+                value.last_read_time = num3;
                 break;
             case 3:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo local4 = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
                 // AppendBytes adds the wire bytes to whatever crm_sig already holds instead of
                 // replacing it. If field 3 repeats, or the caller passed an instance that already
@@ -48,8 +52,9 @@ public sealed partial class PBSerializer : TypeModel {
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo local5 = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
                 // Unknown field numbers are kept on the object. The matching Write re-emits them
                 // through AppendExtensionData, so they survive a read-write round trip.
@@ -60,8 +65,9 @@ public sealed partial class PBSerializer : TypeModel {
         // A message with no fields at all still yields a new instance, so this method never
         // returns null.
         if (value == null) {
-            value = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo local1 = new msf.msgsvc.PbC2CReadedReportReq.UinPairReadInfo();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -74,28 +80,28 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbC2CReadedReportResp)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbC2CReadedReportResp), value.GetType());
         }
-        uint result = value.result;
-        if (result != 0) {
+        uint num1 = value.result;
+        if (num1 != 0) {
             // Field 1 as a varint: the header byte is (1 << 3) | 0 = 0x08. A result of 300 follows
             // as the two bytes 0xAC 0x02.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(result, dest);
+            ProtoWriter.WriteUInt32(num1, dest);
         }
-        string errMsg = value.errmsg;
+        string text1 = value.errmsg;
         // Null and empty errmsg both produce no field 2. A reader then leaves errmsg at whatever
         // the instance already held.
-        if (errMsg != null && !(errMsg == "")) {
+        if (text1 != null && !(text1 == "")) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(errMsg, dest);
+            ProtoWriter.WriteString(text1, dest);
         }
-        byte[] syncCookie = value.sync_cookie;
+        byte[] buffer1 = value.sync_cookie;
         // Only null is skipped here. A zero-length cookie is still written as field 3 with length
         // 0.
-        if (syncCookie != null) {
+        if (buffer1 != null) {
             // The header byte is (3 << 3) | 2 = 0x1A, followed by a varint length and then the
             // bytes. A 4-byte cookie costs 1 + 1 + 4 = 6 bytes.
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteBytes(syncCookie, dest);
+            ProtoWriter.WriteBytes(buffer1, dest);
         }
         // Extension data goes after the known fields, so unknown fields keep their relative order
         // behind them.
@@ -107,31 +113,35 @@ public sealed partial class PBSerializer : TypeModel {
     /// as UinPairReadInfo.
     /// </summary>
     private static msf.msgsvc.PbC2CReadedReportResp Read(msf.msgsvc.PbC2CReadedReportResp value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportResp local2 = new msf.msgsvc.PbC2CReadedReportResp();
+                    ProtoReader.NoteObject(local2, source);
+                    value = local2;
                 }
-                value.result = source.ReadUInt32();
+                uint num2 = source.ReadUInt32();
+                value.result = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportResp local3 = new msf.msgsvc.PbC2CReadedReportResp();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                string errMsg = source.ReadString();
+                string text1 = source.ReadString();
                 // Guard so errmsg is assigned only a non-null string.
-                if (errMsg != null) {
-                    value.errmsg = errMsg;
+                if (text1 != null) {
+                    value.errmsg = text1;
                 }
                 break;
             case 3:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportResp local4 = new msf.msgsvc.PbC2CReadedReportResp();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
                 // The cookie is appended, not replaced, just like crm_sig. Repeated field 3
                 // entries, or a reused instance, leave their bytes joined end to end.
@@ -142,16 +152,18 @@ public sealed partial class PBSerializer : TypeModel {
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbC2CReadedReportResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbC2CReadedReportResp local5 = new msf.msgsvc.PbC2CReadedReportResp();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbC2CReadedReportResp();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbC2CReadedReportResp local1 = new msf.msgsvc.PbC2CReadedReportResp();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -166,13 +178,14 @@ public sealed partial class PBSerializer : TypeModel {
         }
         System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem> msgItems = value.msgItems;
         if (msgItems != null) {
-            foreach (msf.msgsvc.PbDeleteMsgReq.MsgItem item in msgItems) {
+            System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem> items = msgItems;
+            foreach (msf.msgsvc.PbDeleteMsgReq.MsgItem local1 in items) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // The sub-item token must be closed by EndSubItem once the item's fields are
                 // written. Only then is the length prefix settled for the enclosing message.
-                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
-                Write(item, dest);
-                ProtoWriter.EndSubItem(token, dest);
+                SubItemToken token1 = ProtoWriter.StartSubItem(local1, dest);
+                Write(local1, dest);
+                ProtoWriter.EndSubItem(token1, dest);
             }
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -182,46 +195,49 @@ public sealed partial class PBSerializer : TypeModel {
     /// Reads a deletion request. Each field-1 occurrence carries one MsgItem.
     /// </summary>
     private static msf.msgsvc.PbDeleteMsgReq Read(msf.msgsvc.PbDeleteMsgReq value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq local2 = new msf.msgsvc.PbDeleteMsgReq();
+                    ProtoReader.NoteObject(local2, source);
+                    value = local2;
                 }
-                System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem> msgItems = value.msgItems;
-                if (msgItems == null) {
-                    value.msgItems = msgItems = new System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem>();
+                System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem> list1 = value.msgItems;
+                if (list1 == null) {
+                    value.msgItems = list1 = new System.Collections.Generic.List<msf.msgsvc.PbDeleteMsgReq.MsgItem>();
                 }
                 // Remember the field number so the do/while below takes every consecutive field-1
                 // entry in one pass. TryReadFieldHeader moves forward only when the next header
                 // has this same number. Any other header is left for the outer loop.
-                int fieldNumber = source.FieldNumber;
+                int num2 = source.FieldNumber;
                 do {
                     // StartSubItem limits the reader to this item's length prefix, so the nested
                     // Read loop stops at the item's end. EndSubItem must follow before the next
                     // header is read, or the reader's position is wrong.
-                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    SubItemToken token1 = ProtoReader.StartSubItem(source);
                     // Each item is read into a fresh instance, so two list entries never merge
                     // into one object.
-                    msf.msgsvc.PbDeleteMsgReq.MsgItem item = Read(default(msf.msgsvc.PbDeleteMsgReq.MsgItem), source);
-                    ProtoReader.EndSubItem(token, source);
-                    msgItems.Add(item);
-                } while (source.TryReadFieldHeader(fieldNumber));
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem item1 = Read(default(msf.msgsvc.PbDeleteMsgReq.MsgItem), source);
+                    ProtoReader.EndSubItem(token1, source);
+                    list1.Add(item1);
+                } while (source.TryReadFieldHeader(num2));
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq local3 = new msf.msgsvc.PbDeleteMsgReq();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDeleteMsgReq();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDeleteMsgReq local1 = new msf.msgsvc.PbDeleteMsgReq();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -234,32 +250,32 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbDeleteMsgReq.MsgItem)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbDeleteMsgReq.MsgItem), value.GetType());
         }
-        ulong fromUin = value.from_uin;
-        if (fromUin != 0L) {
+        ulong num1 = value.from_uin;
+        if (num1 != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Varints take 7 bits per byte. Values below 128 fit in one byte, values below 16384
             // in two, and a full 64-bit value needs ten.
-            ProtoWriter.WriteUInt64(fromUin, dest);
+            ProtoWriter.WriteUInt64(num1, dest);
         }
-        ulong toUin = value.to_uin;
-        if (toUin != 0L) {
+        ulong num2 = value.to_uin;
+        if (num2 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(toUin, dest);
+            ProtoWriter.WriteUInt64(num2, dest);
         }
-        uint msgType = value.msg_type;
-        if (msgType != 0) {
+        uint num3 = value.msg_type;
+        if (num3 != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(msgType, dest);
+            ProtoWriter.WriteUInt32(num3, dest);
         }
-        uint msgSeq = value.msg_seq;
-        if (msgSeq != 0) {
+        uint num4 = value.msg_seq;
+        if (num4 != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(msgSeq, dest);
+            ProtoWriter.WriteUInt32(num4, dest);
         }
-        ulong msgUid = value.msg_uid;
-        if (msgUid != 0L) {
+        ulong num5 = value.msg_uid;
+        if (num5 != 0L) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(msgUid, dest);
+            ProtoWriter.WriteUInt64(num5, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -268,56 +284,68 @@ public sealed partial class PBSerializer : TypeModel {
     /// Reads one MsgItem. A repeated field number overwrites the earlier value.
     /// </summary>
     private static msf.msgsvc.PbDeleteMsgReq.MsgItem Read(msf.msgsvc.PbDeleteMsgReq.MsgItem value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem local3 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                value.from_uin = source.ReadUInt64();
+                ulong num2 = source.ReadUInt64();
+                value.from_uin = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem local4 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
-                value.to_uin = source.ReadUInt64();
+                num2 = source.ReadUInt64();
+                value.to_uin = num2;
                 break;
             case 3:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem local5 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
-                value.msg_type = source.ReadUInt32();
+                uint num3 = source.ReadUInt32();
+                value.msg_type = num3;
                 break;
             case 4:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem local6 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+                    ProtoReader.NoteObject(local6, source);
+                    value = local6;
                 }
-                value.msg_seq = source.ReadUInt32();
+                num3 = source.ReadUInt32();
+                value.msg_seq = num3;
                 break;
             case 5:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem local7 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+                    ProtoReader.NoteObject(local7, source);
+                    value = local7;
                 }
-                value.msg_uid = source.ReadUInt64();
+                num2 = source.ReadUInt64();
+                value.msg_uid = num2;
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgReq.MsgItem local8 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+                    ProtoReader.NoteObject(local8, source);
+                    value = local8;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDeleteMsgReq.MsgItem local1 = new msf.msgsvc.PbDeleteMsgReq.MsgItem();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -330,13 +358,13 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbDeleteMsgResp)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbDeleteMsgResp), value.GetType());
         }
-        uint result = value.result;
+        uint num1 = value.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteUInt32(result, dest);
-        string errMsg = value.errmsg;
-        if (errMsg != null) {
+        ProtoWriter.WriteUInt32(num1, dest);
+        string text1 = value.errmsg;
+        if (text1 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(errMsg, dest);
+            ProtoWriter.WriteString(text1, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -345,38 +373,43 @@ public sealed partial class PBSerializer : TypeModel {
     /// Reads a deletion reply. An absent field 1 leaves result at the instance's existing value.
     /// </summary>
     private static msf.msgsvc.PbDeleteMsgResp Read(msf.msgsvc.PbDeleteMsgResp value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgResp local2 = new msf.msgsvc.PbDeleteMsgResp();
+                    ProtoReader.NoteObject(local2, source);
+                    value = local2;
                 }
-                value.result = source.ReadUInt32();
+                uint num2 = source.ReadUInt32();
+                value.result = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgResp local3 = new msf.msgsvc.PbDeleteMsgResp();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                string errMsg = source.ReadString();
-                if (errMsg != null) {
-                    value.errmsg = errMsg;
+                string text1 = source.ReadString();
+                if (text1 != null) {
+                    value.errmsg = text1;
                 }
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDeleteMsgResp();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDeleteMsgResp local4 = new msf.msgsvc.PbDeleteMsgResp();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDeleteMsgResp();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDeleteMsgResp local1 = new msf.msgsvc.PbDeleteMsgResp();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -389,90 +422,98 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbDelRoamMsgReq)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbDelRoamMsgReq), value.GetType());
         }
-        msf.msgsvc.PbDelRoamMsgReq.C2CMsg c2cMsg = value.c2c_msg;
-        if (c2cMsg != null) {
+        msf.msgsvc.PbDelRoamMsgReq.C2CMsg local1 = value.c2c_msg;
+        if (local1 != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // The nested Write must run between StartSubItem and EndSubItem so its fields land
             // inside this field's length prefix.
-            SubItemToken token = ProtoWriter.StartSubItem(c2cMsg, dest);
-            Write(c2cMsg, dest);
-            ProtoWriter.EndSubItem(token, dest);
+            SubItemToken token1 = ProtoWriter.StartSubItem(local1, dest);
+            Write(local1, dest);
+            ProtoWriter.EndSubItem(token1, dest);
         }
-        msf.msgsvc.PbDelRoamMsgReq.GrpMsg grpMsg = value.grp_msg;
-        if (grpMsg != null) {
+        msf.msgsvc.PbDelRoamMsgReq.GrpMsg local2 = value.grp_msg;
+        if (local2 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(grpMsg, dest);
-            Write(grpMsg, dest);
-            ProtoWriter.EndSubItem(token, dest);
+            SubItemToken token2 = ProtoWriter.StartSubItem(local2, dest);
+            Write(local2, dest);
+            ProtoWriter.EndSubItem(token2, dest);
         }
-        msf.msgsvc.PbDelRoamMsgReq.DisMsg disMsg = value.dis_msg;
-        if (disMsg != null) {
+        msf.msgsvc.PbDelRoamMsgReq.DisMsg local3 = value.dis_msg;
+        if (local3 != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(disMsg, dest);
-            Write(disMsg, dest);
-            ProtoWriter.EndSubItem(token, dest);
+            SubItemToken token3 = ProtoWriter.StartSubItem(local3, dest);
+            Write(local3, dest);
+            ProtoWriter.EndSubItem(token3, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static msf.msgsvc.PbDelRoamMsgReq Read(msf.msgsvc.PbDelRoamMsgReq value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq local2 = new msf.msgsvc.PbDelRoamMsgReq();
+                    ProtoReader.NoteObject(local2, source);
+                    value = local2;
                 }
                 // The existing c2c_msg is passed in, so a repeated field 1 merges into the same
                 // instance. Scalars take the last value seen, and unknown fields accumulate.
-                msf.msgsvc.PbDelRoamMsgReq.C2CMsg existingC2cMsg = value.c2c_msg;
+                msf.msgsvc.PbDelRoamMsgReq.C2CMsg local3 = value.c2c_msg;
                 SubItemToken token1 = ProtoReader.StartSubItem(source);
-                msf.msgsvc.PbDelRoamMsgReq.C2CMsg c2cMsg = Read(existingC2cMsg, source);
+                msf.msgsvc.PbDelRoamMsgReq.C2CMsg local4 = Read(local3, source);
                 ProtoReader.EndSubItem(token1, source);
+                msf.msgsvc.PbDelRoamMsgReq.C2CMsg msg1 = local4;
                 // Assign only a non-null result, so the field is never cleared by this path.
-                if (c2cMsg != null) {
-                    value.c2c_msg = c2cMsg;
+                if (msg1 != null) {
+                    value.c2c_msg = msg1;
                 }
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq local5 = new msf.msgsvc.PbDelRoamMsgReq();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
-                msf.msgsvc.PbDelRoamMsgReq.GrpMsg existingGrpMsg = value.grp_msg;
+                msf.msgsvc.PbDelRoamMsgReq.GrpMsg local6 = value.grp_msg;
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
-                msf.msgsvc.PbDelRoamMsgReq.GrpMsg grpMsg = Read(existingGrpMsg, source);
+                msf.msgsvc.PbDelRoamMsgReq.GrpMsg local7 = Read(local6, source);
                 ProtoReader.EndSubItem(token2, source);
-                if (grpMsg != null) {
-                    value.grp_msg = grpMsg;
+                msf.msgsvc.PbDelRoamMsgReq.GrpMsg msg2 = local7;
+                if (msg2 != null) {
+                    value.grp_msg = msg2;
                 }
                 break;
             case 3:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq local8 = new msf.msgsvc.PbDelRoamMsgReq();
+                    ProtoReader.NoteObject(local8, source);
+                    value = local8;
                 }
-                msf.msgsvc.PbDelRoamMsgReq.DisMsg existingDisMsg = value.dis_msg;
+                msf.msgsvc.PbDelRoamMsgReq.DisMsg local9 = value.dis_msg;
                 SubItemToken token3 = ProtoReader.StartSubItem(source);
-                msf.msgsvc.PbDelRoamMsgReq.DisMsg disMsg = Read(existingDisMsg, source);
+                msf.msgsvc.PbDelRoamMsgReq.DisMsg local10 = Read(local9, source);
                 ProtoReader.EndSubItem(token3, source);
-                if (disMsg != null) {
-                    value.dis_msg = disMsg;
+                msf.msgsvc.PbDelRoamMsgReq.DisMsg msg3 = local10;
+                if (msg3 != null) {
+                    value.dis_msg = msg3;
                 }
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq local11 = new msf.msgsvc.PbDelRoamMsgReq();
+                    ProtoReader.NoteObject(local11, source);
+                    value = local11;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDelRoamMsgReq();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDelRoamMsgReq local1 = new msf.msgsvc.PbDelRoamMsgReq();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -484,30 +525,30 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbDelRoamMsgReq.C2CMsg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbDelRoamMsgReq.C2CMsg), value.GetType());
         }
-        ulong fromUin = value.from_uin;
-        if (fromUin != 0L) {
+        ulong num1 = value.from_uin;
+        if (num1 != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(fromUin, dest);
+            ProtoWriter.WriteUInt64(num1, dest);
         }
-        ulong peerUin = value.peer_uin;
-        if (peerUin != 0L) {
+        ulong num2 = value.peer_uin;
+        if (num2 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(peerUin, dest);
+            ProtoWriter.WriteUInt64(num2, dest);
         }
-        uint msgTime = value.msg_time;
-        if (msgTime != 0) {
+        uint num3 = value.msg_time;
+        if (num3 != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(msgTime, dest);
+            ProtoWriter.WriteUInt32(num3, dest);
         }
-        uint msgRandom = value.msg_random;
-        if (msgRandom != 0) {
+        uint num4 = value.msg_random;
+        if (num4 != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(msgRandom, dest);
+            ProtoWriter.WriteUInt32(num4, dest);
         }
-        uint msgSeq = value.msg_seq;
-        if (msgSeq != 0) {
+        uint num5 = value.msg_seq;
+        if (num5 != 0) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteUInt32(msgSeq, dest);
+            ProtoWriter.WriteUInt32(num5, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -517,56 +558,68 @@ public sealed partial class PBSerializer : TypeModel {
     /// use 64-bit.
     /// </summary>
     private static msf.msgsvc.PbDelRoamMsgReq.C2CMsg Read(msf.msgsvc.PbDelRoamMsgReq.C2CMsg value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.C2CMsg local3 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                value.from_uin = source.ReadUInt64();
+                ulong num2 = source.ReadUInt64();
+                value.from_uin = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.C2CMsg local4 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
-                value.peer_uin = source.ReadUInt64();
+                num2 = source.ReadUInt64();
+                value.peer_uin = num2;
                 break;
             case 3:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.C2CMsg local5 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
-                value.msg_time = source.ReadUInt32();
+                uint num3 = source.ReadUInt32();
+                value.msg_time = num3;
                 break;
             case 4:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.C2CMsg local6 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+                    ProtoReader.NoteObject(local6, source);
+                    value = local6;
                 }
-                value.msg_random = source.ReadUInt32();
+                num3 = source.ReadUInt32();
+                value.msg_random = num3;
                 break;
             case 5:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.C2CMsg local7 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+                    ProtoReader.NoteObject(local7, source);
+                    value = local7;
                 }
-                value.msg_seq = source.ReadUInt32();
+                num3 = source.ReadUInt32();
+                value.msg_seq = num3;
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.C2CMsg local8 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+                    ProtoReader.NoteObject(local8, source);
+                    value = local8;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDelRoamMsgReq.C2CMsg local1 = new msf.msgsvc.PbDelRoamMsgReq.C2CMsg();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -579,15 +632,15 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbDelRoamMsgReq.DisMsg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbDelRoamMsgReq.DisMsg), value.GetType());
         }
-        ulong discussUin = value.discuss_uin;
-        if (discussUin != 0L) {
+        ulong num1 = value.discuss_uin;
+        if (num1 != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(discussUin, dest);
+            ProtoWriter.WriteUInt64(num1, dest);
         }
-        ulong msgSeq = value.msg_seq;
-        if (msgSeq != 0L) {
+        ulong num2 = value.msg_seq;
+        if (num2 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(msgSeq, dest);
+            ProtoWriter.WriteUInt64(num2, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -596,35 +649,41 @@ public sealed partial class PBSerializer : TypeModel {
     /// Reads a discussion entry. A repeated field number overwrites the earlier value.
     /// </summary>
     private static msf.msgsvc.PbDelRoamMsgReq.DisMsg Read(msf.msgsvc.PbDelRoamMsgReq.DisMsg value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.DisMsg local3 = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                value.discuss_uin = source.ReadUInt64();
+                ulong num2 = source.ReadUInt64();
+                value.discuss_uin = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.DisMsg local4 = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
-                value.msg_seq = source.ReadUInt64();
+                num2 = source.ReadUInt64();
+                value.msg_seq = num2;
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.DisMsg local5 = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDelRoamMsgReq.DisMsg local1 = new msf.msgsvc.PbDelRoamMsgReq.DisMsg();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }
@@ -637,15 +696,15 @@ public sealed partial class PBSerializer : TypeModel {
         if (value.GetType() != typeof(msf.msgsvc.PbDelRoamMsgReq.GrpMsg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(msf.msgsvc.PbDelRoamMsgReq.GrpMsg), value.GetType());
         }
-        ulong groupCode = value.group_code;
-        if (groupCode != 0L) {
+        ulong num1 = value.group_code;
+        if (num1 != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(groupCode, dest);
+            ProtoWriter.WriteUInt64(num1, dest);
         }
-        ulong msgSeq = value.msg_seq;
-        if (msgSeq != 0L) {
+        ulong num2 = value.msg_seq;
+        if (num2 != 0L) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteUInt64(msgSeq, dest);
+            ProtoWriter.WriteUInt64(num2, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -654,35 +713,41 @@ public sealed partial class PBSerializer : TypeModel {
     /// Reads a group entry. Unknown fields are kept for the matching Write to re-emit.
     /// </summary>
     private static msf.msgsvc.PbDelRoamMsgReq.GrpMsg Read(msf.msgsvc.PbDelRoamMsgReq.GrpMsg value, ProtoReader source) {
-        int field;
-        while ((field = source.ReadFieldHeader()) > 0) {
-            switch (field) {
+        int num1;
+        while ((num1 = source.ReadFieldHeader()) > 0) {
+            switch (num1) {
             case 1:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.GrpMsg local3 = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
+                    ProtoReader.NoteObject(local3, source);
+                    value = local3;
                 }
-                value.group_code = source.ReadUInt64();
+                ulong num2 = source.ReadUInt64();
+                value.group_code = num2;
                 break;
             case 2:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.GrpMsg local4 = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
+                    ProtoReader.NoteObject(local4, source);
+                    value = local4;
                 }
-                value.msg_seq = source.ReadUInt64();
+                num2 = source.ReadUInt64();
+                value.msg_seq = num2;
                 break;
             default:
                 if (value == null) {
-                    value = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
-                    ProtoReader.NoteObject(value, source);
+                    msf.msgsvc.PbDelRoamMsgReq.GrpMsg local5 = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
+                    ProtoReader.NoteObject(local5, source);
+                    value = local5;
                 }
                 source.AppendExtensionData(value);
                 break;
             }
         }
         if (value == null) {
-            value = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
-            ProtoReader.NoteObject(value, source);
+            msf.msgsvc.PbDelRoamMsgReq.GrpMsg local1 = new msf.msgsvc.PbDelRoamMsgReq.GrpMsg();
+            ProtoReader.NoteObject(local1, source);
+            value = local1;
         }
         return value;
     }

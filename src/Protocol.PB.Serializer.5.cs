@@ -24,7 +24,8 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_head_type = source.ReadUInt32();
+                uint oSuint32_head_type;oSuint32_head_type = source.ReadUInt32();
+                instance.uint32_head_type = oSuint32_head_type;
                 continue;
             case 2:
                 if(instance == null) {
@@ -34,17 +35,17 @@ public sealed partial class PBSerializer : TypeModel {
                 // The current sub-message is passed in. If field 2 appears more than once, the
                 // later occurrence merges into the same CSHead instead of replacing it. The other
                 // sub-message cases work the same way.
-                global::tencent.im.cs.CSHead csHead;csHead = instance.msg_cs_head;
+                global::tencent.im.cs.CSHead oSCSHead;oSCSHead = instance.msg_cs_head;
                 // StartSubItem reads the length prefix and limits the nested Read to that many
                 // bytes. EndSubItem must always follow it with the same token, and it moves the
                 // reader past the sub-message.
-                ProtoBuf.SubItemToken csHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                csHead = Read(csHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(csHeadToken, source);
+                ProtoBuf.SubItemToken tokenSCSHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSCSHead = Read(oSCSHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSCSHead, source);
                 // The field is assigned only when the nested read returns a value, so an existing
                 // sub-message is never replaced with null.
-                if(csHead != null) {
-                    instance.msg_cs_head = csHead;
+                if(oSCSHead != null) {
+                    instance.msg_cs_head = oSCSHead;
                 }
                 continue;
             case 3:
@@ -52,12 +53,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.S2CHead s2cHead;s2cHead = instance.msg_s2c_head;
-                ProtoBuf.SubItemToken s2cHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                s2cHead = Read(s2cHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(s2cHeadToken, source);
-                if(s2cHead != null) {
-                    instance.msg_s2c_head = s2cHead;
+                global::tencent.im.cs.S2CHead oSS2CHead;oSS2CHead = instance.msg_s2c_head;
+                ProtoBuf.SubItemToken tokenSS2CHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSS2CHead = Read(oSS2CHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSS2CHead, source);
+                if(oSS2CHead != null) {
+                    instance.msg_s2c_head = oSS2CHead;
                 }
                 continue;
             case 4:
@@ -65,12 +66,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.HttpConnHead httpconnHead;httpconnHead = instance.msg_httpconn_head;
-                ProtoBuf.SubItemToken httpconnHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                httpconnHead = Read(httpconnHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(httpconnHeadToken, source);
-                if(httpconnHead != null) {
-                    instance.msg_httpconn_head = httpconnHead;
+                global::tencent.im.cs.HttpConnHead oSHttpConnHead;oSHttpConnHead = instance.msg_httpconn_head;
+                ProtoBuf.SubItemToken tokenSHttpConnHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSHttpConnHead = Read(oSHttpConnHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSHttpConnHead, source);
+                if(oSHttpConnHead != null) {
+                    instance.msg_httpconn_head = oSHttpConnHead;
                 }
                 continue;
             case 5:
@@ -78,19 +79,20 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_paint_flag = source.ReadUInt32();
+                uint oSuint32_paint_flag;oSuint32_paint_flag = source.ReadUInt32();
+                instance.uint32_paint_flag = oSuint32_paint_flag;
                 continue;
             case 6:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.LoginSig loginSig;loginSig = instance.msg_login_sig;
-                ProtoBuf.SubItemToken loginSigToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                loginSig = Read(loginSig, source);
-                ProtoBuf.ProtoReader.EndSubItem(loginSigToken, source);
-                if(loginSig != null) {
-                    instance.msg_login_sig = loginSig;
+                global::tencent.im.cs.LoginSig oSLoginSig;oSLoginSig = instance.msg_login_sig;
+                ProtoBuf.SubItemToken tokenSLoginSig = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSLoginSig = Read(oSLoginSig, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSLoginSig, source);
+                if(oSLoginSig != null) {
+                    instance.msg_login_sig = oSLoginSig;
                 }
                 continue;
             case 7:
@@ -98,12 +100,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.DeltaHead deltaHead;deltaHead = instance.msg_delta_head;
-                ProtoBuf.SubItemToken deltaHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                deltaHead = Read(deltaHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(deltaHeadToken, source);
-                if(deltaHead != null) {
-                    instance.msg_delta_head = deltaHead;
+                global::tencent.im.cs.DeltaHead oSDeltaHead;oSDeltaHead = instance.msg_delta_head;
+                ProtoBuf.SubItemToken tokenSDeltaHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSDeltaHead = Read(oSDeltaHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSDeltaHead, source);
+                if(oSDeltaHead != null) {
+                    instance.msg_delta_head = oSDeltaHead;
                 }
                 continue;
             case 8:
@@ -111,12 +113,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.C2CHead c2cHead;c2cHead = instance.msg_c2c_head;
-                ProtoBuf.SubItemToken c2cHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                c2cHead = Read(c2cHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(c2cHeadToken, source);
-                if(c2cHead != null) {
-                    instance.msg_c2c_head = c2cHead;
+                global::tencent.im.cs.C2CHead oSC2CHead;oSC2CHead = instance.msg_c2c_head;
+                ProtoBuf.SubItemToken tokenSC2CHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSC2CHead = Read(oSC2CHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSC2CHead, source);
+                if(oSC2CHead != null) {
+                    instance.msg_c2c_head = oSC2CHead;
                 }
                 continue;
             case 9:
@@ -124,12 +126,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.SConnHead sconnHead;sconnHead = instance.msg_sconn_head;
-                ProtoBuf.SubItemToken sconnHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                sconnHead = Read(sconnHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(sconnHeadToken, source);
-                if(sconnHead != null) {
-                    instance.msg_sconn_head = sconnHead;
+                global::tencent.im.cs.SConnHead oSSConnHead;oSSConnHead = instance.msg_sconn_head;
+                ProtoBuf.SubItemToken tokenSSConnHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSSConnHead = Read(oSSConnHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSSConnHead, source);
+                if(oSSConnHead != null) {
+                    instance.msg_sconn_head = oSSConnHead;
                 }
                 continue;
             case 10:
@@ -137,12 +139,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.InstCtrl instCtrl;instCtrl = instance.msg_inst_ctrl;
-                ProtoBuf.SubItemToken instCtrlToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                instCtrl = Read(instCtrl, source);
-                ProtoBuf.ProtoReader.EndSubItem(instCtrlToken, source);
-                if(instCtrl != null) {
-                    instance.msg_inst_ctrl = instCtrl;
+                global::tencent.im.cs.InstCtrl oSInstCtrl;oSInstCtrl = instance.msg_inst_ctrl;
+                ProtoBuf.SubItemToken tokenSInstCtrl = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSInstCtrl = Read(oSInstCtrl, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSInstCtrl, source);
+                if(oSInstCtrl != null) {
+                    instance.msg_inst_ctrl = oSInstCtrl;
                 }
                 continue;
             case 11:
@@ -150,12 +152,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.ServiceHead serviceHead;serviceHead = instance.msg_service_head;
-                ProtoBuf.SubItemToken serviceHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                serviceHead = Read(serviceHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(serviceHeadToken, source);
-                if(serviceHead != null) {
-                    instance.msg_service_head = serviceHead;
+                global::tencent.im.cs.ServiceHead oSServiceHead;oSServiceHead = instance.msg_service_head;
+                ProtoBuf.SubItemToken tokenSServiceHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSServiceHead = Read(oSServiceHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSServiceHead, source);
+                if(oSServiceHead != null) {
+                    instance.msg_service_head = oSServiceHead;
                 }
                 continue;
             case 12:
@@ -163,12 +165,12 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.Head();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.MsgHead msgHead;msgHead = instance.msg_msg_head;
-                ProtoBuf.SubItemToken msgHeadToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                msgHead = Read(msgHead, source);
-                ProtoBuf.ProtoReader.EndSubItem(msgHeadToken, source);
-                if(msgHead != null) {
-                    instance.msg_msg_head = msgHead;
+                global::tencent.im.cs.MsgHead oSMsgHead;oSMsgHead = instance.msg_msg_head;
+                ProtoBuf.SubItemToken tokenSMsgHead = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSMsgHead = Read(oSMsgHead, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenSMsgHead, source);
+                if(oSMsgHead != null) {
+                    instance.msg_msg_head = oSMsgHead;
                 }
                 continue;
             default:
@@ -199,131 +201,131 @@ public sealed partial class PBSerializer : TypeModel {
         // any extra members of a derived type would be lost.
         if(instance.GetType()!=typeof(global::tencent.im.cs.HttpConnHead)) TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.HttpConnHead), instance.GetType());
 
-            ulong uin;uin = instance.uint64_uin;
+            ulong oSuint64_uin;oSuint64_uin = instance.uint64_uin;
             // Zero is the default and is never written. The reader then leaves the field as it
             // was, which is 0 on a fresh object. Zero and absent therefore look the same on the
             // wire.
-            if(uin != default(ulong)) {
+            if(oSuint64_uin != default(ulong)) {
                 // The field 1 header is a single byte: (1 << 3) | 0 = 8.
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt64(uin, dest);
+                ProtoWriter.WriteUInt64(oSuint64_uin, dest);
             }
-            uint command;command = instance.uint32_command;
-            if(command != default(uint)) {
+            uint oSuint32_command;oSuint32_command = instance.uint32_command;
+            if(oSuint32_command != default(uint)) {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(command, dest);
+                ProtoWriter.WriteUInt32(oSuint32_command, dest);
             }
-            uint subCommand;subCommand = instance.uint32_sub_command;
-            if(subCommand != default(uint)) {
+            uint oSuint32_sub_command;oSuint32_sub_command = instance.uint32_sub_command;
+            if(oSuint32_sub_command != default(uint)) {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(subCommand, dest);
+                ProtoWriter.WriteUInt32(oSuint32_sub_command, dest);
             }
-            uint seq;seq = instance.uint32_seq;
-            if(seq != default(uint)) {
+            uint oSuint32_seq;oSuint32_seq = instance.uint32_seq;
+            if(oSuint32_seq != default(uint)) {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(seq, dest);
+                ProtoWriter.WriteUInt32(oSuint32_seq, dest);
             }
-            uint version;version = instance.uint32_version;
-            if(version != default(uint)) {
+            uint oSuint32_version;oSuint32_version = instance.uint32_version;
+            if(oSuint32_version != default(uint)) {
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(version, dest);
+                ProtoWriter.WriteUInt32(oSuint32_version, dest);
             }
-            uint retryTimes;retryTimes = instance.uint32_retry_times;
-            if(retryTimes != default(uint)) {
+            uint oSuint32_retry_times;oSuint32_retry_times = instance.uint32_retry_times;
+            if(oSuint32_retry_times != default(uint)) {
                 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(retryTimes, dest);
+                ProtoWriter.WriteUInt32(oSuint32_retry_times, dest);
             }
-            uint clientType;clientType = instance.uint32_client_type;
-            if(clientType != default(uint)) {
+            uint oSuint32_client_type;oSuint32_client_type = instance.uint32_client_type;
+            if(oSuint32_client_type != default(uint)) {
                 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(clientType, dest);
+                ProtoWriter.WriteUInt32(oSuint32_client_type, dest);
             }
-            uint pubNo;pubNo = instance.uint32_pub_no;
-            if(pubNo != default(uint)) {
+            uint oSuint32_pub_no;oSuint32_pub_no = instance.uint32_pub_no;
+            if(oSuint32_pub_no != default(uint)) {
                 ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(pubNo, dest);
+                ProtoWriter.WriteUInt32(oSuint32_pub_no, dest);
             }
-            uint localId;localId = instance.uint32_local_id;
-            if(localId != default(uint)) {
+            uint oSuint32_local_id;oSuint32_local_id = instance.uint32_local_id;
+            if(oSuint32_local_id != default(uint)) {
                 ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(localId, dest);
+                ProtoWriter.WriteUInt32(oSuint32_local_id, dest);
             }
-            uint timeZone;timeZone = instance.uint32_time_zone;
-            if(timeZone != default(uint)) {
+            uint oSuint32_time_zone;oSuint32_time_zone = instance.uint32_time_zone;
+            if(oSuint32_time_zone != default(uint)) {
                 ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(timeZone, dest);
+                ProtoWriter.WriteUInt32(oSuint32_time_zone, dest);
             }
-            uint clientIp;clientIp = instance.uint32_client_ip;
-            if(clientIp != default(uint)) {
+            uint oSuint32_client_ip;oSuint32_client_ip = instance.uint32_client_ip;
+            if(oSuint32_client_ip != default(uint)) {
                 // Fields 11, 13 and 15 go out as Fixed32, always four bytes. As a varint, a value
                 // with bit 31 set, such as 2147483648, would take five bytes, while 1 would take
                 // one.
                 ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
-                ProtoWriter.WriteUInt32(clientIp, dest);
+                ProtoWriter.WriteUInt32(oSuint32_client_ip, dest);
             }
-            uint clientPort;clientPort = instance.uint32_client_port;
-            if(clientPort != default(uint)) {
+            uint oSuint32_client_port;oSuint32_client_port = instance.uint32_client_port;
+            if(oSuint32_client_port != default(uint)) {
                 ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(clientPort, dest);
+                ProtoWriter.WriteUInt32(oSuint32_client_port, dest);
             }
-            uint qzhttpIp;qzhttpIp = instance.uint32_qzhttp_ip;
-            if(qzhttpIp != default(uint)) {
+            uint oSuint32_qzhttp_ip;oSuint32_qzhttp_ip = instance.uint32_qzhttp_ip;
+            if(oSuint32_qzhttp_ip != default(uint)) {
                 ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, dest);
-                ProtoWriter.WriteUInt32(qzhttpIp, dest);
+                ProtoWriter.WriteUInt32(oSuint32_qzhttp_ip, dest);
             }
-            uint qzhttpPort;qzhttpPort = instance.uint32_qzhttp_port;
-            if(qzhttpPort != default(uint)) {
+            uint oSuint32_qzhttp_port;oSuint32_qzhttp_port = instance.uint32_qzhttp_port;
+            if(oSuint32_qzhttp_port != default(uint)) {
                 ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(qzhttpPort, dest);
+                ProtoWriter.WriteUInt32(oSuint32_qzhttp_port, dest);
             }
-            uint sppIp;sppIp = instance.uint32_spp_ip;
-            if(sppIp != default(uint)) {
+            uint oSuint32_spp_ip;oSuint32_spp_ip = instance.uint32_spp_ip;
+            if(oSuint32_spp_ip != default(uint)) {
                 ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Fixed32, dest);
-                ProtoWriter.WriteUInt32(sppIp, dest);
+                ProtoWriter.WriteUInt32(oSuint32_spp_ip, dest);
             }
-            uint sppPort;sppPort = instance.uint32_spp_port;
-            if(sppPort != default(uint)) {
+            uint oSuint32_spp_port;oSuint32_spp_port = instance.uint32_spp_port;
+            if(oSuint32_spp_port != default(uint)) {
                 // From field 16 on, the tag takes two bytes: (16 << 3) | 0 = 128, which is above
                 // the one-byte varint limit of 127. Field 22 uses (22 << 3) | 2 = 178, which also
                 // takes two bytes.
                 ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(sppPort, dest);
+                ProtoWriter.WriteUInt32(oSuint32_spp_port, dest);
             }
-            uint flag;flag = instance.uint32_flag;
-            if(flag != default(uint)) {
+            uint oSuint32_flag;oSuint32_flag = instance.uint32_flag;
+            if(oSuint32_flag != default(uint)) {
                 ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(flag, dest);
+                ProtoWriter.WriteUInt32(oSuint32_flag, dest);
             }
-            byte[] key;key = instance.bytes_key;
+            byte[] oSbytes_key;oSbytes_key = instance.bytes_key;
             // Only null is skipped. An empty array is still written, as a header followed by a
             // zero length.
-            if(key != null) {
+            if(oSbytes_key != null) {
                 ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, dest);
-                ProtoWriter.WriteBytes(key, dest);
+                ProtoWriter.WriteBytes(oSbytes_key, dest);
             }
-            uint compressType;compressType = instance.uint32_compress_type;
-            if(compressType != default(uint)) {
+            uint oSuint32_compress_type;oSuint32_compress_type = instance.uint32_compress_type;
+            if(oSuint32_compress_type != default(uint)) {
                 ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(compressType, dest);
+                ProtoWriter.WriteUInt32(oSuint32_compress_type, dest);
             }
-            uint originSize;originSize = instance.uint32_origin_size;
-            if(originSize != default(uint)) {
+            uint oSuint32_origin_size;oSuint32_origin_size = instance.uint32_origin_size;
+            if(oSuint32_origin_size != default(uint)) {
                 ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(originSize, dest);
+                ProtoWriter.WriteUInt32(oSuint32_origin_size, dest);
             }
-            uint errorCode;errorCode = instance.uint32_error_code;
-            if(errorCode != default(uint)) {
+            uint oSuint32_error_code;oSuint32_error_code = instance.uint32_error_code;
+            if(oSuint32_error_code != default(uint)) {
                 ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteUInt32(errorCode, dest);
+                ProtoWriter.WriteUInt32(oSuint32_error_code, dest);
             }
-            global::tencent.im.cs.RedirectMsg redirect;redirect = instance.msg_redirect;
-            if(redirect != null) {
+            global::tencent.im.cs.RedirectMsg oSRedirectMsg;oSRedirectMsg = instance.msg_redirect;
+            if(oSRedirectMsg != null) {
                 // The nested message is length-delimited. StartSubItem and EndSubItem must enclose
                 // the nested Write so that its length prefix is produced.
                 ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken redirectToken = ProtoBuf.ProtoWriter.StartSubItem(redirect, dest);
-                Write(redirect, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(redirectToken, dest);
+                ProtoBuf.SubItemToken tokenRedirectMsg = ProtoBuf.ProtoWriter.StartSubItem(oSRedirectMsg, dest);
+                Write(oSRedirectMsg, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(tokenRedirectMsg, dest);
             }
         // Unknown fields kept from an earlier read are appended after the known ones. A read
         // followed by a write therefore carries them through.
@@ -343,70 +345,80 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint64_uin = source.ReadUInt64();
+                ulong oSuint64_uin;oSuint64_uin = source.ReadUInt64();
+                instance.uint64_uin = oSuint64_uin;
                 continue;
             case 2:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_command = source.ReadUInt32();
+                uint oSuint32_command;oSuint32_command = source.ReadUInt32();
+                instance.uint32_command = oSuint32_command;
                 continue;
             case 3:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_sub_command = source.ReadUInt32();
+                uint oSuint32_sub_command;oSuint32_sub_command = source.ReadUInt32();
+                instance.uint32_sub_command = oSuint32_sub_command;
                 continue;
             case 4:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_seq = source.ReadUInt32();
+                uint oSuint32_seq;oSuint32_seq = source.ReadUInt32();
+                instance.uint32_seq = oSuint32_seq;
                 continue;
             case 5:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_version = source.ReadUInt32();
+                uint oSuint32_version;oSuint32_version = source.ReadUInt32();
+                instance.uint32_version = oSuint32_version;
                 continue;
             case 6:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_retry_times = source.ReadUInt32();
+                uint oSuint32_retry_times;oSuint32_retry_times = source.ReadUInt32();
+                instance.uint32_retry_times = oSuint32_retry_times;
                 continue;
             case 7:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_client_type = source.ReadUInt32();
+                uint oSuint32_client_type;oSuint32_client_type = source.ReadUInt32();
+                instance.uint32_client_type = oSuint32_client_type;
                 continue;
             case 8:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_pub_no = source.ReadUInt32();
+                uint oSuint32_pub_no;oSuint32_pub_no = source.ReadUInt32();
+                instance.uint32_pub_no = oSuint32_pub_no;
                 continue;
             case 9:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_local_id = source.ReadUInt32();
+                uint oSuint32_local_id;oSuint32_local_id = source.ReadUInt32();
+                instance.uint32_local_id = oSuint32_local_id;
                 continue;
             case 10:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_time_zone = source.ReadUInt32();
+                uint oSuint32_time_zone;oSuint32_time_zone = source.ReadUInt32();
+                instance.uint32_time_zone = oSuint32_time_zone;
                 continue;
             case 11:
                 if(instance == null) {
@@ -416,49 +428,56 @@ public sealed partial class PBSerializer : TypeModel {
                 // Field 11 is written as Fixed32, but ReadUInt32 follows the wire type in the
                 // field header. A varint-encoded value is therefore accepted here too, and the
                 // same holds for fields 13 and 15.
-                instance.uint32_client_ip = source.ReadUInt32();
+                uint oSuint32_client_ip;oSuint32_client_ip = source.ReadUInt32();
+                instance.uint32_client_ip = oSuint32_client_ip;
                 continue;
             case 12:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_client_port = source.ReadUInt32();
+                uint oSuint32_client_port;oSuint32_client_port = source.ReadUInt32();
+                instance.uint32_client_port = oSuint32_client_port;
                 continue;
             case 13:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_qzhttp_ip = source.ReadUInt32();
+                uint oSuint32_qzhttp_ip;oSuint32_qzhttp_ip = source.ReadUInt32();
+                instance.uint32_qzhttp_ip = oSuint32_qzhttp_ip;
                 continue;
             case 14:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_qzhttp_port = source.ReadUInt32();
+                uint oSuint32_qzhttp_port;oSuint32_qzhttp_port = source.ReadUInt32();
+                instance.uint32_qzhttp_port = oSuint32_qzhttp_port;
                 continue;
             case 15:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_spp_ip = source.ReadUInt32();
+                uint oSuint32_spp_ip;oSuint32_spp_ip = source.ReadUInt32();
+                instance.uint32_spp_ip = oSuint32_spp_ip;
                 continue;
             case 16:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_spp_port = source.ReadUInt32();
+                uint oSuint32_spp_port;oSuint32_spp_port = source.ReadUInt32();
+                instance.uint32_spp_port = oSuint32_spp_port;
                 continue;
             case 17:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_flag = source.ReadUInt32();
+                uint oSuint32_flag;oSuint32_flag = source.ReadUInt32();
+                instance.uint32_flag = oSuint32_flag;
                 continue;
             case 18:
                 if(instance == null) {
@@ -468,9 +487,9 @@ public sealed partial class PBSerializer : TypeModel {
                 // AppendBytes concatenates onto the current bytes_key instead of replacing it.
                 // Reading 5 key bytes into an instance that already holds 3 leaves 8, and a field
                 // 18 that appears twice in one message is joined the same way.
-                byte[] key;key = ProtoReader.AppendBytes(instance.bytes_key, source);
-                if(key != null) {
-                    instance.bytes_key = key;
+                byte[] oSbytes_key;oSbytes_key = ProtoReader.AppendBytes(instance.bytes_key, source);
+                if(oSbytes_key != null) {
+                    instance.bytes_key = oSbytes_key;
                 }
                 continue;
             case 19:
@@ -478,21 +497,24 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_compress_type = source.ReadUInt32();
+                uint oSuint32_compress_type;oSuint32_compress_type = source.ReadUInt32();
+                instance.uint32_compress_type = oSuint32_compress_type;
                 continue;
             case 20:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_origin_size = source.ReadUInt32();
+                uint oSuint32_origin_size;oSuint32_origin_size = source.ReadUInt32();
+                instance.uint32_origin_size = oSuint32_origin_size;
                 continue;
             case 21:
                 if(instance == null) {
                     instance = new global::tencent.im.cs.HttpConnHead();
                     ProtoReader.NoteObject(instance, source);
                 }
-                instance.uint32_error_code = source.ReadUInt32();
+                uint oSuint32_error_code;oSuint32_error_code = source.ReadUInt32();
+                instance.uint32_error_code = oSuint32_error_code;
                 continue;
             case 22:
                 if(instance == null) {
@@ -501,12 +523,12 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 // Redirect data that arrives in more than one field 22 merges into a single
                 // RedirectMsg.
-                global::tencent.im.cs.RedirectMsg redirect;redirect = instance.msg_redirect;
-                ProtoBuf.SubItemToken redirectToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                redirect = Read(redirect, source);
-                ProtoBuf.ProtoReader.EndSubItem(redirectToken, source);
-                if(redirect != null) {
-                    instance.msg_redirect = redirect;
+                global::tencent.im.cs.RedirectMsg oSRedirectMsg;oSRedirectMsg = instance.msg_redirect;
+                ProtoBuf.SubItemToken tokenRedirectMsg = ProtoBuf.ProtoReader.StartSubItem(source);
+                oSRedirectMsg = Read(oSRedirectMsg, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenRedirectMsg, source);
+                if(oSRedirectMsg != null) {
+                    instance.msg_redirect = oSRedirectMsg;
                 }
                 continue;
             default:
@@ -565,35 +587,35 @@ public sealed partial class PBSerializer : TypeModel {
     {
         if(instance.GetType()!=typeof(global::tencent.im.cs.InstCtrl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.InstCtrl), instance.GetType());
 
-            List<global::tencent.im.cs.InstInfo> sendToInst;sendToInst = instance.rpt_msg_send_to_inst;
+            List<global::tencent.im.cs.InstInfo> oSrpt_msg_send_to_inst;oSrpt_msg_send_to_inst = instance.rpt_msg_send_to_inst;
             // The repeated field is written unpacked, so each element gets its own
             // length-delimited header with field 1; a list of 3 writes three headers. An empty
             // list writes nothing, just like null, so the reader cannot tell the two apart.
-            if(sendToInst != null) {
-                foreach (global::tencent.im.cs.InstInfo item in sendToInst) {
+            if(oSrpt_msg_send_to_inst != null) {
+                foreach (global::tencent.im.cs.InstInfo elemn in oSrpt_msg_send_to_inst) {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                    ProtoBuf.SubItemToken tokeninsts = ProtoBuf.ProtoWriter.StartSubItem(elemn, dest);
+                    Write(elemn, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(tokeninsts, dest);
                 }
             }
-            List<global::tencent.im.cs.InstInfo> excludeInst;excludeInst = instance.rpt_msg_exclude_inst;
-            if(excludeInst != null) {
-                foreach (global::tencent.im.cs.InstInfo item in excludeInst) {
+            List<global::tencent.im.cs.InstInfo> oSrpt_msg_exclude_inst;oSrpt_msg_exclude_inst = instance.rpt_msg_exclude_inst;
+            if(oSrpt_msg_exclude_inst != null) {
+                foreach (global::tencent.im.cs.InstInfo elemn in oSrpt_msg_exclude_inst) {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-                    Write(item, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                    ProtoBuf.SubItemToken tokeninsts = ProtoBuf.ProtoWriter.StartSubItem(elemn, dest);
+                    Write(elemn, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(tokeninsts, dest);
                 }
             }
             // The singular sender field is written only when set. On read it merges into any
             // existing value.
-            global::tencent.im.cs.InstInfo fromInst;fromInst = instance.msg_from_inst;
-            if(fromInst != null) {
+            global::tencent.im.cs.InstInfo oSInstInfo;oSInstInfo = instance.msg_from_inst;
+            if(oSInstInfo != null) {
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken fromInstToken = ProtoBuf.ProtoWriter.StartSubItem(fromInst, dest);
-                Write(fromInst, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(fromInstToken, dest);
+                ProtoBuf.SubItemToken tokenInstInfo = ProtoBuf.ProtoWriter.StartSubItem(oSInstInfo, dest);
+                Write(oSInstInfo, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(tokenInstInfo, dest);
             }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -614,19 +636,20 @@ public sealed partial class PBSerializer : TypeModel {
                 // Elements are appended and the list is never cleared. An instance that already
                 // holds 2 elements and then reads 3 ends with 5. An occurrence of field 1 that is
                 // not consecutive comes back through this case and appends again.
-                List<global::tencent.im.cs.InstInfo> sendToInst;sendToInst = instance.rpt_msg_send_to_inst;
-                if(sendToInst == null) {instance.rpt_msg_send_to_inst = sendToInst = new List<global::tencent.im.cs.InstInfo>();}
+                List<global::tencent.im.cs.InstInfo> oSrpt_msg_send_to_inst;oSrpt_msg_send_to_inst = instance.rpt_msg_send_to_inst;
+                if(oSrpt_msg_send_to_inst == null) {instance.rpt_msg_send_to_inst = oSrpt_msg_send_to_inst = new List<global::tencent.im.cs.InstInfo>();}
                 // The field number is kept so the do/while can take consecutive elements of this
                 // field without going back through the switch. TryReadFieldHeader consumes the
                 // next header only when it carries this same number.
-                int sendToInstFieldNumber = source.FieldNumber;
+                int tagRArpt_msg_send_to_inst = source.FieldNumber;
                 do { 
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                    List<global::tencent.im.cs.InstInfo> oSrpt_msg_send_to_instAdd = oSrpt_msg_send_to_inst;
+                    ProtoBuf.SubItemToken tokenoSrpt_msg_send_to_inst = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Each element is read into a fresh InstInfo because null is passed. Singular
                     // sub-messages instead merge into the value they already hold.
-                    sendToInst.Add(Read((global::tencent.im.cs.InstInfo)null, source));
-                    ProtoBuf.ProtoReader.EndSubItem(token, source);
-                } while (source.TryReadFieldHeader(sendToInstFieldNumber));
+                    oSrpt_msg_send_to_instAdd.Add(Read((global::tencent.im.cs.InstInfo)null, source));
+                    ProtoBuf.ProtoReader.EndSubItem(tokenoSrpt_msg_send_to_inst, source);
+                } while (source.TryReadFieldHeader(tagRArpt_msg_send_to_inst));
 
                 continue;
             case 2:
@@ -634,14 +657,15 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.InstCtrl();
                     ProtoReader.NoteObject(instance, source);
                 }
-                List<global::tencent.im.cs.InstInfo> excludeInst;excludeInst = instance.rpt_msg_exclude_inst;
-                if(excludeInst == null) {instance.rpt_msg_exclude_inst = excludeInst = new List<global::tencent.im.cs.InstInfo>();}
-                int excludeInstFieldNumber = source.FieldNumber;
+                List<global::tencent.im.cs.InstInfo> oSrpt_msg_exclude_inst;oSrpt_msg_exclude_inst = instance.rpt_msg_exclude_inst;
+                if(oSrpt_msg_exclude_inst == null) {instance.rpt_msg_exclude_inst = oSrpt_msg_exclude_inst = new List<global::tencent.im.cs.InstInfo>();}
+                int tagRArpt_msg_exclude_inst = source.FieldNumber;
                 do { 
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    excludeInst.Add(Read((global::tencent.im.cs.InstInfo)null, source));
-                    ProtoBuf.ProtoReader.EndSubItem(token, source);
-                } while (source.TryReadFieldHeader(excludeInstFieldNumber));
+                    List<global::tencent.im.cs.InstInfo> oSrpt_msg_exclude_instAdd = oSrpt_msg_exclude_inst;
+                    ProtoBuf.SubItemToken tokenoSrpt_msg_exclude_inst = ProtoBuf.ProtoReader.StartSubItem(source);
+                    oSrpt_msg_exclude_instAdd.Add(Read((global::tencent.im.cs.InstInfo)null, source));
+                    ProtoBuf.ProtoReader.EndSubItem(tokenoSrpt_msg_exclude_inst, source);
+                } while (source.TryReadFieldHeader(tagRArpt_msg_exclude_inst));
 
                 continue;
             case 3:
@@ -649,14 +673,14 @@ public sealed partial class PBSerializer : TypeModel {
                     instance = new global::tencent.im.cs.InstCtrl();
                     ProtoReader.NoteObject(instance, source);
                 }
-                global::tencent.im.cs.InstInfo fromInst;fromInst = instance.msg_from_inst;
-                ProtoBuf.SubItemToken fromInstToken = ProtoBuf.ProtoReader.StartSubItem(source);
+                global::tencent.im.cs.InstInfo oSInstInfo;oSInstInfo = instance.msg_from_inst;
+                ProtoBuf.SubItemToken tokenInstInfo = ProtoBuf.ProtoReader.StartSubItem(source);
                 // If field 3 appears more than once, the later occurrence merges into the same
                 // InstInfo.
-                fromInst = Read(fromInst, source);
-                ProtoBuf.ProtoReader.EndSubItem(fromInstToken, source);
-                if(fromInst != null) {
-                    instance.msg_from_inst = fromInst;
+                oSInstInfo = Read(oSInstInfo, source);
+                ProtoBuf.ProtoReader.EndSubItem(tokenInstInfo, source);
+                if(oSInstInfo != null) {
+                    instance.msg_from_inst = oSInstInfo;
                 }
                 continue;
             default:

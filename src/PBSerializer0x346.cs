@@ -106,13 +106,14 @@ public sealed partial class PBSerializer {
 					// lands in the same list and any other field falls back to the outer switch.
 					int fieldNumber = reader.FieldNumber;
 					do {
+						global::System.Collections.Generic.List<tencent.im.cs.cmd0x346.FileInfo> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader: reader);
 						// Each FileInfo is read as a fresh object inside its own length-delimited
 						// sub-item; EndSubItem then checks that exactly the declared length was
 						// consumed.
 						tencent.im.cs.cmd0x346.FileInfo fileInfo = Read((tencent.im.cs.cmd0x346.FileInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token: token, reader: reader);
-						list.Add(fileInfo);
+						target.Add(fileInfo);
 					} while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
 				// Any unrecognised field number is kept as extension data instead of being

@@ -20,33 +20,37 @@ public sealed partial class PBSerializer : TypeModel {
                             // an instance the caller supplied, so reading into an existing object
                             // merges into it.
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.MsgType0x210();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.MsgType0x210 newLocal = new global::msf.msgcomm.MsgType0x210();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
-                            instance.sub_msg_type = source.ReadUInt32();
+                            uint num2 = source.ReadUInt32();
+                            instance.sub_msg_type = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.MsgType0x210();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.MsgType0x210 newLocal2 = new global::msf.msgcomm.MsgType0x210();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
                             // AppendBytes adds the incoming bytes to the end of any array already
                             // in msg_content. Two occurrences of field 2 therefore produce one
                             // concatenated array; they do not replace each other. For example, 3
                             // bytes followed by 4 bytes gives a 7-byte array.
-                            byte[] msgContent = ProtoBuf.ProtoReader.AppendBytes(instance.msg_content, source);
-                            if (msgContent != null) {
-                                instance.msg_content = msgContent;
+                            byte[] bufferArray = ProtoBuf.ProtoReader.AppendBytes(instance.msg_content, source);
+                            if (bufferArray != null) {
+                                instance.msg_content = bufferArray;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.MsgType0x210();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal3 =  new global::msf.msgcomm.MsgType0x210();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
+                                instance = newLocal3;
                             }
                             // Fields other than 1 and 2 are stored as extension data, so they
                             // survive a later write.
@@ -59,8 +63,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Zero-length input still yields a fresh, non-null MsgType0x210 with default members.
             if (instance == null) {
-                instance = new global::msf.msgcomm.MsgType0x210();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgcomm.MsgType0x210 newLocal4 = new global::msf.msgcomm.MsgType0x210();
+                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                instance = newLocal4;
             }
             return instance;
     }
@@ -79,72 +84,72 @@ public sealed partial class PBSerializer : TypeModel {
         }
         // A zero value is not written at all, so a reader cannot tell "set to 0" from "never set".
         // Both come back as 0, which is the proto3-style default.
-        uint resId = instance.res_id;
-        if ((resId != 0u)) {
+        uint num = instance.res_id;
+        if ((num != 0u)) {
             // The header is a single varint holding (field << 3) | wire type. For field 1 with
             // Variant (0), that is 1 << 3 | 0 = 8, one byte.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(resId, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
-        string pkgName = instance.pkg_name;
+        string str = instance.pkg_name;
         // Null and empty strings are both left out. After a round trip an empty string comes back
         // as whatever the fresh instance holds, not necessarily "".
-        if (((pkgName != null) 
-                    && (pkgName != ""))) {
+        if (((str != null) 
+                    && (str != ""))) {
             // String is wire type 2, length-delimited. For field 2 the header is 2 << 3 | 2 = 18,
             // followed by the UTF-8 byte count and then the bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(pkgName, dest);
+            ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
-        uint newVer = instance.new_ver;
-        if ((newVer != 0u)) {
+        uint num2 = instance.new_ver;
+        if ((num2 != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(newVer, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num2, dest);
         }
-        uint resType = instance.res_type;
-        if ((resType != 0u)) {
+        uint num3 = instance.res_type;
+        if ((num3 != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(resType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
         }
-        uint lanType = instance.lan_type;
-        if ((lanType != 0u)) {
+        uint num4 = instance.lan_type;
+        if ((num4 != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(lanType, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
         }
-        uint priority = instance.priority;
-        if ((priority != 0u)) {
+        uint num5 = instance.priority;
+        if ((num5 != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(priority, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num5, dest);
         }
-        string resName = instance.res_name;
-        if (((resName != null) 
-                    && (resName != ""))) {
+        string str2 = instance.res_name;
+        if (((str2 != null) 
+                    && (str2 != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(resName, dest);
+            ProtoBuf.ProtoWriter.WriteString(str2, dest);
         }
-        string resDesc = instance.res_desc;
-        if (((resDesc != null) 
-                    && (resDesc != ""))) {
+        string str3 = instance.res_desc;
+        if (((str3 != null) 
+                    && (str3 != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(resDesc, dest);
+            ProtoBuf.ProtoWriter.WriteString(str3, dest);
         }
-        string resUrlBig = instance.res_url_big;
-        if (((resUrlBig != null) 
-                    && (resUrlBig != ""))) {
+        string str4 = instance.res_url_big;
+        if (((str4 != null) 
+                    && (str4 != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(resUrlBig, dest);
+            ProtoBuf.ProtoWriter.WriteString(str4, dest);
         }
-        string resUrlSmall = instance.res_url_small;
-        if (((resUrlSmall != null) 
-                    && (resUrlSmall != ""))) {
+        string str5 = instance.res_url_small;
+        if (((str5 != null) 
+                    && (str5 != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(resUrlSmall, dest);
+            ProtoBuf.ProtoWriter.WriteString(str5, dest);
         }
-        string resConf = instance.res_conf;
-        if (((resConf != null) 
-                    && (resConf != ""))) {
+        string str6 = instance.res_conf;
+        if (((str6 != null) 
+                    && (str6 != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(resConf, dest);
+            ProtoBuf.ProtoWriter.WriteString(str6, dest);
         }
         // Unknown fields captured by AppendExtensionData during Read are written back here, after
         // the known ones. This lets a message pass through this code without dropping fields added
@@ -161,7 +166,8 @@ public sealed partial class PBSerializer : TypeModel {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 {
-                    string text;
+                    uint num2;
+                    string text1;
                     switch (num) {
                         case 1:
                         {
@@ -169,122 +175,138 @@ public sealed partial class PBSerializer : TypeModel {
                             // when the caller passed one in. In that case the fields are merged
                             // into the caller's object instead.
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
+                                global::msf.msgcomm.PluginInfo newLocal4 = new global::msf.msgcomm.PluginInfo();
                                 // NoteObject registers the new object with the reader as soon as
                                 // it exists. This has to happen before any nested reads, so that
                                 // reference tracking in the reader can resolve it.
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                                instance = newLocal4;
                             }
-                            instance.res_id = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.res_id = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal5 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
+                                instance = newLocal5;
                             }
-                            text = source.ReadString();
+                            text1 = source.ReadString();
                             // ReadString does not normally return null. The check keeps any
                             // existing value on the instance rather than overwriting it with null.
-                            if ((text != null)) {
-                                instance.pkg_name = text;
+                            if ((text1 != null)) {
+                                instance.pkg_name = text1;
                             }
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal6 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
+                                instance = newLocal6;
                             }
-                            instance.new_ver = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.new_ver = num2;
                             break;
                         }
                         case 4:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal7 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal7, source);
+                                instance = newLocal7;
                             }
-                            instance.res_type = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.res_type = num2;
                             break;
                         }
                         case 5:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal8 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal8, source);
+                                instance = newLocal8;
                             }
-                            instance.lan_type = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.lan_type = num2;
                             break;
                         }
                         case 6:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal9 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal9, source);
+                                instance = newLocal9;
                             }
-                            instance.priority = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.priority = num2;
                             break;
                         }
                         case 7:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal10 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal10, source);
+                                instance = newLocal10;
                             }
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.res_name = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.res_name = text1;
                             }
                             break;
                         }
                         case 8:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal11 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal11, source);
+                                instance = newLocal11;
                             }
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.res_desc = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.res_desc = text1;
                             }
                             break;
                         }
                         case 9:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal12 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal12, source);
+                                instance = newLocal12;
                             }
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.res_url_big = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.res_url_big = text1;
                             }
                             break;
                         }
                         case 10:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal13 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal13, source);
+                                instance = newLocal13;
                             }
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.res_url_small = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.res_url_small = text1;
                             }
                             break;
                         }
                         case 11:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.PluginInfo newLocal14 = new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal14, source);
+                                instance = newLocal14;
                             }
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.res_conf = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.res_conf = text1;
                             }
                             break;
                         }
@@ -293,8 +315,9 @@ public sealed partial class PBSerializer : TypeModel {
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.PluginInfo();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal15 =  new global::msf.msgcomm.PluginInfo();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal15, source);
+                                instance = newLocal15;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -306,8 +329,9 @@ public sealed partial class PBSerializer : TypeModel {
             // An empty message has no fields at all, so no case ran. Creating the object here
             // means Read never returns null, even for zero input bytes.
             if (instance == null) {                
-                instance = new global::msf.msgcomm.PluginInfo();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgcomm.PluginInfo newLocal16 = new global::msf.msgcomm.PluginInfo();
+                ProtoBuf.ProtoReader.NoteObject(newLocal16, source);
+                instance = newLocal16;
             }
             return instance;
     }
@@ -322,19 +346,19 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgcomm.Uin2Nick))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgcomm.Uin2Nick), instance.GetType());
         }
-        ulong uin = instance.uint64_uin;
+        ulong num = instance.uint64_uin;
         // A number of 0 is omitted. A varint takes one byte for each 7 bits of payload, so a
         // 64-bit value uses 1 to 10 bytes; 300, for example, takes 2.
-        if ((uin != 0uL)) {
+        if ((num != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(uin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        string nick = instance.str_nick;
+        string str = instance.str_nick;
         // Null and empty nicknames are both skipped on the wire.
-        if (((nick != null) 
-                    && (nick != ""))) {
+        if (((str != null) 
+                    && (str != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(nick, dest);
+            ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -351,29 +375,33 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.Uin2Nick();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.Uin2Nick newLocal = new global::msf.msgcomm.Uin2Nick();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
-                            instance.uint64_uin = source.ReadUInt64();
+                            ulong num2 = source.ReadUInt64();
+                            instance.uint64_uin = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.Uin2Nick();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.Uin2Nick newLocal2 = new global::msf.msgcomm.Uin2Nick();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
-                            string nick = source.ReadString();
-                            if ((nick != null)) {
-                                instance.str_nick = nick;
+                            string text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.str_nick = text1;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.Uin2Nick();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal3 = new global::msf.msgcomm.Uin2Nick();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
+                                instance = newLocal3;
                             }
                             // Unknown fields are preserved for re-emission by Write.
                             source.AppendExtensionData(instance);
@@ -385,8 +413,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Guarantees a non-null result for an empty payload.
             if (instance == null) {
-                instance = new global::msf.msgcomm.Uin2Nick();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgcomm.Uin2Nick newLocal4 = new global::msf.msgcomm.Uin2Nick();
+                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                instance = newLocal4;
             }
             return instance;
     }
@@ -399,49 +428,49 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgcomm.UinPairMsg))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgcomm.UinPairMsg), instance.GetType());
         }
-        uint lastReadTime = instance.last_read_time;
+        uint num = instance.last_read_time;
         // A zero last_read_time is omitted like every other zero scalar. Readers must therefore
         // treat 0 as the value for "absent".
-        if ((lastReadTime != 0u)) {
+        if ((num != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(lastReadTime, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
         }
-        ulong peerUin = instance.peer_uin;
-        if ((peerUin != 0uL)) {
+        ulong num2 = instance.peer_uin;
+        if ((num2 != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(peerUin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
         }
-        uint msgCompleted = instance.msg_completed;
-        if ((msgCompleted != 0u)) {
+        uint num3 = instance.msg_completed;
+        if ((num3 != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(msgCompleted, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
         }
-        global::System.Collections.Generic.List<global::msf.msgcomm.Msg> msgList = instance.msg;
+        global::System.Collections.Generic.List<global::msf.msgcomm.Msg> list1 = instance.msg;
         // A null list writes nothing, and so does an empty list. The two cannot be told apart
         // after a round trip.
-        if ((msgList != null)) {
-            global::System.Collections.Generic.List<global::msf.msgcomm.Msg>.Enumerator enumerator = msgList.GetEnumerator();
-            while (enumerator.MoveNext()) {
+        if ((list1 != null)) {
+            global::System.Collections.Generic.List<global::msf.msgcomm.Msg>.Enumerator enumerator3 = list1.GetEnumerator();
+            while (enumerator3.MoveNext()) {
                 {
-                    global::msf.msgcomm.Msg msg = enumerator.Current;
+                    global::msf.msgcomm.Msg instance2 = enumerator3.Current;
                     // Each element gets its own field-4 header with wire type 2. Repeated messages
                     // are never packed. The header byte is 4 << 3 | 2 = 34.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix, and EndSubItem fills it in once the
                     // nested Msg has been written. The two calls must stay paired around the
                     // element write.
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(msg, dest);
+                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(instance2, dest);
                     // The nested write applies the same exact-type check to each Msg element.
-                    Write(msg, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                    Write(instance2, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
                 }
                 continue;
             }
         }
-        uint unreadMsgNum = instance.unread_msg_num;
-        if ((unreadMsgNum != 0u)) {
+        uint num4 = instance.unread_msg_num;
+        if ((num4 != 0u)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(unreadMsgNum, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(num4, dest);
         }
         // Unknown fields come last, after the repeated list.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -455,60 +484,69 @@ public sealed partial class PBSerializer : TypeModel {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 {
+                    uint num2;
                     switch (num) {
                         case 1:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.UinPairMsg newLocal = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
-                            instance.last_read_time = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.last_read_time = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.UinPairMsg newLocal2 = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
-                            instance.peer_uin = source.ReadUInt64();
+                            ulong num3 = source.ReadUInt64();
+                            instance.peer_uin = num3;
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.UinPairMsg newLocal3 = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
+                                instance = newLocal3;
                             }
-                            instance.msg_completed = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.msg_completed = num2;
                             break;
                         }
                         case 4:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.UinPairMsg newLocal4 = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                                instance = newLocal4;
                             }
                             // Elements are added to the list already on the instance, so reading
                             // into an existing object extends its batch rather than replacing it.
-                            global::System.Collections.Generic.List<global::msf.msgcomm.Msg> msgList = instance.msg;
-                            if ((msgList == null)) {
-                                instance.msg = msgList = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
+                            global::System.Collections.Generic.List<global::msf.msgcomm.Msg> lsttempVar1 = instance.msg;
+                            if ((lsttempVar1 == null)) {
+                                instance.msg = lsttempVar1 = new global::System.Collections.Generic.List<global::msf.msgcomm.Msg>();
                             }
                             // The current field number is remembered so the loop below can keep
                             // consuming adjacent field-4 entries without going back through the
                             // switch.
                             int expectedField4 = source.FieldNumber;
                             do {
+                                global::System.Collections.Generic.List<global::msf.msgcomm.Msg> list2 = lsttempVar1;
                                 // Each element is length-delimited. StartSubItem limits the nested
                                 // read to that length, and EndSubItem checks that it was consumed
                                 // exactly.
-                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Passing null makes the nested Read build a fresh Msg for every
                                 // element. Without it, elements would merge into a shared object.
                                 global::msf.msgcomm.Msg msg = Read((global::msf.msgcomm.Msg)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(token, source);
-                                msgList.Add(msg);
+                                ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                                list2.Add(msg);
                             }
                             while ((source.TryReadFieldHeader(expectedField4) == true));
                             break;
@@ -516,17 +554,20 @@ public sealed partial class PBSerializer : TypeModel {
                         case 5:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgcomm.UinPairMsg newLocal5 = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
+                                instance = newLocal5;
                             }
-                            instance.unread_msg_num = source.ReadUInt32();
+                            num2 = source.ReadUInt32();
+                            instance.unread_msg_num = num2;
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgcomm.UinPairMsg();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal6 = new global::msf.msgcomm.UinPairMsg();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
+                                instance = newLocal6;
                             }
                             // Unknown fields are stored so they survive a re-write.
                             source.AppendExtensionData(instance);
@@ -538,8 +579,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // An empty batch payload still produces a non-null UinPairMsg.
             if (instance == null) {
-                instance = new global::msf.msgcomm.UinPairMsg();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgcomm.UinPairMsg newLocal7 = new global::msf.msgcomm.UinPairMsg();
+                ProtoBuf.ProtoReader.NoteObject(newLocal7, source);
+                instance = newLocal7;
             }
             return instance;
     }
@@ -553,24 +595,24 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.AccostTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.AccostTmp), instance.GetType());
         }
-        ulong toUin = instance.to_uin;
-        if ((toUin != 0uL)) {
+        ulong num = instance.to_uin;
+        if ((num != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        byte[] sig = instance.sig;
+        byte[] bufferArray = instance.sig;
         // Unlike strings, a byte array is skipped only when it is null. An empty array is still
         // written as field 2 with length 0, so after a round trip "empty" and "absent" stay
         // distinct.
-        if ((sig != null)) {
+        if ((bufferArray != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
         }
-        bool reply = instance.reply;
+        bool flag = instance.reply;
         // false is the default and is omitted. Only true is written, as the single varint byte 1.
-        if ((reply != false)) {
+        if ((flag != false)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(reply, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -587,41 +629,47 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AccostTmp newLocal = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
-                            instance.to_uin = source.ReadUInt64();
+                            ulong num2 = source.ReadUInt64();
+                            instance.to_uin = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AccostTmp newLocal2 = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
                             // Repeated field 2 occurrences are joined onto the existing sig bytes;
                             // a later one does not replace an earlier one.
-                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((sig != null)) {
-                                instance.sig = sig;
+                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((bufferArray1 != null)) {
+                                instance.sig = bufferArray1;
                             }
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AccostTmp newLocal3 = new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
+                                instance = newLocal3;
                             }
                             // Any non-zero varint counts as true.
-                            instance.reply = source.ReadBoolean();
+                            bool flag1 = source.ReadBoolean();
+                            instance.reply = flag1;
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AccostTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal4 =  new global::msf.msgsvc.AccostTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                                instance = newLocal4;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -632,8 +680,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // An empty payload yields a default AccostTmp rather than null.
             if (instance == null) {
-                instance = new global::msf.msgsvc.AccostTmp();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgsvc.AccostTmp newLocal5 = new global::msf.msgsvc.AccostTmp();
+                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
+                instance = newLocal5;
             }
             return instance;
     }
@@ -646,29 +695,29 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.AddressListTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.AddressListTmp), instance.GetType());
         }
-        string fromPhone = instance.from_phone;
+        string str = instance.from_phone;
         // Null and empty phone strings are both omitted.
-        if (((fromPhone != null) 
-                    && (fromPhone != ""))) {
+        if (((str != null) 
+                    && (str != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(fromPhone, dest);
+            ProtoBuf.ProtoWriter.WriteString(str, dest);
         }
-        string toPhone = instance.to_phone;
-        if (((toPhone != null) 
-                    && (toPhone != ""))) {
+        string str2 = instance.to_phone;
+        if (((str2 != null) 
+                    && (str2 != ""))) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(toPhone, dest);
+            ProtoBuf.ProtoWriter.WriteString(str2, dest);
         }
-        ulong toUin = instance.to_uin;
-        if ((toUin != 0uL)) {
+        ulong num = instance.to_uin;
+        if ((num != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        byte[] sig = instance.sig;
+        byte[] bufferArray = instance.sig;
         // The signature is written whenever it is non-null, including when it has zero length.
-        if ((sig != null)) {
+        if ((bufferArray != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
         }
         // Preserved unknown fields follow the four known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -682,62 +731,68 @@ public sealed partial class PBSerializer : TypeModel {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 {
-                    string text;
+                    string text1;
                     switch (num) {
                         case 1:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AddressListTmp newLocal = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
                             // The string local is shared by cases 1 and 2; each case assigns it
                             // before use.
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.from_phone = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.from_phone = text1;
                             }
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AddressListTmp newLocal2 = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
-                            text = source.ReadString();
-                            if ((text != null)) {
-                                instance.to_phone = text;
+                            text1 = source.ReadString();
+                            if ((text1 != null)) {
+                                instance.to_phone = text1;
                             }
                             break;
                         }
                         case 3:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AddressListTmp newLocal3 = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
+                                instance = newLocal3;
                             }
-                            instance.to_uin = source.ReadUInt64();
+                            ulong num2 = source.ReadUInt64();
+                            instance.to_uin = num2;
                             break;
                         }
                         case 4:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AddressListTmp newLocal4 = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                                instance = newLocal4;
                             }
                             // A repeated signature field is concatenated onto any sig already
                             // present.
-                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((sig != null)) {
-                                instance.sig = sig;
+                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((bufferArray1 != null)) {
+                                instance.sig = bufferArray1;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AddressListTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal5 = new global::msf.msgsvc.AddressListTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
+                                instance = newLocal5;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -748,8 +803,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Never returns null, even for zero input bytes.
             if (instance == null) {
-                instance = new global::msf.msgsvc.AddressListTmp();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgsvc.AddressListTmp newLocal6 = new global::msf.msgsvc.AddressListTmp();
+                ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
+                instance = newLocal6;
             }
             return instance;
     }
@@ -762,16 +818,16 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.AuthTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.AuthTmp), instance.GetType());
         }
-        ulong toUin = instance.to_uin;
-        if ((toUin != 0uL)) {
+        ulong num = instance.to_uin;
+        if ((num != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        byte[] sig = instance.sig;
+        byte[] bufferArray = instance.sig;
         // Only a null signature is skipped; an empty array is still emitted with length 0.
-        if ((sig != null)) {
+        if ((bufferArray != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -787,32 +843,36 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AuthTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AuthTmp newLocal = new global::msf.msgsvc.AuthTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
-                            instance.to_uin = source.ReadUInt64();
+                            ulong num2 = source.ReadUInt64();
+                            instance.to_uin = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AuthTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.AuthTmp newLocal2 = new global::msf.msgsvc.AuthTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
                             // AppendBytes extends the existing sig bytes. Reading into an instance
                             // that already holds a signature therefore yields old bytes followed
                             // by new ones.
-                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((sig != null)) {
-                                instance.sig = sig;
+                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((bufferArray1 != null)) {
+                                instance.sig = bufferArray1;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.AuthTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal3 = new global::msf.msgsvc.AuthTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
+                                instance = newLocal3;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -823,8 +883,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // A default instance is returned when the payload has no fields.
             if (instance == null) {
-                instance = new global::msf.msgsvc.AuthTmp();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgsvc.AuthTmp newLocal4 = new global::msf.msgsvc.AuthTmp();
+                ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
+                instance = newLocal4;
             }
             return instance;
     }
@@ -837,16 +898,16 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.BsnsTmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.BsnsTmp), instance.GetType());
         }
-        ulong toUin = instance.to_uin;
-        if ((toUin != 0uL)) {
+        ulong num = instance.to_uin;
+        if ((num != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        byte[] sig = instance.sig;
+        byte[] bufferArray = instance.sig;
         // An empty signature array is written with length 0; null is omitted.
-        if ((sig != null)) {
+        if ((bufferArray != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -862,31 +923,35 @@ public sealed partial class PBSerializer : TypeModel {
                         case 1:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.BsnsTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.BsnsTmp newLocal = new global::msf.msgsvc.BsnsTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal, source);
+                                instance = newLocal;
                             }
-                            instance.to_uin = source.ReadUInt64();
+                            ulong num2 = source.ReadUInt64();
+                            instance.to_uin = num2;
                             break;
                         }
                         case 2:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.BsnsTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                global::msf.msgsvc.BsnsTmp newLocal2 = new global::msf.msgsvc.BsnsTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
+                                instance = newLocal2;
                             }
                             // Repeated occurrences of field 2 are concatenated rather than
                             // replaced.
-                            byte[] sig = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
-                            if ((sig != null)) {
-                                instance.sig = sig;
+                            byte[] bufferArray1 = ProtoBuf.ProtoReader.AppendBytes(instance.sig, source);
+                            if ((bufferArray1 != null)) {
+                                instance.sig = bufferArray1;
                             }
                             break;
                         }
                         default:
                         {
                             if (instance == null) {
-                                instance = new global::msf.msgsvc.BsnsTmp();
-                                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                                var newLocal_0 = new global::msf.msgsvc.BsnsTmp();
+                                ProtoBuf.ProtoReader.NoteObject(newLocal_0, source);
+                                instance = newLocal_0;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -897,8 +962,9 @@ public sealed partial class PBSerializer : TypeModel {
             }
             // Guarantees a non-null result for empty input.
             if (instance == null) {
-                instance = new global::msf.msgsvc.BsnsTmp();
-                ProtoBuf.ProtoReader.NoteObject(instance, source);
+                global::msf.msgsvc.BsnsTmp newLocal_1 = new global::msf.msgsvc.BsnsTmp();
+                ProtoBuf.ProtoReader.NoteObject(newLocal_1, source);
+                instance = newLocal_1;
             }
             return instance;
     }
@@ -911,21 +977,21 @@ public sealed partial class PBSerializer : TypeModel {
         if ((instance.GetType() != typeof(global::msf.msgsvc.BusinessWPATmp))) {
             ThrowUnexpectedSubtype(typeof(global::msf.msgsvc.BusinessWPATmp), instance.GetType());
         }
-        ulong toUin = instance.to_uin;
-        if ((toUin != 0uL)) {
+        ulong num = instance.to_uin;
+        if ((num != 0uL)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(toUin, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
         }
-        byte[] sig = instance.sig;
-        if ((sig != null)) {
+        byte[] bufferArray = instance.sig;
+        if ((bufferArray != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sig, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(bufferArray, dest);
         }
-        byte[] sigt = instance.sigt;
+        byte[] bufferArray2 = instance.sigt;
         // sigt follows the same rule as sig: an empty array is emitted and only null is skipped.
-        if ((sigt != null)) {
+        if ((bufferArray2 != null)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteBytes(sigt, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(bufferArray2, dest);
         }
         // Unknown fields captured on read are re-emitted after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -22,8 +22,8 @@ public sealed partial class PBSerializer : TypeModel {
 			case 2 : return Read((group_feeds.GroupFeedsMessage.MessageContent)value, source);
 			// Enum keys go through small helpers instead of an inline cast. Unboxing null to a
 			// value type throws, so the null check has to come before the cast.
-			case 3 : return ReadContentType(value, source);
-			case 4 : return ReadMessageType(value, source);
+			case 3 : return _3(value, source);
+			case 4 : return _4(value, source);
 			case 5 : return Read((group_feeds.GroupFeedsMessage.Vote)value, source);
 			case 6 : return Read((group_feeds.GroupFeedsMessage.VoteRecord)value, source);
 			case 7 : return Read((group_feeds.GroupFeedsMessage.VoteStatistic)value, source);
@@ -34,7 +34,7 @@ public sealed partial class PBSerializer : TypeModel {
 			case 12 : return Read((msf.msgcomm.GroupInfo)value, source);
 			case 13 : return Read((msf.msgcomm.Msg)value, source);
 			case 14 : return Read((msf.msgcomm.MsgHead)value, source);
-			case 15 : return ReadMsgSyncFlag(value, source);
+			case 15 : return _15(value, source);
 			case 16 : return Read((msf.msgcomm.MsgType0x210)value, source);
 			case 17 : return Read((msf.msgcomm.PluginInfo)value, source);
 			case 18 : return Read((msf.msgcomm.Uin2Nick)value, source);
@@ -49,7 +49,7 @@ public sealed partial class PBSerializer : TypeModel {
 			case 27 : return Read((msf.msgsvc.DisTmp)value, source);
 			case 28 : return Read((msf.msgsvc.Grp)value, source);
 			case 29 : return Read((msf.msgsvc.GrpTmp)value, source);
-			case 30 : return ReadMsgFilter(value, source);
+			case 30 : return _30(value, source);
 			case 31 : return Read((msf.msgsvc.PbBindUinGetMsgReq)value, source);
 			case 32 : return Read((msf.msgsvc.PbBindUinMsgReadedConfirmReq)value, source);
 			case 33 : return Read((msf.msgsvc.PbBindUinMsgReadedConfirmResp)value, source);
@@ -98,7 +98,7 @@ public sealed partial class PBSerializer : TypeModel {
 			case 76 : return Read((tencent.im.c2c.msgtype0xa6.submsgtype0xc1.MsgBody)value, source);
 			case 77 : return Read((tencent.im.c2c.msgtype0xa6.submsgtype0xc1.NotOnlineImage)value, source);
 			case 78 : return Read((tencent.im.cs.AnyConnC2CInfo)value, source);
-			case 79 : return ReadAnyConnNodeType(value, source);
+			case 79 : return _79(value, source);
 			case 80 : return Read((tencent.im.cs.C2CHead)value, source);
 			case 81 : return Read((tencent.im.cs.C2CInfo)value, source);
 			case 82 : return Read((tencent.im.cs.C2CTempInfo)value, source);
@@ -119,7 +119,7 @@ public sealed partial class PBSerializer : TypeModel {
 			case 97 : return Read((tencent.im.cs.cmd0x346.ApplyUploadHitRsp)value, source);
 			case 98 : return Read((tencent.im.cs.cmd0x346.ApplyUploadReq)value, source);
 			case 99 : return Read((tencent.im.cs.cmd0x346.ApplyUploadRsp)value, source);
-			case 100 : return ReadCmd0x346Cmd(value, source);
+			case 100 : return _100(value, source);
 			case 101 : return Read((tencent.im.cs.cmd0x346.DeleteFileReq)value, source);
 			case 102 : return Read((tencent.im.cs.cmd0x346.DeleteFileRsp)value, source);
 			case 103 : return Read((tencent.im.cs.cmd0x346.DownloadInfo)value, source);
@@ -142,40 +142,40 @@ public sealed partial class PBSerializer : TypeModel {
 			case 120 : return Read((tencent.im.cs.cmd0x346.SendListQueryRsp)value, source);
 			case 121 : return Read((tencent.im.cs.cmd0x346.UploadSuccReq)value, source);
 			case 122 : return Read((tencent.im.cs.cmd0x346.UploadSuccRsp)value, source);
-			case 123 : return ReadCmd0x352BuType(value, source);
-			case 124 : return ReadCmd0x352Subcmd(value, source);
-			case 125 : return ReadCmd0x352FileFlagType(value, source);
-			case 126 : return ReadCmd0x352FileUrlFlag(value, source);
-			case 127 : return ReadCmd0x352FileUrlType(value, source);
+			case 123 : return _123(value, source);
+			case 124 : return _124(value, source);
+			case 125 : return _125(value, source);
+			case 126 : return _126(value, source);
+			case 127 : return _127(value, source);
 			case 128 : return Read((tencent.im.cs.cmd0x352.GetImgUrlReq)value, source);
 			case 129 : return Read((tencent.im.cs.cmd0x352.GetImgUrlRsp)value, source);
-			case 130 : return ReadCmd0x352ImgType(value, source);
+			case 130 : return _130(value, source);
 			case 131 : return Read((tencent.im.cs.cmd0x352.ImgInfo)value, source);
-			case 132 : return ReadCmd0x352NetType(value, source);
-			case 133 : return ReadCmd0x352PlatformType(value, source);
+			case 132 : return _132(value, source);
+			case 133 : return _133(value, source);
 			case 134 : return Read((tencent.im.cs.cmd0x352.ReqBody)value, source);
-			case 135 : return ReadCmd0x352RetCode(value, source);
+			case 135 : return _135(value, source);
 			case 136 : return Read((tencent.im.cs.cmd0x352.RspBody)value, source);
-			case 137 : return ReadCmd0x352TermType(value, source);
+			case 137 : return _137(value, source);
 			case 138 : return Read((tencent.im.cs.cmd0x352.TryUpImgReq)value, source);
 			case 139 : return Read((tencent.im.cs.cmd0x352.TryUpImgRsp)value, source);
-			case 140 : return ReadCmd0x388AppPicType(value, source);
-			case 141 : return ReadCmd0x388BuType(value, source);
-			case 142 : return ReadCmd0x388Subcmd(value, source);
-			case 143 : return ReadCmd0x388FileUrlFlag(value, source);
-			case 144 : return ReadCmd0x388FileUrlType(value, source);
+			case 140 : return _140(value, source);
+			case 141 : return _141(value, source);
+			case 142 : return _142(value, source);
+			case 143 : return _143(value, source);
+			case 144 : return _144(value, source);
 			case 145 : return Read((tencent.im.cs.cmd0x388.GetImgUrlReq)value, source);
 			case 146 : return Read((tencent.im.cs.cmd0x388.GetImgUrlRsp)value, source);
 			case 147 : return Read((tencent.im.cs.cmd0x388.GetPttUrlReq)value, source);
 			case 148 : return Read((tencent.im.cs.cmd0x388.GetPttUrlRsp)value, source);
-			case 149 : return ReadCmd0x388ImgType(value, source);
+			case 149 : return _149(value, source);
 			case 150 : return Read((tencent.im.cs.cmd0x388.ImgInfo)value, source);
-			case 151 : return ReadCmd0x388NetType(value, source);
-			case 152 : return ReadCmd0x388PlatformType(value, source);
+			case 151 : return _151(value, source);
+			case 152 : return _152(value, source);
 			case 153 : return Read((tencent.im.cs.cmd0x388.ReqBody)value, source);
-			case 154 : return ReadCmd0x388RetCode(value, source);
+			case 154 : return _154(value, source);
 			case 155 : return Read((tencent.im.cs.cmd0x388.RspBody)value, source);
-			case 156 : return ReadCmd0x388TermType(value, source);
+			case 156 : return _156(value, source);
 			case 157 : return Read((tencent.im.cs.cmd0x388.TryUpImgReq)value, source);
 			case 158 : return Read((tencent.im.cs.cmd0x388.TryUpImgRsp)value, source);
 			case 159 : return Read((tencent.im.cs.cmd0x388.TryUpPttReq)value, source);
@@ -196,12 +196,12 @@ public sealed partial class PBSerializer : TypeModel {
 			case 174 : return Read((tencent.im.cs.RoutineHead)value, source);
 			case 175 : return Read((tencent.im.cs.S2CHead)value, source);
 			case 176 : return Read((tencent.im.cs.SConnHead)value, source);
-			case 177 : return ReadServerType(value, source);
+			case 177 : return _177(value, source);
 			case 178 : return Read((tencent.im.cs.ServiceHead)value, source);
 			case 179 : return Read((tencent.im.cs.Signature)value, source);
-			case 180 : return ReadUinType(value, source);
-			case 181 : return ReadGroupSearchType(value, source);
-			case 182 : return ReadGroupSortType(value, source);
+			case 180 : return _180(value, source);
+			case 181 : return _181(value, source);
+			case 182 : return _182(value, source);
 			case 183 : return Read((tencent.im.kqq.searchgroup.GroupClusterInfo)value, source);
 			case 184 : return Read((tencent.im.kqq.searchgroup.GroupInfo)value, source);
 			case 185 : return Read((tencent.im.kqq.searchgroup.SearchGroupReq)value, source);
@@ -231,7 +231,7 @@ public sealed partial class PBSerializer : TypeModel {
 			case 209 : return Read((tencent.im.msg.RichMsg)value, source);
 			case 210 : return Read((tencent.im.msg.RichText)value, source);
 			case 211 : return Read((tencent.im.msg.SecretFileMsg)value, source);
-			case 212 : return ReadOperType(value, source);
+			case 212 : return _212(value, source);
 			case 213 : return Read((tencent.im.msg.ShakeWindow)value, source);
 			case 214 : return Read((tencent.im.msg.Text)value, source);
 			case 215 : return Read((tencent.im.msg.TmpPtt)value, source);
@@ -256,7 +256,7 @@ public sealed partial class PBSerializer : TypeModel {
 			case 234 : return Read((tencent.im.oidb.OIDBSSOPkg)value, source);
 			case 235 : return Read((tencent.im.s2c.msgtype0x210.submsgtype0x1a.MsgBody)value, source);
 			// Key 236 is the last case, so valid keys run from 0 to 236 with no gaps.
-			case 236 : return ReadSecretFileStatus(value, source);
+			case 236 : return _236(value, source);
 		}
 		// A key outside 0 to 236, negative or too large, returns null rather than throwing. The
 		// caller must treat null as "no reader for this key" and not as an empty message.
@@ -268,7 +268,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// enum's zero value before reading. The returned object is boxed again, so callers always get
 	/// a non-null object back for this key.
 	/// </summary>
-	internal static object ReadContentType(object value, ProtoReader source) {
+	internal static object _3(object value, ProtoReader source) {
 		// Unboxing needs the exact enum type. A boxed int or a different enum with the same
 		// numbers fails the cast here.
 		if(value != null) {
@@ -283,7 +283,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Key 4 reads the group feed message type enum. It uses the same null-to-zero rule as key 3,
 	/// so the cast and the default must name the same enum.
 	/// </summary>
-	internal static object ReadMessageType(object value, ProtoReader source) {
+	internal static object _4(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((group_feeds.GroupFeedsMessage.MessageType)value, source);
 		}
@@ -294,7 +294,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Key 15 reads the sync flag enum. It follows the same pattern: boxed value when given, zero
 	/// value when null.
 	/// </summary>
-	internal static object ReadMsgSyncFlag(object value, ProtoReader source) {
+	internal static object _15(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((msf.msgcomm.MsgSyncFlag)value, source);
 		}
@@ -304,7 +304,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// Key 30 reads the message filter enum. A null value starts from the filter's zero value.
 	/// </summary>
-	internal static object ReadMsgFilter(object value, ProtoReader source) {
+	internal static object _30(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((msf.msgsvc.MsgFilter)value, source);
 		}
@@ -315,7 +315,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Key 79 reads the connection node type enum. If this helper and case 79 disagree on the enum,
 	/// the cast throws for every non-null value.
 	/// </summary>
-	internal static object ReadAnyConnNodeType(object value, ProtoReader source) {
+	internal static object _79(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.AnyConnNodeType)value, source);
 		}
@@ -326,7 +326,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Key 100 reads the command enum of the file transfer group. It sits between the cmd0x346
 	/// message cases, so changing this key's number shifts that whole block.
 	/// </summary>
-	internal static object ReadCmd0x346Cmd(object value, ProtoReader source) {
+	internal static object _100(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x346.CMD)value, source);
 		}
@@ -338,7 +338,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// exactly the enum its key is registered for. Swapping two enum types would still compile but
 	/// throw at run time.
 	/// </summary>
-	internal static object ReadCmd0x352BuType(object value, ProtoReader source) {
+	internal static object _123(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.BU_TYPE)value, source);
 		}
@@ -348,7 +348,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// This is the sub-command enum, read with the same null-to-zero fallback.
 	/// </summary>
-	internal static object ReadCmd0x352Subcmd(object value, ProtoReader source) {
+	internal static object _124(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.CMD_0x352_SUBCMD)value, source);
 		}
@@ -358,7 +358,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// This is the file flag enum. A null value reads into its zero value.
 	/// </summary>
-	internal static object ReadCmd0x352FileFlagType(object value, ProtoReader source) {
+	internal static object _125(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.FILE_FLAG_TYPE)value, source);
 		}
@@ -368,7 +368,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// This is the URL flag enum. A null value reads into its zero value.
 	/// </summary>
-	internal static object ReadCmd0x352FileUrlFlag(object value, ProtoReader source) {
+	internal static object _126(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.FILE_URL_FLAG)value, source);
 		}
@@ -378,7 +378,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// This is the URL type enum. A null value reads into its zero value.
 	/// </summary>
-	internal static object ReadCmd0x352FileUrlType(object value, ProtoReader source) {
+	internal static object _127(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.FILE_URL_TYPE)value, source);
 		}
@@ -389,7 +389,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Key 130 reads the image type enum. It lies between GetImgUrlRsp at 129 and ImgInfo at 131,
 	/// so any new type inserted here must shift both neighbours.
 	/// </summary>
-	internal static object ReadCmd0x352ImgType(object value, ProtoReader source) {
+	internal static object _130(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.IMG_TYPE)value, source);
 		}
@@ -399,7 +399,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// Key 132 reads the network type enum, with the same fallback to zero on null.
 	/// </summary>
-	internal static object ReadCmd0x352NetType(object value, ProtoReader source) {
+	internal static object _132(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.NET_TYPE)value, source);
 		}
@@ -409,7 +409,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// <summary>
 	/// Key 133 reads the platform type enum, with the same fallback to zero on null.
 	/// </summary>
-	internal static object ReadCmd0x352PlatformType(object value, ProtoReader source) {
+	internal static object _133(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.PLATFORM_TYPE)value, source);
 		}
@@ -420,7 +420,7 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Key 135 reads the return code enum. A null value starts at 0, so a payload that carries no
 	/// value leaves the result at the enum's zero member.
 	/// </summary>
-	internal static object ReadCmd0x352RetCode(object value, ProtoReader source) {
+	internal static object _135(object value, ProtoReader source) {
 		if(value != null) {
 			return Read((tencent.im.cs.cmd0x352.RET_CODE)value, source);
 		}

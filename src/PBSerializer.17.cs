@@ -225,18 +225,21 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 		// ends the loop.
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
+			System.UInt32 num;
 			switch (fieldNumber)
 			{
 				case 1:
 				{
 					if (instance == default(tencent.im.cs.cmd0x388.ReqBody)) ProtoBuf.ProtoReader.NoteObject(instance = new tencent.im.cs.cmd0x388.ReqBody(), source);
-					instance.uint32_net_type = source.ReadUInt32();
+					num = source.ReadUInt32();
+					instance.uint32_net_type = num;
 					break;
 				}
 				case 2:
 				{
 					if (instance == default(tencent.im.cs.cmd0x388.ReqBody)) ProtoBuf.ProtoReader.NoteObject(instance = new tencent.im.cs.cmd0x388.ReqBody(), source);
-					instance.uint32_subcmd = source.ReadUInt32();
+					num = source.ReadUInt32();
+					instance.uint32_subcmd = num;
 					break;
 				}
 				case 3:
@@ -253,13 +256,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						// outer loop reaches this case again.
 						do
 						{
+							List<tencent.im.cs.cmd0x388.TryUpImgReq> target = rpt_msg_tryup_img_req;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							// Each entry is read starting from default, so a fresh object is built
 							// per element. StartSubItem and EndSubItem confine that read to the
 							// entry's length-prefixed body.
 							tencent.im.cs.cmd0x388.TryUpImgReq item = Read(default(tencent.im.cs.cmd0x388.TryUpImgReq), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_tryup_img_req.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -274,10 +278,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.GetImgUrlReq> target = rpt_msg_getimg_url_req;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.GetImgUrlReq item = Read(default(tencent.im.cs.cmd0x388.GetImgUrlReq), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_getimg_url_req.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -292,10 +297,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.TryUpPttReq> target = rpt_msg_tryup_ptt_req;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.TryUpPttReq item = Read(default(tencent.im.cs.cmd0x388.TryUpPttReq), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_tryup_ptt_req.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -310,10 +316,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.GetPttUrlReq> target = rpt_msg_getptt_url_req;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.GetPttUrlReq item = Read(default(tencent.im.cs.cmd0x388.GetPttUrlReq), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_getptt_url_req.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -678,18 +685,21 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
+			System.UInt32 num;
 			switch (fieldNumber)
 			{
 				case 1:
 				{
 					if (instance == default(tencent.im.cs.cmd0x388.RspBody)) ProtoBuf.ProtoReader.NoteObject(instance = new tencent.im.cs.cmd0x388.RspBody(), source);
-					instance.uint32_client_ip = source.ReadUInt32();
+					num = source.ReadUInt32();
+					instance.uint32_client_ip = num;
 					break;
 				}
 				case 2:
 				{
 					if (instance == default(tencent.im.cs.cmd0x388.RspBody)) ProtoBuf.ProtoReader.NoteObject(instance = new tencent.im.cs.cmd0x388.RspBody(), source);
-					instance.uint32_subcmd = source.ReadUInt32();
+					num = source.ReadUInt32();
+					instance.uint32_subcmd = num;
 					break;
 				}
 				case 3:
@@ -704,10 +714,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.TryUpImgRsp> target = rpt_msg_tryup_img_rsp;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.TryUpImgRsp item = Read(default(tencent.im.cs.cmd0x388.TryUpImgRsp), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_tryup_img_rsp.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -722,10 +733,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.GetImgUrlRsp> target = rpt_msg_getimg_url_rsp;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.GetImgUrlRsp item = Read(default(tencent.im.cs.cmd0x388.GetImgUrlRsp), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_getimg_url_rsp.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -740,10 +752,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.TryUpPttRsp> target = rpt_msg_tryup_ptt_rsp;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.TryUpPttRsp item = Read(default(tencent.im.cs.cmd0x388.TryUpPttRsp), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_tryup_ptt_rsp.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;
@@ -758,10 +771,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 						int fn = source.FieldNumber;
 						do
 						{
+							List<tencent.im.cs.cmd0x388.GetPttUrlRsp> target = rpt_msg_getptt_url_rsp;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							tencent.im.cs.cmd0x388.GetPttUrlRsp item = Read(default(tencent.im.cs.cmd0x388.GetPttUrlRsp), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_getptt_url_rsp.Add(item);
+							target.Add(item);
 						} while (source.TryReadFieldHeader(fn));
 					}
 					break;

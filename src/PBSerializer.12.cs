@@ -28,184 +28,184 @@ public sealed partial class PBSerializer : TypeModel {
 				case 3:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_recv_list_query_rsp = instance.msg_recv_list_query_rsp;
+					{	var __key = instance.msg_recv_list_query_rsp;
 						// StartSubItem limits the reader to this field's length prefix. EndSubItem
 						// must be called with the same token to restore the outer limit. If it
 						// were skipped, later envelope fields would be read as part of the nested
 						// message.
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_recv_list_query_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_recv_list_query_rsp = parsed;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_recv_list_query_rsp = __ref;
 						}
 					}
 					break;
 				case 4:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_send_list_query_rsp = instance.msg_send_list_query_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_send_list_query_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_send_list_query_rsp = parsed;
+					{	var __key = instance.msg_send_list_query_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_send_list_query_rsp = __ref;
 						}
 					}
 					break;
 				case 5:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_renew_file_rsp = instance.msg_renew_file_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_renew_file_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_renew_file_rsp = parsed;
+					{	var __key = instance.msg_renew_file_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_renew_file_rsp = __ref;
 						}
 					}
 					break;
 				case 6:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_recall_file_rsp = instance.msg_recall_file_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_recall_file_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_recall_file_rsp = parsed;
+					{	var __key = instance.msg_recall_file_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_recall_file_rsp = __ref;
 						}
 					}
 					break;
 				case 7:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_upload_rsp = instance.msg_apply_upload_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_upload_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_upload_rsp = parsed;
+					{	var __key = instance.msg_apply_upload_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_upload_rsp = __ref;
 						}
 					}
 					break;
 				case 8:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_upload_hit_rsp = instance.msg_apply_upload_hit_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_upload_hit_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_upload_hit_rsp = parsed;
+					{	var __key = instance.msg_apply_upload_hit_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_upload_hit_rsp = __ref;
 						}
 					}
 					break;
 				case 9:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_forward_file_rsp = instance.msg_apply_forward_file_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_forward_file_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_forward_file_rsp = parsed;
+					{	var __key = instance.msg_apply_forward_file_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_forward_file_rsp = __ref;
 						}
 					}
 					break;
 				case 10:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_upload_succ_rsp = instance.msg_upload_succ_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_upload_succ_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_upload_succ_rsp = parsed;
+					{	var __key = instance.msg_upload_succ_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_upload_succ_rsp = __ref;
 						}
 					}
 					break;
 				case 11:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_delete_file_rsp = instance.msg_delete_file_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_delete_file_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_delete_file_rsp = parsed;
+					{	var __key = instance.msg_delete_file_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_delete_file_rsp = __ref;
 						}
 					}
 					break;
 				case 12:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_download_succ_rsp = instance.msg_download_succ_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_download_succ_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_download_succ_rsp = parsed;
+					{	var __key = instance.msg_download_succ_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_download_succ_rsp = __ref;
 						}
 					}
 					break;
 				case 13:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_download_abs_rsp = instance.msg_apply_download_abs_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_download_abs_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_download_abs_rsp = parsed;
+					{	var __key = instance.msg_apply_download_abs_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_download_abs_rsp = __ref;
 						}
 					}
 					break;
 				case 14:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_download_rsp = instance.msg_apply_download_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_download_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_download_rsp = parsed;
+					{	var __key = instance.msg_apply_download_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_download_rsp = __ref;
 						}
 					}
 					break;
 				case 15:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_list_download_rsp = instance.msg_apply_list_download_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_list_download_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_list_download_rsp = parsed;
+					{	var __key = instance.msg_apply_list_download_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_list_download_rsp = __ref;
 						}
 					}
 					break;
 				case 16:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_file_query_rsp = instance.msg_file_query_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_file_query_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_file_query_rsp = parsed;
+					{	var __key = instance.msg_file_query_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_file_query_rsp = __ref;
 						}
 					}
 					break;
 				case 17:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_copy_from_rsp = instance.msg_apply_copy_from_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_copy_from_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_copy_from_rsp = parsed;
+					{	var __key = instance.msg_apply_copy_from_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_copy_from_rsp = __ref;
 						}
 					}
 					break;
@@ -215,24 +215,24 @@ public sealed partial class PBSerializer : TypeModel {
 				case 90000:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_apply_copy_to_rsp = instance.msg_apply_copy_to_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_apply_copy_to_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_apply_copy_to_rsp = parsed;
+					{	var __key = instance.msg_apply_copy_to_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_apply_copy_to_rsp = __ref;
 						}
 					}
 					break;
 				case 99999:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.RspBody(), source);
-					{	var msg_extension_rsp = instance.msg_extension_rsp;
-						var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						var parsed = Read(msg_extension_rsp, source);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						if (parsed!=null) {
-							instance.msg_extension_rsp = parsed;
+					{	var __key = instance.msg_extension_rsp;
+						var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						var __ref = Read(__key, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+						if (__ref!=null) {
+							instance.msg_extension_rsp = __ref;
 						}
 					}
 					break;
@@ -256,21 +256,21 @@ public sealed partial class PBSerializer : TypeModel {
 		// Only the exact type is accepted. A derived instance throws instead of being written,
 		// because a subclass's extra members would be silently dropped.
 		if (instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.SendListQueryReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.SendListQueryReq), instance.GetType());
-		ulong uint64_uin;
+		ulong key;
 		// Zero values are not written at all. A reader that sees no field keeps the default zero,
 		// so a round trip gives back an equal value.
-		if ((uint64_uin = instance.uint64_uin) != 0UL) {
+		if ((key = instance.uint64_uin) != 0UL) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_uin, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(key, dest);
 		}
-		uint uint32_value;
-		if ((uint32_value = instance.uint32_begin_index) != 0U) {
+		uint uKey;
+		if ((uKey = instance.uint32_begin_index) != 0U) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_value, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(uKey, dest);
 		}
-		if ((uint32_value = instance.uint32_req_count) != 0U) {
+		if ((uKey = instance.uint32_req_count) != 0U) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_value, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(uKey, dest);
 		}
 		// Preserved unknown fields are written after all known fields. The order of known fields
 		// in this method does not matter to a protobuf reader.
@@ -315,46 +315,46 @@ public sealed partial class PBSerializer : TypeModel {
 
 	private static void Write(global::tencent.im.cs.cmd0x346.SendListQueryRsp instance, global::ProtoBuf.ProtoWriter dest) {
 		if (instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.SendListQueryRsp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.SendListQueryRsp), instance.GetType());
-		int int32_ret_code;
-		if ((int32_ret_code = instance.int32_ret_code) != 0) {
+		int key;
+		if ((key = instance.int32_ret_code) != 0) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(int32_ret_code, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 		}
-		string str_ret_msg;
+		string sKey;
 		// A null message and an empty string are both left out. On reading, either one comes back
 		// as an absent field, so the two cannot be told apart after a round trip.
-		if ((str_ret_msg = instance.str_ret_msg) == null)
+		if ((sKey = instance.str_ret_msg) == null)
 		{
 		}
-		else if (str_ret_msg != "") {
+		else if (sKey != "") {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(str_ret_msg, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(sKey, dest);
 		}
-		uint uint32_value;
-		if ((uint32_value = instance.uint32_file_tot_count) != 0U) {
+		uint uKey;
+		if ((uKey = instance.uint32_file_tot_count) != 0U) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_value, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(uKey, dest);
 		}
-		if ((uint32_value = instance.uint32_begin_index) != 0U) {
+		if ((uKey = instance.uint32_begin_index) != 0U) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_value, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(uKey, dest);
 		}
-		if ((uint32_value = instance.uint32_rsp_file_count) != 0U) {
+		if ((uKey = instance.uint32_rsp_file_count) != 0U) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_value, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(uKey, dest);
 		}
-		if ((uint32_value = instance.uint32_is_end) != 0U) {
+		if ((uKey = instance.uint32_is_end) != 0U) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt32(uint32_value, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt32(uKey, dest);
 		}
-		ulong uint64_limit;
-		if ((uint64_limit = instance.uint64_tot_limit) != 0UL) {
+		ulong lKey;
+		if ((lKey = instance.uint64_tot_limit) != 0UL) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_limit, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(lKey, dest);
 		}
-		if ((uint64_limit = instance.uint64_used_limit) != 0UL) {
+		if ((lKey = instance.uint64_used_limit) != 0UL) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_limit, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(lKey, dest);
 		}
 		List<global::tencent.im.cs.cmd0x346.FileInfo> list;
 		// A null list writes nothing, and an empty list also writes nothing. Each element becomes
@@ -386,11 +386,11 @@ public sealed partial class PBSerializer : TypeModel {
 				case 2:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.SendListQueryRsp(), source);
-					{	string str_ret_msg = source.ReadString();
+					{	string __key = source.ReadString();
 						// ReadString does not give null for a present field. The check keeps any
 						// earlier value only in the case where nothing was produced.
-						if (str_ret_msg!=null) {
-							instance.str_ret_msg = str_ret_msg;
+						if (__key!=null) {
+							instance.str_ret_msg = __key;
 						}
 					}
 					break;
@@ -427,22 +427,23 @@ public sealed partial class PBSerializer : TypeModel {
 				case 9:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.SendListQueryRsp(), source);
-					{	var rpt_msg_file_list = instance.rpt_msg_file_list;
-						if (rpt_msg_file_list==null) {
-							instance.rpt_msg_file_list = rpt_msg_file_list = new global::System.Collections.Generic.List<global::tencent.im.cs.cmd0x346.FileInfo>();
+					{	var __key = instance.rpt_msg_file_list;
+						if (__key==null) {
+							instance.rpt_msg_file_list = __key = new global::System.Collections.Generic.List<global::tencent.im.cs.cmd0x346.FileInfo>();
 						}
 						// The do/while loop consumes a run of consecutive field 9 entries in one
 						// pass. TryReadFieldHeader advances only when the next header has the same
 						// field number. Otherwise the header is left for the outer loop.
 						int num = source.FieldNumber;
 						do {
-							var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							var __item= __key;
+							var __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							// Each element is read into a fresh instance, passed as null, so
 							// entries never merge into one another. Three entries on the wire give
 							// three list items.
-							var item = Read((global::tencent.im.cs.cmd0x346.FileInfo)null, source);
-							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-							rpt_msg_file_list.Add(item);
+							var __ref = Read((global::tencent.im.cs.cmd0x346.FileInfo)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
+							__item.Add(__ref);
 						} while (source.TryReadFieldHeader(num));
 					}
 					break;
@@ -459,26 +460,26 @@ public sealed partial class PBSerializer : TypeModel {
 
 	private static void Write(global::tencent.im.cs.cmd0x346.UploadSuccReq instance, global::ProtoBuf.ProtoWriter dest) {
 		if (instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.UploadSuccReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.UploadSuccReq), instance.GetType());
-		ulong uint64_uin;
-		if ((uint64_uin = instance.uint64_sender_uin) != 0UL) {
+		ulong key;
+		if ((key = instance.uint64_sender_uin) != 0UL) {
 			// This message uses field numbers 10, 20 and 30, not 1, 2 and 3. The numbers in Write
 			// and Read must stay identical, or values land in extension data instead.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_uin, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(key, dest);
 		}
-		if ((uint64_uin = instance.uint64_recver_uin) != 0UL) {
+		if ((key = instance.uint64_recver_uin) != 0UL) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteUInt64(uint64_uin, dest);
+			global::ProtoBuf.ProtoWriter.WriteUInt64(key, dest);
 		}
-		byte[] bytes_uuid;
+		byte[] bKey;
 		// Unlike the string fields, only null is skipped here. A zero-length array is still
 		// written as an empty field 30, so the reader sees it as present.
-		if ((bytes_uuid = instance.bytes_uuid) == null)
+		if ((bKey = instance.bytes_uuid) == null)
 		{
 		}
 		else {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteBytes(bytes_uuid, dest);
+			global::ProtoBuf.ProtoWriter.WriteBytes(bKey, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -500,9 +501,9 @@ public sealed partial class PBSerializer : TypeModel {
 				case 30:
 					if (instance == null)
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new global::tencent.im.cs.cmd0x346.UploadSuccReq(), source);
-					{	var bytes_uuid = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
-						if (bytes_uuid!=null) {
-							instance.bytes_uuid = bytes_uuid;
+					{	var __key = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytes_uuid, source);
+						if (__key!=null) {
+							instance.bytes_uuid = __key;
 						}
 					}
 					break;
@@ -521,20 +522,20 @@ public sealed partial class PBSerializer : TypeModel {
 		// The exact type check here works the same way as in the other Write methods. The field
 		// numbers are 10 and 20 and must match the UploadSuccRsp reader.
 		if (instance.GetType() != typeof(global::tencent.im.cs.cmd0x346.UploadSuccRsp)) TypeModel.ThrowUnexpectedSubtype(typeof(global::tencent.im.cs.cmd0x346.UploadSuccRsp), instance.GetType());
-		int int32_ret_code;
-		if ((int32_ret_code = instance.int32_ret_code) != 0) {
+		int key;
+		if ((key = instance.int32_ret_code) != 0) {
 			// A non-zero return code is written as a variant. Negative values take the full
 			// ten-byte varint form, because int32 is sign-extended on the wire.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(int32_ret_code, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
 		}
-		string str_ret_msg;
-		if ((str_ret_msg = instance.str_ret_msg) == null)
+		string sKey;
+		if ((sKey = instance.str_ret_msg) == null)
 		{
 		}
-		else if (str_ret_msg != "") {
+		else if (sKey != "") {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(str_ret_msg, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(sKey, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}

@@ -24,8 +24,8 @@ public sealed partial class PBSerializer : TypeModel
 				// reader about the new object before its fields are filled in.
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.ReqBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.ReqBody created = instance = new tencent.im.cs.cmd0x352.ReqBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.uint32_subcmd = source.ReadUInt32();
 				continue;
@@ -34,8 +34,8 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.ReqBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.ReqBody created = instance = new tencent.im.cs.cmd0x352.ReqBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				List<tencent.im.cs.cmd0x352.TryUpImgReq> list = instance.rpt_msg_tryup_img_req;
 				if (list == null)
@@ -48,12 +48,13 @@ public sealed partial class PBSerializer : TypeModel
 				// loop.
 				do
 				{
+					List<tencent.im.cs.cmd0x352.TryUpImgReq> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing default asks the element reader to build a fresh TryUpImgReq for
 					// each entry, so entries never share an object.
 					tencent.im.cs.cmd0x352.TryUpImgReq item = PBSerializer.Read(default(tencent.im.cs.cmd0x352.TryUpImgReq), source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					target.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -62,8 +63,8 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.ReqBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.ReqBody created = instance = new tencent.im.cs.cmd0x352.ReqBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				List<tencent.im.cs.cmd0x352.GetImgUrlReq> list = instance.rpt_msg_getimg_url_req;
 				if (list == null)
@@ -73,10 +74,11 @@ public sealed partial class PBSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
+					List<tencent.im.cs.cmd0x352.GetImgUrlReq> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					tencent.im.cs.cmd0x352.GetImgUrlReq item = PBSerializer.Read(default(tencent.im.cs.cmd0x352.GetImgUrlReq), source);
+					tencent.im.cs.cmd0x352.GetImgUrlReq item2 = PBSerializer.Read(default(tencent.im.cs.cmd0x352.GetImgUrlReq), source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					target.Add(item2);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -85,8 +87,8 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.ReqBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.ReqBody created = instance = new tencent.im.cs.cmd0x352.ReqBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.uint32_net_type = source.ReadUInt32();
 				continue;
@@ -96,8 +98,8 @@ public sealed partial class PBSerializer : TypeModel
 			// with continue.
 			if (instance == null)
 			{
-				instance = new tencent.im.cs.cmd0x352.ReqBody();
-				ProtoReader.NoteObject(instance, source);
+				tencent.im.cs.cmd0x352.ReqBody created = instance = new tencent.im.cs.cmd0x352.ReqBody();
+				ProtoReader.NoteObject(created, source);
 			}
 			// Storing unknown fields on the instance lets them be written back out unchanged when
 			// the object is serialized again.
@@ -106,8 +108,8 @@ public sealed partial class PBSerializer : TypeModel
 		// Input with no fields at all still returns a new, empty ReqBody and never null.
 		if (instance == null)
 		{
-			instance = new tencent.im.cs.cmd0x352.ReqBody();
-			ProtoReader.NoteObject(instance, source);
+			tencent.im.cs.cmd0x352.ReqBody created = instance = new tencent.im.cs.cmd0x352.ReqBody();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}
@@ -357,15 +359,15 @@ public sealed partial class PBSerializer : TypeModel
 		List<tencent.im.cs.cmd0x352.GetImgUrlRsp> getUrlList = instance.rpt_msg_getimg_url_rsp;
 		if (getUrlList != null)
 		{
-			using (List<tencent.im.cs.cmd0x352.GetImgUrlRsp>.Enumerator enumerator = getUrlList.GetEnumerator())
+			using (List<tencent.im.cs.cmd0x352.GetImgUrlRsp>.Enumerator enumerator2 = getUrlList.GetEnumerator())
 			{
-				while (enumerator.MoveNext())
+				while (enumerator2.MoveNext())
 				{
-					tencent.im.cs.cmd0x352.GetImgUrlRsp current = enumerator.Current;
+					tencent.im.cs.cmd0x352.GetImgUrlRsp current2 = enumerator2.Current;
 					ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-					PBSerializer.Write(current, dest);
-					ProtoWriter.EndSubItem(token, dest);
+					SubItemToken token2 = ProtoWriter.StartSubItem(current2, dest);
+					PBSerializer.Write(current2, dest);
+					ProtoWriter.EndSubItem(token2, dest);
 				}
 			}
 		}
@@ -397,8 +399,8 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.RspBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.RspBody created = instance = new tencent.im.cs.cmd0x352.RspBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				instance.uint32_subcmd = source.ReadUInt32();
 				continue;
@@ -407,8 +409,8 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.RspBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.RspBody created = instance = new tencent.im.cs.cmd0x352.RspBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				List<tencent.im.cs.cmd0x352.TryUpImgRsp> list = instance.rpt_msg_tryup_img_rsp;
 				if (list == null)
@@ -418,10 +420,11 @@ public sealed partial class PBSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
+					List<tencent.im.cs.cmd0x352.TryUpImgRsp> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					tencent.im.cs.cmd0x352.TryUpImgRsp item = PBSerializer.Read(default(tencent.im.cs.cmd0x352.TryUpImgRsp), source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					target.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -430,8 +433,8 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.RspBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.RspBody created = instance = new tencent.im.cs.cmd0x352.RspBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				List<tencent.im.cs.cmd0x352.GetImgUrlRsp> list = instance.rpt_msg_getimg_url_rsp;
 				if (list == null)
@@ -441,10 +444,11 @@ public sealed partial class PBSerializer : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
+					List<tencent.im.cs.cmd0x352.GetImgUrlRsp> target = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					tencent.im.cs.cmd0x352.GetImgUrlRsp item = PBSerializer.Read(default(tencent.im.cs.cmd0x352.GetImgUrlRsp), source);
+					tencent.im.cs.cmd0x352.GetImgUrlRsp item2 = PBSerializer.Read(default(tencent.im.cs.cmd0x352.GetImgUrlRsp), source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					target.Add(item2);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -453,30 +457,30 @@ public sealed partial class PBSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					instance = new tencent.im.cs.cmd0x352.RspBody();
-					ProtoReader.NoteObject(instance, source);
+					tencent.im.cs.cmd0x352.RspBody created = instance = new tencent.im.cs.cmd0x352.RspBody();
+					ProtoReader.NoteObject(created, source);
 				}
 				// AppendBytes adds the new bytes after any already held. If field 10 appears
 				// twice, the two payloads are joined rather than the first being replaced.
-				byte[] failMsg = ProtoReader.AppendBytes(instance.bytes_fail_msg, source);
-				if (failMsg != null)
+				byte[] array = ProtoReader.AppendBytes(instance.bytes_fail_msg, source);
+				if (array != null)
 				{
-					instance.bytes_fail_msg = failMsg;
+					instance.bytes_fail_msg = array;
 				}
 				continue;
 			}
 			}
 			if (instance == null)
 			{
-				instance = new tencent.im.cs.cmd0x352.RspBody();
-				ProtoReader.NoteObject(instance, source);
+				tencent.im.cs.cmd0x352.RspBody created = instance = new tencent.im.cs.cmd0x352.RspBody();
+				ProtoReader.NoteObject(created, source);
 			}
 			source.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
-			instance = new tencent.im.cs.cmd0x352.RspBody();
-			ProtoReader.NoteObject(instance, source);
+			tencent.im.cs.cmd0x352.RspBody created = instance = new tencent.im.cs.cmd0x352.RspBody();
+			ProtoReader.NoteObject(created, source);
 		}
 		return instance;
 	}

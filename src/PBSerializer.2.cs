@@ -8,8 +8,8 @@ public sealed partial class PBSerializer : TypeModel {
 /// any field number or arrive with no fields at all.
 /// </summary>
 private static global::group_feeds.GroupFeedsMessage.MessageContent Read(global::group_feeds.GroupFeedsMessage.MessageContent obj, ProtoReader source) {
-	// Starts as the enum default. Because an unknown code throws in the switch below, only codes
-	// 0 to 13 ever reach the assignment after it.
+	// Starts as the enum default. Because an unknown code throws at line 64, only codes 0 to 13
+	// ever reach the assignment at line 68.
 	global::group_feeds.GroupFeedsMessage.MessageContent.ContentType tmp1 = default(global::group_feeds.GroupFeedsMessage.MessageContent.ContentType);
 	int num;
 	// ReadFieldHeader returns 0 at the end of this message's data, which ends the loop. Fields may
@@ -26,7 +26,7 @@ private static global::group_feeds.GroupFeedsMessage.MessageContent Read(global:
 				}
 				// The content type travels as a varint Int32 and is mapped case by case, not cast.
 				// This means only the listed numbers are accepted. A new ContentType member needs
-				// a case here, in the ContentType Read and in the ContentType Write.
+				// a case here, in the Read at line 495 and in the Write at line 444.
 				int contentValue = source.ReadInt32();
 				switch (contentValue) {
 					case 0: {
@@ -540,7 +540,7 @@ private static void Write(global::group_feeds.GroupFeedsMessage.MessageContent.C
 /// </summary>
 private static global::group_feeds.GroupFeedsMessage.MessageContent.ContentType Read(global::group_feeds.GroupFeedsMessage.MessageContent.ContentType obj, ProtoReader source) {
 	// This default is returned only on the success paths. Every code outside 0 to 13 throws before
-	// the return is reached.
+	// line 546 is reached.
 	global::group_feeds.GroupFeedsMessage.MessageContent.ContentType tmp0 = default(global::group_feeds.GroupFeedsMessage.MessageContent.ContentType);
 	int value = source.ReadInt32();
 	switch (value) {
@@ -595,7 +595,7 @@ private static global::group_feeds.GroupFeedsMessage.MessageContent.ContentType 
 }
 /// <summary>
 /// Writes a MessageType as field 1, varint. Named members are written by their numeric value.
-/// Handling of unnamed values is decided in the default case.
+/// Handling of unnamed values is decided at line 609.
 /// </summary>
 private static void Write(global::group_feeds.GroupFeedsMessage.MessageType obj, ProtoWriter dest) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -664,7 +664,7 @@ private static void Write(global::group_feeds.GroupFeedsMessage.MessageType obj,
 			if ((int)obj >= 0 && (int)obj <= 19) {
 				ProtoWriter.WriteInt32((int)obj, dest);
 			} else {
-				// The field header above has already been written when this exception is
+				// The field header from line 549 has already been written when this exception is
 				// thrown.
 				ProtoWriter.ThrowEnumException(dest, obj);
 			}

@@ -11,140 +11,160 @@
                 {
                     case 1:
                         {
-                            byte[] fileKey;
+                            byte[] __key;
                             // The object is created lazily on the first recognised field and
                             // registered with NoteObject so reference tracking in the reader sees
                             // the same instance the caller gets back.
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // AppendBytes concatenates onto the bytes already held, so a key split
                             // across several occurrences of field 1 is rebuilt in arrival order; a
                             // fresh message starts from null and gets just the one payload.
-                            fileKey = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_key, reader);
-                            if (fileKey != null) { value.bytes_file_key = fileKey; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_key, reader);
+                            if (__key != null) { value.bytes_file_key = __key; }
                             break;
                         }
                     case 2:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            ulong __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // Scalar fields overwrite: if field 2 appears more than once, the last
                             // value read wins.
-                            value.uint64_from_uin = reader.ReadUInt64();
+                            __key = reader.ReadUInt64();
+                            value.uint64_from_uin = __key;
                             break;
                         }
                     case 3:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint64_to_uin = reader.ReadUInt64();
+                            ulong __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt64();
+                            value.uint64_to_uin = __key;
                             break;
                         }
                     case 4:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_status = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_status = __key;
                             break;
                         }
                     case 5:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_ttl = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_ttl = __key;
                             break;
                         }
                     case 6:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_type = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_type = __key;
                             break;
                         }
                     case 7:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_encrypt_prehead_length = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_encrypt_prehead_length = __key;
                             break;
                         }
                     case 8:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_encrypt_type = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_encrypt_type = __key;
                             break;
                         }
                     case 9:
                         {
-                            byte[] encryptKey;
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            encryptKey = ProtoBuf.ProtoReader.AppendBytes(value.bytes_encrypt_key, reader);
-                            if (encryptKey != null) { value.bytes_encrypt_key = encryptKey; }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.bytes_encrypt_key, reader);
+                            if (__key != null) { value.bytes_encrypt_key = __key; }
                             break;
                         }
                     case 10:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_read_times = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_read_times = __key;
                             break;
                         }
                     case 11:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_left_time = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_left_time = __key;
                             break;
                         }
                     case 12:
                         {
-                            tencent.im.msg.NotOnlineImage notOnlineImage;
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            notOnlineImage = value.not_online_image;
+                            tencent.im.msg.NotOnlineImage __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = value.not_online_image;
                             // The nested NotOnlineImage is a length-prefixed sub-message;
                             // StartSubItem limits the reader to that length so the nested Read
                             // stops at its end instead of consuming fields of the outer
                             // SecretFileMsg.
-                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var __token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // The existing not_online_image is passed in so a second occurrence of
                             // field 12 merges into it rather than replacing it, which follows the
                             // protobuf rule for repeated embedded messages.
-                            notOnlineImage = PBSerializer.Read(notOnlineImage, reader);
+                            __key = PBSerializer.Read(__key, reader);
                             // EndSubItem must run after the nested Read and before the next
                             // ReadFieldHeader; skipping it leaves the reader's length limit in
                             // place and the outer loop ends early or fails.
-                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var result = notOnlineImage;
+                            ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                            var x = __key;
                             // The nested Read always returns an object, so this assignment keeps
                             // the field set even when the sub-message was empty on the wire.
-                            if (result != null) { value.not_online_image = result; }
+                            if (x != null) { value.not_online_image = x; }
                             break;
                         }
                     case 13:
                         {
-                            tencent.im.msg.ElemFlags2 elemFlags2;
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            elemFlags2 = value.elem_flags2;
+                            tencent.im.msg.ElemFlags2 __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = value.elem_flags2;
                             // Same sub-item bracketing as field 12: the nested ElemFlags2 is read
                             // only within its own length prefix, and an existing instance is
                             // merged into.
-                            var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            elemFlags2 = PBSerializer.Read(elemFlags2, reader);
-                            ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var result = elemFlags2;
-                            if (result != null) { value.elem_flags2 = result; }
+                            var __token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                            __key = PBSerializer.Read(__key, reader);
+                            ProtoBuf.ProtoReader.EndSubItem(__token, reader);
+                            var x = __key;
+                            if (x != null) { value.elem_flags2 = x; }
                             break;
                         }
                     case 14:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_opertype = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_opertype = __key;
                             break;
                         }
                     case 15:
                         {
-                            string fromPhoneNum;
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            fromPhoneNum = reader.ReadString();
+                            string __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadString();
                             // A null string from the reader leaves any previous str_fromphonenum
                             // in place instead of clearing it.
-                            if (fromPhoneNum != null) { value.str_fromphonenum = fromPhoneNum; }
+                            if (__key != null) { value.str_fromphonenum = __key; }
                             break;
                         }
                     default:
                         {
-                            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // Unknown field numbers are kept as extension data rather than
                             // dropped, so a message from a newer peer survives a read/write round
                             // trip with those fields intact.
@@ -155,7 +175,7 @@
             }
             // An empty message body ends the loop without any field, so the object is created
             // here; callers therefore never receive null, even for zero bytes of input.
-            if (value == null) { value = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+            if (value == null) { var __newItem = new tencent.im.msg.SecretFileMsg(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
             return value;
         }
 
@@ -189,23 +209,23 @@
         /// </summary>
         private static tencent.im.msg.SecretFileMsg.OperType Read(tencent.im.msg.SecretFileMsg.OperType value, ProtoBuf.ProtoReader reader)
         {
-            var operType = default(tencent.im.msg.SecretFileMsg.OperType);
+            var __fieldValue = default(tencent.im.msg.SecretFileMsg.OperType);
             // The value is read as a signed 32-bit varint, matching WriteInt32 on the writing
             // side.
-            int wireValue = reader.ReadInt32();
-            switch (wireValue)
+            int __wireValue = reader.ReadInt32();
+            switch (__wireValue)
             {
-                case 0: operType = tencent.im.msg.SecretFileMsg.OperType.SECRET_C2C; break;
-                case 1: operType = tencent.im.msg.SecretFileMsg.OperType.SECRET_TROOP; break;
-                case 2: operType = tencent.im.msg.SecretFileMsg.OperType.OFFLINE_C2C; break;
-                case 3: operType = tencent.im.msg.SecretFileMsg.OperType.OFFLINE_TROOP; break;
-                case 4: operType = tencent.im.msg.SecretFileMsg.OperType.CONSULTE_C2C; break;
-                case 5: operType = tencent.im.msg.SecretFileMsg.OperType.CONSULTE_TROOP; break;
+                case 0: __fieldValue = tencent.im.msg.SecretFileMsg.OperType.SECRET_C2C; break;
+                case 1: __fieldValue = tencent.im.msg.SecretFileMsg.OperType.SECRET_TROOP; break;
+                case 2: __fieldValue = tencent.im.msg.SecretFileMsg.OperType.OFFLINE_C2C; break;
+                case 3: __fieldValue = tencent.im.msg.SecretFileMsg.OperType.OFFLINE_TROOP; break;
+                case 4: __fieldValue = tencent.im.msg.SecretFileMsg.OperType.CONSULTE_C2C; break;
+                case 5: __fieldValue = tencent.im.msg.SecretFileMsg.OperType.CONSULTE_TROOP; break;
                 // An unrecognised wire number throws instead of falling back to the default
                 // member, so a peer sending a newer operation type makes the whole read fail.
-                default: reader.ThrowEnumException(typeof(tencent.im.msg.SecretFileMsg.OperType), wireValue); break;
+                default: reader.ThrowEnumException(typeof(tencent.im.msg.SecretFileMsg.OperType), __wireValue); break;
             }
-            return operType;
+            return __fieldValue;
         }
 
         private static void Write(tencent.im.msg.ShakeWindow value, ProtoBuf.ProtoWriter writer)
@@ -218,21 +238,21 @@
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.ShakeWindow), value.GetType());
             }
             {
-                uint type = value.uint32_type;
+                uint __val = value.uint32_type;
                 // Zero is treated as absent and not written, so a reader cannot tell an explicit 0
                 // from a missing field; both come back as 0.
-                if (type != default(uint))
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(type, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint reserve = value.uint32_reserve;
-                if (reserve != default(uint))
+                uint __val = value.uint32_reserve;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(reserve, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             // Extension data kept by Read is written back after the known fields, so unknown
@@ -249,19 +269,23 @@
                 {
                     case 1:
                         {
-                            if (value == null) { value = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_type = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_type = __key;
                             break;
                         }
                     case 2:
                         {
-                            if (value == null) { value = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_reserve = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_reserve = __key;
                             break;
                         }
                     default:
                         {
-                            if (value == null) { value = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            if (value == null) { var __newItem = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // Unknown fields are stored on the object for a later Write to emit
                             // again.
                             reader.AppendExtensionData(value);
@@ -271,7 +295,7 @@
             }
             // Returns a new, registered ShakeWindow when the input held no fields, so the result
             // is never null.
-            if (value == null) { value = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+            if (value == null) { var __newItem = new tencent.im.msg.ShakeWindow(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
             return value;
         }
 
@@ -284,47 +308,47 @@
             {
                 // An empty but non-null byte array is still written, as a field with length 0;
                 // only null omits field 1.
-                byte[] str = value.str;
-                if (str != null)
+                byte[] __val = value.str;
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(str, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             {
-                string link = value.link;
+                string __val = value.link;
                 // Unlike the byte-array fields, link is omitted both when null and when empty, so
                 // an empty link reads back as null on a fresh object.
-                if (link != null && link != "")
+                if (__val != null && __val != "")
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteString(link, writer);
+                    ProtoBuf.ProtoWriter.WriteString(__val, writer);
                 }
             }
             {
-                byte[] attr6Buf = value.attr_6_buf;
-                if (attr6Buf != null)
+                byte[] __val = value.attr_6_buf;
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(attr6Buf, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             {
-                byte[] attr7Buf = value.attr_7_buf;
-                if (attr7Buf != null)
+                byte[] __val = value.attr_7_buf;
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(attr7Buf, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             {
-                byte[] buf = value.buf;
-                if (buf != null)
+                byte[] __val = value.buf;
+                if (__val != null)
                 {
                     // Field 11 follows field 4 directly; field numbers 5 to 10 are not written by
                     // this type and arrive in Read's default branch as extension data.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(buf, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -339,57 +363,57 @@
                 {
                     case 1:
                         {
-                            byte[] str;
-                            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // Repeated occurrences of field 1 are concatenated onto the existing
                             // str bytes rather than replacing them.
-                            str = ProtoBuf.ProtoReader.AppendBytes(value.str, reader);
-                            if (str != null) { value.str = str; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.str, reader);
+                            if (__key != null) { value.str = __key; }
                             break;
                         }
                     case 2:
                         {
-                            string link;
-                            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            link = reader.ReadString();
+                            string __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadString();
                             // A null result leaves link unchanged.
-                            if (link != null) { value.link = link; }
+                            if (__key != null) { value.link = __key; }
                             break;
                         }
                     case 3:
                         {
-                            byte[] attr6Buf;
-                            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            attr6Buf = ProtoBuf.ProtoReader.AppendBytes(value.attr_6_buf, reader);
-                            if (attr6Buf != null) { value.attr_6_buf = attr6Buf; }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.attr_6_buf, reader);
+                            if (__key != null) { value.attr_6_buf = __key; }
                             break;
                         }
                     case 4:
                         {
-                            byte[] attr7Buf;
-                            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            attr7Buf = ProtoBuf.ProtoReader.AppendBytes(value.attr_7_buf, reader);
-                            if (attr7Buf != null) { value.attr_7_buf = attr7Buf; }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.attr_7_buf, reader);
+                            if (__key != null) { value.attr_7_buf = __key; }
                             break;
                         }
                     case 11:
                         {
-                            byte[] buf;
-                            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            buf = ProtoBuf.ProtoReader.AppendBytes(value.buf, reader);
-                            if (buf != null) { value.buf = buf; }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.buf, reader);
+                            if (__key != null) { value.buf = __key; }
                             break;
                         }
                     default:
                         {
-                            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             reader.AppendExtensionData(value);
                             break;
                         }
                 }
             }
             // Guarantees a non-null Text result even for an empty message.
-            if (value == null) { value = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+            if (value == null) { var __newItem = new tencent.im.msg.Text(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
             return value;
         }
 
@@ -400,70 +424,70 @@
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.TmpPtt), value.GetType());
             }
             {
-                uint fileType = value.uint32_file_type;
-                if (fileType != default(uint))
+                uint __val = value.uint32_file_type;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(fileType, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                byte[] fileUuid = value.bytes_file_uuid;
+                byte[] __val = value.bytes_file_uuid;
                 // Null byte arrays are skipped; empty arrays are written with length 0.
-                if (fileUuid != null)
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(fileUuid, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             {
-                byte[] fileMd5 = value.bytes_file_md5;
-                if (fileMd5 != null)
+                byte[] __val = value.bytes_file_md5;
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(fileMd5, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             {
-                byte[] fileName = value.bytes_file_name;
-                if (fileName != null)
+                byte[] __val = value.bytes_file_name;
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(fileName, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             {
-                uint fileSize = value.uint32_file_size;
-                if (fileSize != default(uint))
+                uint __val = value.uint32_file_size;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(fileSize, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
                 // This member is read and written as a 32-bit unsigned value on field 6; changing
                 // its width needs both this block and case 6 in Read to change together.
-                uint pttTimes = value.uint64_ptt_times;
-                if (pttTimes != default(uint))
+                uint __val = value.uint64_ptt_times;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(pttTimes, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint userType = value.uint32_user_type;
-                if (userType != default(uint))
+                uint __val = value.uint32_user_type;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(userType, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint ptttransFlag = value.uint32_ptttrans_flag;
-                if (ptttransFlag != default(uint))
+                uint __val = value.uint32_ptttrans_flag;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(ptttransFlag, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             // Unknown fields captured while reading a TmpPtt are appended after field 8.
@@ -479,70 +503,80 @@
                 {
                     case 1:
                         {
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_file_type = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_file_type = __key;
                             break;
                         }
                     case 2:
                         {
-                            byte[] fileUuid;
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // AppendBytes joins repeated occurrences of field 2 onto the uuid
                             // already held.
-                            fileUuid = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_uuid, reader);
-                            if (fileUuid != null) { value.bytes_file_uuid = fileUuid; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_uuid, reader);
+                            if (__key != null) { value.bytes_file_uuid = __key; }
                             break;
                         }
                     case 3:
                         {
-                            byte[] fileMd5;
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            fileMd5 = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_md5, reader);
-                            if (fileMd5 != null) { value.bytes_file_md5 = fileMd5; }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_md5, reader);
+                            if (__key != null) { value.bytes_file_md5 = __key; }
                             break;
                         }
                     case 4:
                         {
-                            byte[] fileName;
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            fileName = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_name, reader);
-                            if (fileName != null) { value.bytes_file_name = fileName; }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.bytes_file_name, reader);
+                            if (__key != null) { value.bytes_file_name = __key; }
                             break;
                         }
                     case 5:
                         {
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_file_size = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_file_size = __key;
                             break;
                         }
                     case 6:
                         {
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint64_ptt_times = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint64_ptt_times = __key;
                             break;
                         }
                     case 7:
                         {
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_user_type = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_user_type = __key;
                             break;
                         }
                     case 8:
                         {
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.uint32_ptttrans_flag = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.uint32_ptttrans_flag = __key;
                             break;
                         }
                     default:
                         {
-                            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             reader.AppendExtensionData(value);
                             break;
                         }
                 }
             }
             // Guarantees a non-null TmpPtt result even for an empty message.
-            if (value == null) { value = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+            if (value == null) { var __newItem = new tencent.im.msg.TmpPtt(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
             return value;
         }
 
@@ -555,19 +589,19 @@
             {
                 // Zero elem_type is not written, so a TransElem with type 0 and null elem_value
                 // serialises to nothing beyond any extension data.
-                uint elemType = value.elem_type;
-                if (elemType != default(uint))
+                uint __val = value.elem_type;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(elemType, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                byte[] elemValue = value.elem_value;
-                if (elemValue != null)
+                byte[] __val = value.elem_value;
+                if (__val != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(elemValue, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(__val, writer);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -582,30 +616,32 @@
                 {
                     case 1:
                         {
-                            if (value == null) { value = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
-                            value.elem_type = reader.ReadUInt32();
+                            uint __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
+                            __key = reader.ReadUInt32();
+                            value.elem_type = __key;
                             break;
                         }
                     case 2:
                         {
-                            byte[] elemValue;
-                            if (value == null) { value = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            byte[] __key;
+                            if (value == null) { var __newItem = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             // Repeated field 2 payloads are concatenated onto elem_value in the
                             // order they arrive.
-                            elemValue = ProtoBuf.ProtoReader.AppendBytes(value.elem_value, reader);
-                            if (elemValue != null) { value.elem_value = elemValue; }
+                            __key = ProtoBuf.ProtoReader.AppendBytes(value.elem_value, reader);
+                            if (__key != null) { value.elem_value = __key; }
                             break;
                         }
                     default:
                         {
-                            if (value == null) { value = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+                            if (value == null) { var __newItem = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
                             reader.AppendExtensionData(value);
                             break;
                         }
                 }
             }
             // Guarantees a non-null TransElem result even for an empty message.
-            if (value == null) { value = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(value, reader); }
+            if (value == null) { var __newItem = new tencent.im.msg.TransElem(); ProtoBuf.ProtoReader.NoteObject(__newItem, reader); value = __newItem; }
             return value;
         }
 
@@ -622,83 +658,83 @@
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.oidb.cmd0x787.Filter), value.GetType());
             }
             {
-                uint memberLevelInfoUin = value.uint32_member_level_info_uin;
-                if (memberLevelInfoUin != default(uint))
+                uint __val = value.uint32_member_level_info_uin;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(memberLevelInfoUin, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint memberLevelInfoPoint = value.uint32_member_level_info_point;
-                if (memberLevelInfoPoint != default(uint))
+                uint __val = value.uint32_member_level_info_point;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(memberLevelInfoPoint, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint memberLevelInfoActiveDay = value.uint32_member_level_info_active_day;
-                if (memberLevelInfoActiveDay != default(uint))
+                uint __val = value.uint32_member_level_info_active_day;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(memberLevelInfoActiveDay, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint memberLevelInfoLevel = value.uint32_member_level_info_level;
-                if (memberLevelInfoLevel != default(uint))
+                uint __val = value.uint32_member_level_info_level;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(memberLevelInfoLevel, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint memberLevelInfoName = value.uint32_member_level_info_name;
-                if (memberLevelInfoName != default(uint))
+                uint __val = value.uint32_member_level_info_name;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(memberLevelInfoName, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint levelName = value.uint32_level_name;
-                if (levelName != default(uint))
+                uint __val = value.uint32_level_name;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(levelName, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint dataTime = value.uint32_data_time;
-                if (dataTime != default(uint))
+                uint __val = value.uint32_data_time;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(dataTime, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint userShowFlag = value.uint32_user_show_flag;
-                if (userShowFlag != default(uint))
+                uint __val = value.uint32_user_show_flag;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(userShowFlag, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint sysShowFlag = value.uint32_sys_show_flag;
-                if (sysShowFlag != default(uint))
+                uint __val = value.uint32_sys_show_flag;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(sysShowFlag, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             {
-                uint timeToUpdate = value.uint32_time_to_update;
-                if (timeToUpdate != default(uint))
+                uint __val = value.uint32_time_to_update;
+                if (__val != default(uint))
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteUInt32(timeToUpdate, writer);
+                    ProtoBuf.ProtoWriter.WriteUInt32(__val, writer);
                 }
             }
             // Extension data goes last, after field 10, so known fields always precede any

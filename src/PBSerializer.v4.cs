@@ -54,10 +54,11 @@ public sealed partial class PBSerializer : TypeModel {
                         // embedded message appears more than once, its occurrences merge.
                         tencent.im.msg.FunFace.Turntable result = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
+                        tencent.im.msg.FunFace.Turntable value = result;
                         // Assignment is guarded in case the nested read returns null, so an
                         // earlier child is never cleared. In practice Read always returns an
                         // instance, because of the fallback at its end.
-                        if (result != null) obj.msg_turntable = result;
+                        if (value != null) obj.msg_turntable = value;
                     }
                     break;
                 case 2:
@@ -67,7 +68,8 @@ public sealed partial class PBSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         tencent.im.msg.FunFace.Bomb result = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        if (result != null) obj.msg_bomb = result;
+                        tencent.im.msg.FunFace.Bomb value = result;
+                        if (value != null) obj.msg_bomb = value;
                     }
                     break;
                 default:
@@ -111,7 +113,8 @@ public sealed partial class PBSerializer : TypeModel {
                     if (obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Bomb(), reader);
                     // If field 1 appears more than once, the last occurrence wins, as with any
                     // scalar field.
-                    obj.bool_burst = reader.ReadBoolean();
+                    bool val = reader.ReadBoolean();
+                    obj.bool_burst = val;
                     break;
                 default:
                     if (obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Bomb(), reader);
@@ -132,36 +135,37 @@ public sealed partial class PBSerializer : TypeModel {
         List<ulong> uinList = obj.rpt_uint64_uin_list;
         if(uinList != null)
         {
+            List<ulong> list = uinList;
             int i = 0;
             while(true)
             {
-                if(i < uinList.Count)
+                if(i < list.Count)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteUInt64(uinList[i], writer);
+                    ProtoWriter.WriteUInt64(list[i], writer);
                     i = i + 1;
                     continue;
                 }
                 break;
             }
         }
-        ulong hitUin = obj.uint64_hit_uin;
+        ulong num = obj.uint64_hit_uin;
         // A zero here is treated as unset and omitted. The same rule holds for every numeric field
         // in these writers, so a real value of 0 cannot be told apart from absent.
-        if(hitUin != 0)
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(hitUin, writer);
+            ProtoWriter.WriteUInt64(num, writer);
         }
-        string hitUinNick = obj.str_hit_uin_nick;
-        if(hitUinNick != null)
+        string str = obj.str_hit_uin_nick;
+        if(str != null)
         {
             // A null string and an empty string both omit field 3. After a round trip an empty
             // nickname comes back as whatever the constructor sets.
-            if(hitUinNick != "")
+            if(str != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                ProtoWriter.WriteString(hitUinNick, writer);
+                ProtoWriter.WriteString(str, writer);
             }
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -177,11 +181,11 @@ public sealed partial class PBSerializer : TypeModel {
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Turntable(), reader);
-                    List<ulong> uinList = obj.rpt_uint64_uin_list;
+                    List<ulong> temp = obj.rpt_uint64_uin_list;
                     // Elements are added to any list the object already holds, so reading into an
                     // existing instance appends to it rather than replacing it. That matches how
                     // repeated fields merge.
-                    if (uinList == null) obj.rpt_uint64_uin_list = uinList = new List<ulong>();
+                    if (temp == null) obj.rpt_uint64_uin_list = temp = new List<ulong>();
                     // Field 1 is a repeated ulong that a sender may encode either way: as separate
                     // varints, each with its own header, or packed into one length-delimited
                     // block. Both forms must be read, because Write emits the unpacked form while
@@ -191,7 +195,7 @@ public sealed partial class PBSerializer : TypeModel {
                         int num = reader.FieldNumber;
                         do
                         {
-                            uinList.Add(reader.ReadUInt64());
+                            temp.Add(reader.ReadUInt64());
                         } while(reader.TryReadFieldHeader(num));
                     }
                     else
@@ -202,14 +206,15 @@ public sealed partial class PBSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         while(ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
-                            uinList.Add(reader.ReadUInt64());
+                            temp.Add(reader.ReadUInt64());
                         }
                         ProtoReader.EndSubItem(token, reader);
                     }
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.FunFace.Turntable(), reader);
-                    obj.uint64_hit_uin = reader.ReadUInt64();
+                    ulong hitUin = reader.ReadUInt64();
+                    obj.uint64_hit_uin = hitUin;
                     break;
                 case 3:
                     {
@@ -244,11 +249,11 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_filename, writer);
         }
-        ulong uint64_file_size = obj.uint64_file_size;
-        if(uint64_file_size != 0)
+        ulong num = obj.uint64_file_size;
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(uint64_file_size, writer);
+            ProtoWriter.WriteUInt64(num, writer);
         }
         byte[] bytes_file_id = obj.bytes_file_id;
         if(bytes_file_id != null)
@@ -274,11 +279,11 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_mark, writer);
         }
-        ulong uint64_sequence = obj.uint64_sequence;
-        if(uint64_sequence != 0)
+        ulong num2 = obj.uint64_sequence;
+        if(num2 != 0)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteUInt64(uint64_sequence, writer);
+            ProtoWriter.WriteUInt64(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -309,7 +314,8 @@ public sealed partial class PBSerializer : TypeModel {
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.GroupFile(), reader);
                     // This is a plain varint read. A wire value may use more than 64 bits, and
                     // that is left to ProtoReader to handle.
-                    obj.uint64_file_size = reader.ReadUInt64();
+                    ulong fileSize = reader.ReadUInt64();
+                    obj.uint64_file_size = fileSize;
                     break;
                 case 3:
                     {
@@ -353,7 +359,8 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 7:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.GroupFile(), reader);
-                    obj.uint64_sequence = reader.ReadUInt64();
+                    ulong sequence = reader.ReadUInt64();
+                    obj.uint64_sequence = sequence;
                     break;
                 default:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.GroupFile(), reader);
@@ -377,17 +384,17 @@ public sealed partial class PBSerializer : TypeModel {
         }
         // The uint32 fields use varint encoding. A value below 128 takes one byte after the
         // header; 300, for instance, takes two.
-        uint uint32_item_type = obj.uint32_item_type;
-        if(uint32_item_type != 0)
+        uint num = obj.uint32_item_type;
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_item_type, writer);
+            ProtoWriter.WriteUInt32(num, writer);
         }
-        uint uint32_face_info = obj.uint32_face_info;
-        if(uint32_face_info != 0)
+        uint num2 = obj.uint32_face_info;
+        if(num2 != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_face_info, writer);
+            ProtoWriter.WriteUInt32(num2, writer);
         }
         byte[] bytes_face_id = obj.bytes_face_id;
         if(bytes_face_id != null)
@@ -395,17 +402,17 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_face_id, writer);
         }
-        uint uint32_tab_id = obj.uint32_tab_id;
-        if(uint32_tab_id != 0)
+        uint num3 = obj.uint32_tab_id;
+        if(num3 != 0)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_tab_id, writer);
+            ProtoWriter.WriteUInt32(num3, writer);
         }
-        uint uint32_sub_type = obj.uint32_sub_type;
-        if(uint32_sub_type != 0)
+        uint num4 = obj.uint32_sub_type;
+        if(num4 != 0)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_sub_type, writer);
+            ProtoWriter.WriteUInt32(num4, writer);
         }
         byte[] bytes_key = obj.bytes_key;
         if(bytes_key != null)
@@ -419,23 +426,23 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
             ProtoWriter.WriteBytes(bytes_param, writer);
         }
-        uint uint32_media_type = obj.uint32_media_type;
-        if(uint32_media_type != 0)
+        uint num5 = obj.uint32_media_type;
+        if(num5 != 0)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_media_type, writer);
+            ProtoWriter.WriteUInt32(num5, writer);
         }
-        uint uint32_image_width = obj.uint32_image_width;
-        if(uint32_image_width != 0)
+        uint num6 = obj.uint32_image_width;
+        if(num6 != 0)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_image_width, writer);
+            ProtoWriter.WriteUInt32(num6, writer);
         }
-        uint uint32_image_height = obj.uint32_image_height;
-        if(uint32_image_height != 0)
+        uint num7 = obj.uint32_image_height;
+        if(num7 != 0)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_image_height, writer);
+            ProtoWriter.WriteUInt32(num7, writer);
         }
         byte[] bytes_mobileparam = obj.bytes_mobileparam;
         if(bytes_mobileparam != null)
@@ -466,11 +473,13 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 2:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_item_type = reader.ReadUInt32();
+                    uint itemType = reader.ReadUInt32();
+                    obj.uint32_item_type = itemType;
                     break;
                 case 3:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_face_info = reader.ReadUInt32();
+                    uint faceInfo = reader.ReadUInt32();
+                    obj.uint32_face_info = faceInfo;
                     break;
                 case 4:
                     {
@@ -484,11 +493,13 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 5:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_tab_id = reader.ReadUInt32();
+                    uint tabId = reader.ReadUInt32();
+                    obj.uint32_tab_id = tabId;
                     break;
                 case 6:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_sub_type = reader.ReadUInt32();
+                    uint subType = reader.ReadUInt32();
+                    obj.uint32_sub_type = subType;
                     break;
                 case 7:
                     {
@@ -512,15 +523,18 @@ public sealed partial class PBSerializer : TypeModel {
                     break;
                 case 9:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_media_type = reader.ReadUInt32();
+                    uint mediaType = reader.ReadUInt32();
+                    obj.uint32_media_type = mediaType;
                     break;
                 case 10:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_image_width = reader.ReadUInt32();
+                    uint imageWidth = reader.ReadUInt32();
+                    obj.uint32_image_width = imageWidth;
                     break;
                 case 11:
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketFace(), reader);
-                    obj.uint32_image_height = reader.ReadUInt32();
+                    uint imageHeight = reader.ReadUInt32();
+                    obj.uint32_image_height = imageHeight;
                     break;
                 case 12:
                     {
@@ -548,11 +562,11 @@ public sealed partial class PBSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(tencent.im.msg.MarketTrans), obj.GetType());
         // The value is signed but encoded as a plain varint, not zigzag. A negative flag therefore
         // costs ten bytes on the wire, and 0 is omitted like the other defaults.
-        int int32_flag = obj.int32_flag;
-        if(int32_flag != 0)
+        int num = obj.int32_flag;
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(int32_flag, writer);
+            ProtoWriter.WriteInt32(num, writer);
         }
         byte[] bytes_xml = obj.bytes_xml;
         if(bytes_xml != null)
@@ -575,7 +589,8 @@ public sealed partial class PBSerializer : TypeModel {
                     if(obj == null) ProtoReader.NoteObject(obj = new tencent.im.msg.MarketTrans(), reader);
                     // This must stay ReadInt32 to match WriteInt32. Switching either side to a
                     // zigzag encoding would break compatibility with the service.
-                    obj.int32_flag = reader.ReadInt32();
+                    int val = reader.ReadInt32();
+                    obj.int32_flag = val;
                     break;
                 case 2:
                     {
@@ -635,8 +650,9 @@ public sealed partial class PBSerializer : TypeModel {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing the current rich_text merges a repeated field 1 into it, field
                         // by field, under the same merge rules.
-                        tencent.im.msg.RichText richText = Read(existing, reader);
+                        tencent.im.msg.RichText result = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
+                        tencent.im.msg.RichText richText = result;
                         if(richText != null)
                         {
                             obj.rich_text = richText;
@@ -679,11 +695,11 @@ public sealed partial class PBSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
         // A time of 0 is omitted and reads back as the default.
-        uint uint32_msg_time = obj.uint32_msg_time;
-        if(uint32_msg_time != 0)
+        uint num = obj.uint32_msg_time;
+        if(num != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteUInt32(uint32_msg_time, writer);
+            ProtoWriter.WriteUInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
